@@ -510,7 +510,7 @@ namespace MidaFen
             this.zedGraphControl_Produktion.Location = new System.Drawing.Point(8, 3);
             this.zedGraphControl_Produktion.Name = "zedGraphControl_Produktion";
             this.zedGraphControl_Produktion.ScrollGrace = 0;
-            this.zedGraphControl_Produktion.ScrollQuavaVia = 0;
+            this.zedGraphControl_Produktion.ScrollMaxX = 0;
             this.zedGraphControl_Produktion.ScrollMaxY = 0;
             this.zedGraphControl_Produktion.ScrollMaxY2 = 0;
             this.zedGraphControl_Produktion.ScrollMinX = 0;

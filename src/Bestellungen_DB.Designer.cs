@@ -8,7 +8,7 @@ namespace MidaFen
     using System.ComponentModel;
 	
 
-	class Bestellungen_DB : System.ComponentModel.Component
+	public class Bestellungen_DB : System.ComponentModel.Component
 	{
 		
 		public  System.Data.OleDb.OleDbConnection oleDbConnection_Bestellungen_MK;

@@ -6,8 +6,6 @@ using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using System.Diagnostics;
 using System.Data.OleDb;
-using MidaFen.Database;
-using MidaFen.Datenbank;
 using System.Collections;
 using System.IO;
 using System.Data;
@@ -34,14 +32,6 @@ namespace MidaFen
 		private string datenbankTyp;
 
 		private string mandant;
-
-		public static PrivateFontCollection pfc_mkv2;
-
-		public static PrivateFontCollection pfc_mono;
-
-		public static PrivateFontCollection pfc_monob;
-
-		public static PrivateFontCollection pfc_code39;
 
 		private Hauptfenster_Access access;
 

@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Timers;
 using ZedGraph;
 using Microsoft.Office.Interop.Excel;
-using Plan;
 
 namespace MidaFen
 {

@@ -487,6 +487,11 @@ namespace MidaFen
 	        set { plan = value; }
 	    }
 
+	    public s Sql
+	    {
+	        get { return plan.Sql; }
+	    }
+
 	    public DateTime ShowDate
 	    {
 	        get { return showDate; }

@@ -2,6 +2,7 @@ using System;
 using System.Collections;
 using System.Windows.Forms;
 using System.Data.OleDb;
+using Website.Connection;
 using System.IO;
 using Excel = Microsoft.Office.Interop.Excel;
 

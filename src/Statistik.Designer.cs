@@ -360,7 +360,7 @@ namespace MidaFen
             this.zedGraph_GesamtFinanzen.Location = new System.Drawing.Point(273, 395);
             this.zedGraph_GesamtFinanzen.Name = "zedGraph_GesamtFinanzen";
             this.zedGraph_GesamtFinanzen.ScrollGrace = 0D;
-            this.zedGraph_GesamtFinanzen.ScrollQuavaVia = 0D;
+            this.zedGraph_GesamtFinanzen.ScrollMaxX = 0D;
             this.zedGraph_GesamtFinanzen.ScrollMaxY = 0D;
             this.zedGraph_GesamtFinanzen.ScrollMaxY2 = 0D;
             this.zedGraph_GesamtFinanzen.ScrollMinX = 0D;
@@ -374,7 +374,7 @@ namespace MidaFen
             this.zedGraph_GesamtMengen.Location = new System.Drawing.Point(273, 87);
             this.zedGraph_GesamtMengen.Name = "zedGraph_GesamtMengen";
             this.zedGraph_GesamtMengen.ScrollGrace = 0D;
-            this.zedGraph_GesamtMengen.ScrollQuavaVia = 0D;
+            this.zedGraph_GesamtMengen.ScrollMaxX = 0D;
             this.zedGraph_GesamtMengen.ScrollMaxY = 0D;
             this.zedGraph_GesamtMengen.ScrollMaxY2 = 0D;
             this.zedGraph_GesamtMengen.ScrollMinX = 0D;

@@ -9,6 +9,7 @@ using System.Windows.Forms;
 using MidaFen;
 using MidaFen.Properties;
 using ZedGraph;
+using Label = System.Windows.Forms.Label;
 
 namespace MidaFen
 {
@@ -1185,7 +1186,7 @@ namespace MidaFen
 			else
 				box0 = new BoxObj(0, MAXm2, 0.4, MAXm2, Color.Empty, Color.FromArgb(MAXstk, Color.LightGreen));
 			box0.Fill = new Fill(Color.LightGreen, Color.LightGreen, 45F);
-			box0.ZOrder = ZOrder.C_BehindGrid;
+			box0.ZOrder = ZOrder.F_BehindGrid;
 			box0.IsClippedToChartRect = true;
 			box0.Location.CoordinateFrame = CoordType.XScaleYChartFraction;
 			myGraph.GraphObjList.Add(box0);
@@ -1196,7 +1197,7 @@ namespace MidaFen
 			else
 				box1 = new BoxObj(0, MAXm2FR, 1, MAXm2FR, Color.Empty, Color.FromArgb(MAXstk, Color.LightGreen));
 			box1.Fill = new Fill(Color.LightGreen, Color.LightGreen, 45F);
-			box1.ZOrder = ZOrder.C_BehindGrid;
+			box1.ZOrder = ZOrder.F_BehindGrid;
 			box1.IsClippedToChartRect = true;
 			box1.Location.CoordinateFrame = CoordType.XScaleYChartFraction;
 			myGraph.GraphObjList.Add(box1);
@@ -1207,7 +1208,7 @@ namespace MidaFen
 			else
 				box2 = new BoxObj(0.5, MAXm2, 0.4, MAXm2, Color.Empty, Color.FromArgb(MAXstk, Color.LightGreen));
 			box2.Fill = new Fill(Color.LightGreen, Color.LightGreen, 45F);
-			box2.ZOrder = ZOrder.C_BehindGrid;
+			box2.ZOrder = ZOrder.F_BehindGrid;
 			box2.IsClippedToChartRect = true;
 			box2.Location.CoordinateFrame = CoordType.XScaleYChartFraction;
 			myGraph.GraphObjList.Add(box2);
@@ -2878,7 +2879,7 @@ namespace MidaFen
 			this.zedGraphControl.Location = new System.Drawing.Point(293, 494);
 			this.zedGraphControl.Name = "zedGraphControl";
 			this.zedGraphControl.ScrollGrace = 0D;
-			this.zedGraphControl.ScrollQuavaVia = 0D;
+			this.zedGraphControl.ScrollMaxX = 0D;
 			this.zedGraphControl.ScrollMaxY = 0D;
 			this.zedGraphControl.ScrollMaxY2 = 0D;
 			this.zedGraphControl.ScrollMinX = 0D;

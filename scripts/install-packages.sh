@@ -1,0 +1,18 @@
+#!/bin/bash
+# Installs the Debian packages the program, its stand-ins and its tests need (DESIGN.md), and the
+# de_AT.UTF-8 locale. Idempotent: installs only what is missing. Runs as root.
+set -e
+PAKETE="mono-complete libgdiplus xvfb mariadb-server locales cups cups-client cups-bsd printer-driver-cups-pdf fonts-dejavu-core xauth"
+FEHLT=""
+for p in $PAKETE; do
+    dpkg-query -W -f='${Status}' "$p" 2>/dev/null | grep -q "install ok installed" || FEHLT="$FEHLT $p"
+done
+if [ -n "$FEHLT" ]; then
+    apt-get update
+    DEBIAN_FRONTEND=noninteractive apt-get install -y $FEHLT
+fi
+if ! locale -a 2>/dev/null | grep -qi '^de_AT\.utf8$'; then
+    sed -i 's/^# *de_AT.UTF-8 UTF-8/de_AT.UTF-8 UTF-8/' /etc/locale.gen
+    grep -q '^de_AT.UTF-8 UTF-8' /etc/locale.gen || echo 'de_AT.UTF-8 UTF-8' >> /etc/locale.gen
+    locale-gen
+fi

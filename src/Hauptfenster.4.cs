@@ -40,6 +40,7 @@ namespace MidaFen
                     F.Opacity -= 0.02;
                     System.Threading.Thread.Sleep(15);
                 }
+                F.Close();
                
 
             }

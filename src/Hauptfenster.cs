@@ -774,7 +774,7 @@ namespace MidaFen
 		public Hauptfenster()
 		{
 			Hauptfenster.MeinStartThread meinStartThread = new Hauptfenster.MeinStartThread();
-			new Thread(new ThreadStart(meinStartThread.showLogo)).Start();
+			meinStartThread.showLogo();
 			this.InitializeComponent();
 			string text = null;
 			this.AktAuftrag = null;
@@ -936,7 +936,7 @@ namespace MidaFen
 				{
 					'\\'
 				});
-				this.toolStrip_txtFilter.Text = array[1];
+				this.toolStrip_txtFilter.Text = array[array.Length - 1];
 				this.macheSpracheinstellungen();
 				this.macheBaumansichtGesamt();
 				this.leseDruckeinstellungen();

@@ -202,10 +202,10 @@ namespace MidaFen
 				}
 				else
 				{
-					oleDbCommand_IDzuFirmenName_Bearbeiter.Parameters["Param1"].Value = suchFirma;
-					oleDbCommand_IDzuFirmenName_Bearbeiter.Parameters["mandant"].Value = mandant;
-					oleDbCommand_IDzuFirmenName_Bearbeiter.Parameters["anlegdatum"].Value = Int32.Parse("-" + monate);
-					OleDbDataReader dr = oleDbCommand_IDzuFirmenName_Bearbeiter.ExecuteReader();
+					oleDbCommand_IDzuFirmenName.Parameters["Param1"].Value = suchFirma;
+					oleDbCommand_IDzuFirmenName.Parameters["mandant"].Value = mandant;
+					oleDbCommand_IDzuFirmenName.Parameters["anlegdatum"].Value = Int32.Parse("-" + monate);
+					OleDbDataReader dr = oleDbCommand_IDzuFirmenName.ExecuteReader();
 					while(dr.Read())
 					{
 						identitaet = dr["ID"].ToString();

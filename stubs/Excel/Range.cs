@@ -189,6 +189,7 @@ namespace Microsoft.Office.Interop.Excel
             IWorkbook book = worksheet.Parent.Book;
             Formatiere("fill=" + ole, delegate (ICellStyle s)
             {
+                s.FillPattern = FillPattern.SolidForeground;
                 if (book is HSSFWorkbook)
                 {
                     // .xls files hold colours in a palette of 56: the same or the nearest one
@@ -200,7 +201,6 @@ namespace Microsoft.Office.Interop.Excel
                 {
                     ((XSSFCellStyle)s).SetFillForegroundColor(new XSSFColor(new byte[] { rot, gruen, blau }));
                 }
-                s.FillPattern = FillPattern.SolidForeground;
             });
         }
 

@@ -1,0 +1,166 @@
+-- ERP database (SQL Server catalog CalveVikProd6): only the tables and columns this program touches.
+-- Loaded by scripts/start-db.sh into CalveVikProd6, CalveVikTest6 and the other ERP catalogs that the
+-- components' designer strings name (ErpProd, ErpTest, P2plusProd, P2plusTest, p2plus4Test,
+-- p2plus4ExampleTest, APplusProd6) on every start, so it must stay re-runnable (CREATE TABLE IF NOT
+-- EXISTS; ALTER TABLE ... ADD COLUMN IF NOT EXISTS for later columns).
+-- Tables and columns are those the code reads and writes, typed as the code binds and reads them
+-- (Char -> VARCHAR, Integer -> INT, Numeric(18,2) -> DECIMAL(18,2), DBTimeStamp/Date -> DATETIME,
+-- bit -> BOOLEAN). Each table names the classes that use it.
+
+-- ADRESSE: RechnungsKonzeptRow_DB
+CREATE TABLE IF NOT EXISTS ADRESSE (
+  la_preisl_var INT,
+  LA_Rabatt_hg VARCHAR(255),
+  LA_Rabatt_ug VARCHAR(255),
+  adresse VARCHAR(255)
+);
+
+-- AGZEIT: Plan_uebersicht
+CREATE TABLE IF NOT EXISTS AGZEIT (
+  zeit DECIMAL(18,4),
+  MANDANT VARCHAR(255),
+  buchungstag DATETIME,
+  BAUFTRAG VARCHAR(255),
+  POSITION SMALLINT,
+  MAGR VARCHAR(7)
+);
+
+-- ARTIKEL: Hauptfenster_DB, RechnungsKonzeptRow_DB
+CREATE TABLE IF NOT EXISTS ARTIKEL (
+  netto DECIMAL(18,4),
+  Mandant VARCHAR(15),
+  LA_PREISVAR_2 DECIMAL(18,4),
+  LA_PREISVAR_3 DECIMAL(18,4),
+  LA_PREISVAR_4 DECIMAL(18,4),
+  LA_PREISVAR_5 DECIMAL(18,4),
+  LA_PREISVAR_6 DECIMAL(18,4),
+  LA_PREISVAR_7 DECIMAL(18,4),
+  LA_PREISVAR_8 DECIMAL(18,4),
+  ekpreis DECIMAL(18,4),
+  artikel VARCHAR(255)
+);
+
+-- artikel_a: RechnungsKonzeptRow_DB
+CREATE TABLE IF NOT EXISTS artikel_a (
+  artikel VARCHAR(255),
+  artikelgruppe VARCHAR(255)
+);
+
+-- ARTIKEL_V: Artikeleingabe_DB, CalveVikCheck_DB
+CREATE TABLE IF NOT EXISTS ARTIKEL_V (
+  NAME VARCHAR(63),
+  AKTIV INT,
+  VERKAUF VARCHAR(1),
+  LA_TEILEGRUPPE VARCHAR(255),
+  MANDANT VARCHAR(15),
+  ARTIKEL VARCHAR(22),
+  FERTIGUNG VARCHAR(255),
+  DISPO_AUFTRAG VARCHAR(255),
+  EINKAUF VARCHAR(255),
+  NOAUFSTUELI VARCHAR(255),
+  DISPO_LAGER VARCHAR(255),
+  VBME VARCHAR(255)
+);
+
+-- ARTIKELBEW: RechnungsKonzeptRow_DB
+CREATE TABLE IF NOT EXISTS ARTIKELBEW (
+  invpreis DECIMAL(18,4),
+  artikel VARCHAR(255),
+  mandant VARCHAR(255)
+);
+
+-- AUFTRAG: Hauptfenster_DB, s
+CREATE TABLE IF NOT EXISTS AUFTRAG (
+  STATUS VARCHAR(255),
+  AUFTRAG VARCHAR(15),
+  MANDANT VARCHAR(15),
+  ihrtext VARCHAR(255),
+  TERMIN DATETIME
+);
+
+-- AUFTRAGPOS: s
+CREATE TABLE IF NOT EXISTS AUFTRAGPOS (
+  TERMIN DATETIME,
+  AUFTRAG VARCHAR(255),
+  POSITION SMALLINT
+);
+
+-- BAUFTRAG: s
+CREATE TABLE IF NOT EXISTS BAUFTRAG (
+  kommissionpro1 VARCHAR(255),
+  bauftrag VARCHAR(19),
+  projekt VARCHAR(255),
+  mandant VARCHAR(15),
+  FIRMA1 VARCHAR(255)
+);
+
+-- FIRMA: Firmensuche_DB (companies of the ERP; its SQL texts are in the missing resx)
+CREATE TABLE IF NOT EXISTS FIRMA (
+  MANDANT VARCHAR(15),
+  FIRMA VARCHAR(255),
+  NAME VARCHAR(255),
+  PLZ VARCHAR(255),
+  ORT VARCHAR(255),
+  STRASSE VARCHAR(255)
+);
+
+-- LA_PRF_RABATTEPREISE: RechnungsKonzeptRow_DB
+CREATE TABLE IF NOT EXISTS LA_PRF_RABATTEPREISE (
+  rabattstandard VARCHAR(255),
+  rabattprojekt VARCHAR(255),
+  Rabatthgrp VARCHAR(255),
+  Rabattugrp VARCHAR(255),
+  artikelgruppe VARCHAR(255),
+  adresse VARCHAR(255)
+);
+
+-- PROJEKT: Projektsuche_DB, s
+CREATE TABLE IF NOT EXISTS PROJEKT (
+  PROJEKT VARCHAR(255),
+  LA_PROJEKTKURZBEZ VARCHAR(255),
+  NAME VARCHAR(255),
+  LA_PROFITCENTER VARCHAR(255),
+  STATUS INT,
+  VON DATETIME,
+  BIS DATETIME,
+  MANDANT VARCHAR(15)
+);
+
+-- RECHNUNG: CalveVikRechnung_DB, Hauptfenster_DB
+CREATE TABLE IF NOT EXISTS RECHNUNG (
+  RECHNUNG VARCHAR(15),
+  PERSONAL VARCHAR(255),
+  DATUM DATETIME,
+  IHRTEXT VARCHAR(255),
+  MANDANT VARCHAR(15),
+  FIRMA VARCHAR(15),
+  STATUS INT
+);
+
+-- RECHNUNGPOS: CalveVikRechnung_DB
+CREATE TABLE IF NOT EXISTS RECHNUNGPOS (
+  POSITION SMALLINT,
+  MANDANT VARCHAR(15),
+  RECHNUNG VARCHAR(15),
+  USERPOS VARCHAR(255)
+);
+
+-- WAUFTRAG: s
+CREATE TABLE IF NOT EXISTS WAUFTRAG (
+  MENGE DECIMAL(18,4),
+  NAME VARCHAR(255),
+  BAUFTRAG VARCHAR(19),
+  POSITION SMALLINT,
+  MANDANT VARCHAR(15),
+  ENDE DATETIME,
+  STATUS VARCHAR(255)
+);
+
+-- WAUFTRAGPOS: Plan_uebersicht, s
+CREATE TABLE IF NOT EXISTS WAUFTRAGPOS (
+  T_SOLL DECIMAL(18,4),
+  BAUFTRAG VARCHAR(19),
+  MAGR VARCHAR(7),
+  POSITION SMALLINT,
+  STATUS VARCHAR(255)
+);

@@ -68,7 +68,7 @@ CREATE TABLE IF NOT EXISTS Auftrag (
   mandant VARCHAR(255),
   material VARCHAR(255),
   bearbeiter VARCHAR(255),
-  bestelltext VARCHAR(255),
+  bestelltext TEXT,
   bestellnummer VARCHAR(255),
   bestelldatum DATETIME,
   firma VARCHAR(255),

@@ -1,7 +1,9 @@
 // Stand-in for System.Data.OleDb.OleDbCommand (.NET Framework) (README, "OleDb stand-in"). The
 // command text, written for SQL Server (SQLOLEDB) or Jet, is rewritten into MariaDB's dialect
 // (OleDbSqlDialect) and run through MySqlConnector on the command's connection. The values of the
-// parameters are bound to the "?" in the text by position, as OLE DB binds them.
+// parameters are bound to the "?" in the text by position, as OLE DB binds them. A text value that
+// meets a date column (with Jet also a number column) goes as a date (number), as the server would
+// convert it; the column types are read once per table from MariaDB's information_schema.
 using System.ComponentModel;
 using System.Data.Common;
 using MySqlConnector;

@@ -45,7 +45,7 @@ namespace MidaFen
         {
             ds = SQL.selectDataGrid(firma, projekt);
             dataGridView_Preis.DataSource = ds.Tables["Preisvereinbarung"];
-            dataGridView_Preis.Columns[6].Width = 0;
+            dataGridView_Preis.Columns[6].Visible = false;
             // The grid's blank new-entry row counts, so more than one row means saved rows exist,
             // and the address is then locked.
             if (dataGridView_Preis.RowCount > 1)
@@ -95,7 +95,7 @@ namespace MidaFen
 
                 ds = SQL.selectDataGrid(0, 0);
                 dataGridView_Preis.DataSource = ds.Tables["Preisvereinbarung"];
-                dataGridView_Preis.Columns[6].Width = 0;
+                dataGridView_Preis.Columns[6].Visible = false;
                 // Seeds the global set with one row per product-group type the first time it is
                 // empty.
                 if (dataGridView_Preis.RowCount <= 1)

@@ -69,7 +69,6 @@ namespace MidaFen
             this.rb_SortPosition = new System.Windows.Forms.RadioButton();
             this.rb_SortArtikelNr = new System.Windows.Forms.RadioButton();
             this.rb_SortEingabe = new System.Windows.Forms.RadioButton();
-            this.lbl_Summe = new System.Windows.Forms.Label();
             this.groupBox_Position = new System.Windows.Forms.GroupBox();
             this.lbl_Position = new System.Windows.Forms.Label();
             this.txt_Position = new System.Windows.Forms.TextBox();
@@ -471,15 +470,6 @@ namespace MidaFen
             this.rb_SortEingabe.Text = "Eingabe";
             this.rb_SortEingabe.UseVisualStyleBackColor = true;
             this.rb_SortEingabe.CheckedChanged += new System.EventHandler(this.rb_Sortierung_CheckedChanged);
-            // 
-            // lbl_Summe
-            // 
-            this.lbl_Summe.Location = new System.Drawing.Point(688, 345);
-            this.lbl_Summe.Name = "lbl_Summe";
-            this.lbl_Summe.Size = new System.Drawing.Size(300, 13);
-            this.lbl_Summe.TabIndex = 6;
-            this.lbl_Summe.Text = "Summe m²: 0,00";
-            this.lbl_Summe.TextAlign = System.Drawing.ContentAlignment.TopRight;
             // 
             // groupBox_Position
             // 
@@ -1132,7 +1122,6 @@ namespace MidaFen
             this.ClientSize = new System.Drawing.Size(1000, 611);
             this.Controls.Add(this.button_Schliessen);
             this.Controls.Add(this.groupBox_Position);
-            this.Controls.Add(this.lbl_Summe);
             this.Controls.Add(this.rb_SortEingabe);
             this.Controls.Add(this.rb_SortArtikelNr);
             this.Controls.Add(this.rb_SortPosition);
@@ -1198,7 +1187,6 @@ namespace MidaFen
         private System.Windows.Forms.RadioButton rb_SortPosition;
         private System.Windows.Forms.RadioButton rb_SortArtikelNr;
         private System.Windows.Forms.RadioButton rb_SortEingabe;
-        private System.Windows.Forms.Label lbl_Summe;
         private System.Windows.Forms.GroupBox groupBox_Position;
         private System.Windows.Forms.Label lbl_Position;
         private System.Windows.Forms.TextBox txt_Position;

@@ -346,7 +346,6 @@ namespace MidaFen
                 else Artikelliste = Access.selectArtikelZuAuftragSortiert(Auftrag);
             }
 
-            decimal summe = 0;
             listView_Artikel.BeginUpdate();
             listView_Artikel.Items.Clear();
             foreach (Artikel a in Artikelliste)
@@ -375,16 +374,10 @@ namespace MidaFen
                 lvi.SubItems.Add(a.Bemerkung);
                 lvi.Tag = a;
                 listView_Artikel.Items.Add(lvi);
-                summe += a.M2ges;
                 // Die bearbeitete Position bleibt markiert
                 if (AktArtikel != null && a.ID == AktArtikel.ID) lvi.Selected = true;
             }
             listView_Artikel.EndUpdate();
-
-            if (Hf.Sprache == "English")
-                lbl_Summe.Text = "Total m²: " + summe.ToString("0.00");
-            else
-                lbl_Summe.Text = "Summe m²: " + summe.ToString("0.00");
         }
 
         /// <summary>

@@ -854,7 +854,12 @@ namespace MidaFen
                             wert = Math.Round(m2 * staerke / 1000 * 7850, 2);
 
                         // ---------------- Zeile ----------------
-                        zeile = art.Zaehler.ToString().PadLeft(4, ' ') + "." + art.SubZaehler.ToString().PadLeft(2, '0');
+                        // Position and sub-position as in the production list: "  12.03" or "  12   ".
+                        zeile = art.Zaehler.ToString().PadLeft(4, ' ');
+                        if (art.SubZaehler != 0)
+                            zeile += "." + art.SubZaehler.ToString().PadLeft(2, '0');
+                        else
+                            zeile += "".PadLeft(3, ' ');
                         zeile += standard ? "*" : " ";
                         zeile += art.ArtikelNr.Trim().PadLeft(5, ' ') + "  ";
                         string bezeichnung = art.Artikelbezeichnung.Trim();
@@ -1122,14 +1127,14 @@ namespace MidaFen
                     }
 
                     // ---------------- Materialstärken ----------------
+                    // Angular norms first, then the round ones (only with check_m2rohre).
                     foreach (DictionaryEntry de in NormElements)
-                    {
-                        NormElement_StListe ne = (NormElement_StListe)de.Value;
-                        if (ne.Norm_Eckig != null)
-                            ausgabe += erzeugeStaerkentabelle(ne, "   BLECH ECKIG:", ne.Norm_Eckig, true);
-                        else if (check_m2rohre.Checked)
-                            ausgabe += erzeugeStaerkentabelle(ne, "   BLECH RUND:", ne.Norm_Rund, false);
-                    }
+                        if (((NormElement_StListe)de.Value).Norm_Eckig != null)
+                            ausgabe += erzeugeStaerkentabelle((NormElement_StListe)de.Value, "   BLECH ECKIG:", ((NormElement_StListe)de.Value).Norm_Eckig, true);
+                    if (check_m2rohre.Checked)
+                        foreach (DictionaryEntry de in NormElements)
+                            if (((NormElement_StListe)de.Value).Norm_Rund != null)
+                                ausgabe += erzeugeStaerkentabelle((NormElement_StListe)de.Value, "   BLECH RUND:", ((NormElement_StListe)de.Value).Norm_Rund, false);
                     if (check_H6015.Checked)
                         foreach (DictionaryEntry de in NormElements_H6015)
                             ausgabe += erzeugeStaerkentabelle((NormElement_StListe)de.Value, "   H6015 07-2006:", de.Key.ToString(), true);

@@ -413,7 +413,7 @@ namespace MidaFen {
                         this.oleDbCommand_UpdateRowNachAggregation.ExecuteNonQuery();
                     }
                     else {
-                        this.oleDbCommand_InsertAggregierteRow.Parameters["ID"].Value = (int)this.oleDbCommand_getNextRowID.ExecuteScalar();
+                        //this.oleDbCommand_InsertAggregierteRow.Parameters["ID"].Value = (int)this.oleDbCommand_getNextRowID.ExecuteScalar();
                         this.oleDbCommand_InsertAggregierteRow.Parameters["IDAuftrag"].Value = poszu.Rech.Auftrag.ID;
                         this.oleDbCommand_InsertAggregierteRow.Parameters["posnr"].Value = r.Posnr;
                         this.oleDbCommand_InsertAggregierteRow.Parameters["posnrsub"].Value = r.Posnrsub;

@@ -176,7 +176,7 @@ namespace MidaFen
             xml = xml + "<LA_PROFITCENTER order=\"1\">" + XmlEscape(profitcenter) + "</LA_PROFITCENTER>" + newline;
             xml = xml + "<PROJEKT order=\"2\">" + XmlEscape(projektnr) + "</PROJEKT>" + newline;
             xml = xml + "<PARECHNUNGSART order=\"1\">RE</PARECHNUNGSART>" + newline;
-            xml = xml + "<PERSONAL order=\"1\">" + XmlEscape(arrLoginName[1]) + " (MKV2)</PERSONAL>" + newline;
+            xml = xml + "<PERSONAL order=\"1\">" + XmlEscape(arrLoginName[arrLoginName.Length - 1]) + " (MKV2)</PERSONAL>" + newline;
             xml = xml + "<FREITEXT order=\"1\">ZenlaTo-Freitext</FREITEXT>" + newline;
             xml = xml + "<IHRTEXT order=\"1\">" + XmlEscape(this.Auftrag.Ihrtext) + "</IHRTEXT>" + newline;
 

@@ -77,7 +77,7 @@ namespace ErpService
                         {
                             new KeyValuePair<string, object>("RECHNUNG", nummer),
                             new KeyValuePair<string, object>("MANDANT", mandant),
-                            new KeyValuePair<string, object>("FIRMA", Wert(head, "ADRESSE")),
+                            new KeyValuePair<string, object>("FIRMA", Firma(Wert(head, "ADRESSE"))),
                             new KeyValuePair<string, object>("DATUM", DateTime.Now),
                             new KeyValuePair<string, object>("STATUS", 1)
                         };
@@ -114,6 +114,16 @@ namespace ErpService
             if (p.Contains("applustest6")) return "CalveVikTest6";
             if (p.Contains("applusprod6")) return "CalveVikProd6";
             return test ? "CalveVikTest6" : "CalveVikProd6";
+        }
+
+        /// <summary>
+        /// The company of an ERP address: address numbers are the company number with the
+        /// address index after a dot ("10001.001"); a number without a dot is the company itself.
+        /// </summary>
+        static string Firma(string adresse)
+        {
+            int punkt = adresse.IndexOf('.');
+            return (punkt < 0 ? adresse : adresse.Substring(0, punkt)).Trim();
         }
 
         static List<KeyValuePair<string, string>> Felder(XmlElement e)

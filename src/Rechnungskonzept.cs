@@ -300,9 +300,9 @@ namespace MidaFen
 			// The logo file is loaded from the working directory on every header build; a missing
 			// file makes Image.FromFile throw.
 			if (Hf.Mandant == "SLA-MAUTERN")
-				Logo = System.Drawing.Image.FromFile(Hf.WorkingDir + "\\" + "Logo_SLA_120x120.JPG"); // holen das Logo !!!!!
+				Logo = System.Drawing.Image.FromFile(Hf.WorkingDir + "/" + "Logo_SLA_120x120.JPG"); // holen das Logo !!!!!
 			else
-				Logo = System.Drawing.Image.FromFile(Hf.WorkingDir + "\\" + "Logo_LA_2006_120x120.JPG"); // holen das Logo !!!!!
+				Logo = System.Drawing.Image.FromFile(Hf.WorkingDir + "/" + "Logo_LA_2006_120x120.JPG"); // holen das Logo !!!!!
 		}
 
 		private void button_vorschau_Click(object sender, EventArgs e)

@@ -85,12 +85,12 @@ namespace MidaFen
             // Datum
             // 
             this.Datum.Text = "Datum";
-            this.Datum.Width = 120;
+            this.Datum.Width = 135;
             // 
             // Ihrtext
             // 
             this.Ihrtext.Text = "Ihr Text";
-            this.Ihrtext.Width = 200;
+            this.Ihrtext.Width = 185;
             // 
             // button_neueRechnung
             // 

@@ -7,7 +7,7 @@
 // XML in that database (Rechnungsimport.cs) and answer with the receipt string.
 //
 // Settings (environment): ERP_PORT (8099), ERP_DB_HOST (127.0.0.1), ERP_DB_PORT (3307),
-// ERP_DB_USER (root), ERP_DB_PASSWORD (empty), ERP_MANDANT (client for requests whose env
+// ERP_DB_USER (zenlato), ERP_DB_PASSWORD (zenlato, the login of scripts/start-db.sh), ERP_MANDANT (client for requests whose env
 // attribute is empty).
 using System;
 using System.Collections.Generic;
@@ -36,7 +36,7 @@ namespace ErpService
             int port = int.Parse(Env("ERP_PORT", "8099"));
             var import = new Rechnungsimport(
                 "Server=" + Env("ERP_DB_HOST", "127.0.0.1") + ";Port=" + Env("ERP_DB_PORT", "3307") +
-                ";User ID=" + Env("ERP_DB_USER", "root") + ";Password=" + Env("ERP_DB_PASSWORD", "") + ";",
+                ";User ID=" + Env("ERP_DB_USER", "zenlato") + ";Password=" + Env("ERP_DB_PASSWORD", "zenlato") + ";",
                 Env("ERP_MANDANT", ""));
             var listener = new TcpListener(IPAddress.Loopback, port);
             listener.Start();

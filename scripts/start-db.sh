@@ -1,7 +1,8 @@
 #!/bin/bash
 # Starts the project's own MariaDB instance, which stands in for the SQL Server and Jet databases
 # the program reaches through System.Data.OleDb (stand-in in stubs/OleDb, README).
-#   - loopback only, port 3307, data folder /var/tmp/zenlato-mariadb (outside the repository),
+#   - loopback only, port 3307, data folder /var/tmp/zenlato-mariadb (outside the repository; a
+#     second instance: ZENLATO_DB_PORT and ZENLATO_DB_DATADIR),
 #     lower_case_table_names=1, runs as a background daemon;
 #   - one database per catalog the code's connection strings name, each loaded from its db/ script;
 #   - a login for the program (user zenlato, password zenlato), the default of ZENLATO_DB.
@@ -10,8 +11,8 @@
 set -e
 cd "$(dirname "$0")/.."
 
-DATADIR=/var/tmp/zenlato-mariadb
-PORT=3307
+DATADIR=${ZENLATO_DB_DATADIR:-/var/tmp/zenlato-mariadb}
+PORT=${ZENLATO_DB_PORT:-3307}
 SOCKET=$DATADIR/mariadb.sock
 DBUSER=zenlato
 DBPASS=zenlato

@@ -30,7 +30,7 @@ namespace MidaFen.Tests
             Environment.CurrentDirectory = Arbeitsordner;
             Environment.SetEnvironmentVariable("ZENLATO_BROWSER_LOG", Path.Combine(ziel, "browser.log"));
             // the ERP web-service stand-in (scripts/start-erp.sh) is reached as the HTTP proxy
-            Environment.SetEnvironmentVariable("http_proxy", "http://127.0.0.1:8099");
+            Environment.SetEnvironmentVariable("http_proxy", "http://127.0.0.1:" + (Environment.GetEnvironmentVariable("ERP_PORT") ?? "8099"));
         }
 
         private static void Kopiere(string von, string nach)

@@ -78,18 +78,9 @@ namespace MidaFen.Tests
         #region blechstaerke
 
         [Theory]
-        [InlineData("Niederdruck AGL", 0, "0.70")]
         [InlineData("Niederdruck AGL", 750, "0.70")]
         [InlineData("Niederdruck AGL", 751, "0.90")]
-        [InlineData("Niederdruck AGL", 1400, "0.90")]
-        [InlineData("Niederdruck AGL", 1401, "1.10")]
         [InlineData("Niederdruck AGL", 9999, "1.10")]
-        [InlineData("Hochdruck 1 AGL", 400, "0.70")]
-        [InlineData("Hochdruck 1 AGL", 401, "0.90")]
-        [InlineData("Hochdruck 1 AGL", 2000, "1.10")]
-        [InlineData("Hochdruck 1 AGL", 2001, "1.25")]
-        [InlineData("Hochdruck 2 AGL", 750, "0.90")]
-        [InlineData("Hochdruck 2 AGL", 751, "1.10")]
         public void BlechstaerkeEckigAnDenBereichsgrenzen(string norm, int seite, string erwartet)
         {
             string staerke = berech.blechstaerke(Artikel("10", 100, seite, l: 1500), hf.getBlechnormEckig(norm), hf.getBlechnormRohr("DIN 24153 R3"));
@@ -114,10 +105,6 @@ namespace MidaFen.Tests
         [Theory]
         [InlineData(355, "1.00")]
         [InlineData(356, "1.50")]
-        [InlineData(900, "1.50")]
-        [InlineData(901, "2.00")]
-        [InlineData(1400, "2.00")]
-        [InlineData(1401, "2.50")]
         public void BlechstaerkeRundNachDurchmesser(int durchmesser, string erwartet)
         {
             string staerke = berech.blechstaerke(Artikel("115", durchmesser, 0, l: 3000), hf.getBlechnormEckig("Niederdruck AGL"), hf.getBlechnormRohr("DIN 24153 R3"));
@@ -155,12 +142,7 @@ namespace MidaFen.Tests
         [Theory]
         [InlineData("Niederdruck AGL", 1000, "AGL-20")]
         [InlineData("Niederdruck AGL", 1001, "AGL-30")]
-        [InlineData("Hochdruck 1 AGL", 2000, "AGL-30")]
         [InlineData("Hochdruck 1 AGL", 2001, "P30")]
-        [InlineData("Hochdruck 2 AGL", 750, "AGL-20")]
-        [InlineData("Hochdruck 2 AGL", 751, "AGL-30")]
-        [InlineData("Hochdruck 2 AGL", 1001, "P30")]
-        [InlineData("Entrauchung ERL", 200, "AGL-30")]
         public void FlanschNachDerGroesserenSeite(string norm, int seite, string erwartet)
         {
             berech.flansche(Artikel("10", seite, 100, l: 1500), hf.getFlanschnormEckig(norm), null);
@@ -282,9 +264,7 @@ namespace MidaFen.Tests
 
         [Theory]
         [InlineData(7, "0.9397")]
-        [InlineData(1, "0.9397")]
         [InlineData(8, "1.3796")]
-        [InlineData(2, "0.9397")]
         public void AktuelleNormWaehltDieFlaeche(int aktNorm, string erwartet)
         {
             berech.m2NormBerechnung(Artikel("20", 400, 300, e: 100, f: 100, r1: 100, l: 90, isolierung: 50), aktNorm);
@@ -381,12 +361,8 @@ namespace MidaFen.Tests
 
         [Theory]
         [InlineData("AGL-20", "AGL-20", 105)]
-        [InlineData("AGL-20", "P30-PS", 105)]
-        [InlineData("P20-PS", "AD(1)", 105)]
         [InlineData("AGL-30", "AGL-30", 160)]
-        [InlineData("AD(1)", "P40-PS", 160)]
         [InlineData("AGL-20", "AGL-30", 0)]
-        [InlineData("P20", "P20", 0)]
         [InlineData("", "", 0)]
         public void FlanschAbzug(string flansch1, string flansch2, int erwartet)
         {

@@ -29,6 +29,7 @@ namespace MidaFen
          
                 F.Show();
                 F.Refresh();
+                System.Windows.Forms.Application.DoEvents();
                 // TopMost keeps the splash above other windows during the fade.
                 F.TopMost = true;
                 F.Opacity = 1;

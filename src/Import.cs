@@ -375,7 +375,7 @@ namespace MidaFen
                         // The format is recognised by the first line only. An empty file gives a
                         // null line here, and the resulting exception is reported below as an
                         // unrecognised file.
-                        if (tmpLine.StartsWith("ZenlaTo")) //wenn es sich um eine MK-V2 Datei handelt
+                        if (tmpLine.StartsWith("ZenlaTo") && tmpLine != "ZenlaTo V2 Export") //wenn es sich um eine MK-V2 Datei handelt
                         {
                             // This first pass only counts the plants. The reader is then opened
                             // again to read the header from the top.
@@ -1137,7 +1137,7 @@ namespace MidaFen
                         combo_dichtheitsklasse.Text = ((BaconImport)BaconList[AktCounter - 1]).Dichtklasse;
                     }
                 }
-                else if (strTmpLine.StartsWith("ZenlaTo")) //wenn es sich um eine MK-V2 Datei handelt
+                else if (strTmpLine.StartsWith("ZenlaTo") && strTmpLine != "ZenlaTo V2 Export") //wenn es sich um eine MK-V2 Datei handelt
                 {
                     strTmpLine = fileReader.ReadLine();
                     while (strTmpLine != null)
@@ -1342,7 +1342,7 @@ namespace MidaFen
                             insertBacon(berech, importAuftrag, txt_Anlagenbezeichnung2.Text);
                         }
                     }
-                    else if (strTmpLine.StartsWith("ZenlaTo")) //wenn es sich um eine MK-V2 Datei handelt
+                    else if (strTmpLine.StartsWith("ZenlaTo") && strTmpLine != "ZenlaTo V2 Export") //wenn es sich um eine MK-V2 Datei handelt
                     {
                         strTmpLine = fileReader.ReadLine();
                         while (strTmpLine != null)
@@ -1586,7 +1586,7 @@ namespace MidaFen
                         importAuftrag.FlanschnormEckig = combo_flanschnorm_eckig.Text;
                         importAuftrag.BlechnormRund = combo_blechnorm_rund.Text;
                         importAuftrag.FlanschnormRund = combo_flanschnorm_rund.Text;
-                        importAuftrag.Applusnummer = "";
+                        importAuftrag.Applusnummer = importAuftrag.Disponiert = "";
                         importAuftrag.Material = combo_Material.Text;
                         importAuftrag.Bearbeiter = System.Security.Principal.WindowsIdentity.GetCurrent().Name;
                         //Auftrag wird im Auftragsparameter-Fenster anhand der Auftragsdaten angelegt
@@ -1750,7 +1750,7 @@ namespace MidaFen
                         importAuftrag.FlanschnormEckig = combo_flanschnorm_eckig.Text;
                         importAuftrag.BlechnormRund = combo_blechnorm_rund.Text;
                         importAuftrag.FlanschnormRund = combo_flanschnorm_rund.Text;
-                        importAuftrag.Applusnummer = "";
+                        importAuftrag.Applusnummer = importAuftrag.Disponiert = "";
                         importAuftrag.Material = combo_Material.Text;
                         importAuftrag.Bearbeiter = System.Security.Principal.WindowsIdentity.GetCurrent().Name;
                         //Auftrag wird im Auftragsparameter-Fenster anhand der Auftragsdaten angelegt
@@ -2387,7 +2387,7 @@ namespace MidaFen
                             }
                         }
                     }
-                    else if (strTmpLine.StartsWith("ZenlaTo")) //wenn es sich um eine MK-V2 Datei handelt
+                    else if (strTmpLine.StartsWith("ZenlaTo") && strTmpLine != "ZenlaTo V2 Export") //wenn es sich um eine MK-V2 Datei handelt
                     {
                         strTmpLine = fileReader.ReadLine();
                         while (strTmpLine != null)

@@ -35,9 +35,9 @@ namespace MidaFen
         private string flanscha1b1;
         private string flanscha2b2;
         private string flanscha3b3;
-        private string profilabhebung1;
-        private string profilabhebung2;
-        private string bemerkung;
+        private string profilabhebung1 = "";
+        private string profilabhebung2 = "";
+        private string bemerkung = "";
         private string status;
         private string typ;
         private string typOEN6015;

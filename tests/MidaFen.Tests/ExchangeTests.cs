@@ -217,5 +217,153 @@ namespace MidaFen.Tests
             Assert.Equal(2, Positionen(neu).Count);
             ImBaum(91502, neu);
         }
+
+        // ---- J22 altes Textformat
+
+        /// <summary>Eine Artikelzeile des alten Formats: Felder zu 10 Zeichen, verschlüsselt wie Import sie liest.</summary>
+        private static string AlteZeile(int zaehler, int subzaehler, int artikelNr, int anzahl, int a, int b, int l, int flansch, string bemerkung)
+        {
+            int schluessel = zaehler * 100 + subzaehler;
+            int k = ((schluessel % 255) + artikelNr) % 255;
+            StringBuilder s = new StringBuilder();
+            foreach (int wert in new[] { schluessel ^ 255, artikelNr ^ 255, anzahl ^ k, a ^ k, b ^ k, 0 ^ k, 0 ^ k, 0 ^ k, 0 ^ k, 0 ^ k, 0 ^ k, 0 ^ k, (l * 100) ^ k, 0 ^ k, flansch ^ k })
+                s.Append(wert.ToString().PadLeft(10));
+            s.Append("".PadLeft(20));
+            return s + bemerkung;
+        }
+
+        [Fact]
+        public void AltesTextformatLegtDiePositionenDerAnlageAn()
+        {
+            Testdaten.Firma(91503, "Testfirma Altformat");
+            Testdaten.Auftrag(91503, 91503, 0, "8504", "vorhandener Auftrag");
+            string datei = Path.Combine(ordner, "alt.dat");
+            File.WriteAllLines(datei, new[]
+            {
+                "ZenlaTo".PadRight(23) + "10.12.2026".PadRight(18) + "B-4711".PadRight(15),
+                "Anlage: 00042Halle Nord",
+                "0.601000", "0.801500", "1.002000", "1.202500", "1.503000",
+                "Pos       Art       Anzahl",
+                AlteZeile(1, 0, 10, 2, 500, 300, 1000, 0, "erste"),
+                AlteZeile(2, 1, 10, 3, 600, 400, 1250, 4, "zweite"),
+                "",
+            }, Encoding.ASCII);
+            hf = Hauptfenster();
+            MeldungenBestaetigen();
+
+            Importiere(91503, datei, "8505", vorImport: f =>
+            {
+                Assert.Equal("B-4711", Feld<TextBox>(f, "txt_Bestellnummer").Text);
+                Assert.Equal("00042", Feld<TextBox>(f, "txt_Anlagennummer1").Text);
+                Assert.Equal("Halle Nord", Feld<TextBox>(f, "txt_Anlagenbezeichnung1").Text);
+                Feld<TextBox>(f, "txt_Ihrtext").Text = "Halle Nord";
+                Normen(f);
+            });
+
+            Assert.Equal(new[] { "Auftrag wurde importiert!\n\nKeine weiteren Aufträge vorhanden!!!" }, meldungen);
+            int neu = NeuerAuftrag(91503);
+            Assert.Equal(new[] { "1.0 10 2 500 300 0 0 0 0 0 0 1000 AGL-20", "2.1 10 3 600 400 0 0 0 0 0 0 1250 P30" }, Positionen(neu));
+            Assert.Equal("erste", Wert("ZenlaTo", "SELECT bemerkung FROM Artikel WHERE IDAuftrag = @p0 AND zaehler = 1", neu));
+            Assert.Equal(3.2m, Convert.ToDecimal(Wert("ZenlaTo", "SELECT m2ges FROM Artikel WHERE IDAuftrag = @p0 AND zaehler = 1", neu)));
+            ImBaum(91503, neu);
+        }
+
+        // ---- J22 FREUND-Datei (Excel-Stand-in liest Text mit ';')
+
+        [Fact]
+        public void FreundDateiLegtIhrePositionenAn()
+        {
+            Testdaten.Firma(91504, "Testfirma Freund");
+            Testdaten.Auftrag(91504, 91504, 0, "8506", "vorhandener Auftrag");
+            string datei = Path.Combine(ordner, "FREUND1.csv");
+            string[] kopf = new string[28];
+            string[] kanal = new string[28];
+            string[] unbekannt = new string[28];
+            for (int i = 0; i < 28; i++) { kopf[i] = "Spalte" + (i + 1); kanal[i] = ""; unbekannt[i] = ""; }
+            // D Position, E Anzahl, H Typ, K b, L a, Q Länge, Z Flansch 1
+            kanal[3] = "3"; kanal[4] = "2"; kanal[7] = "10"; kanal[10] = "300"; kanal[11] = "500"; kanal[16] = "1000"; kanal[25] = "S 20";
+            unbekannt[3] = "4"; unbekannt[4] = "1"; unbekannt[7] = "99";
+            File.WriteAllLines(datei, new[] { string.Join(";", kopf), string.Join(";", kanal), string.Join(";", unbekannt) }, Encoding.UTF8);
+            hf = Hauptfenster();
+            MeldungenBestaetigen();
+
+            Importiere(91504, datei, "8507", vorImport: f =>
+            {
+                Assert.Equal("----", Feld<TextBox>(f, "txt_Bestellnummer").Text);
+                Normen(f);
+            });
+
+            Assert.Equal(new[] { "Auftrag wurde importiert!\n\nKeine weiteren Aufträge vorhanden!!!" }, meldungen);
+            int neu = NeuerAuftrag(91504);
+            Assert.Equal(new[] { "3.0 10 2 500 300 0 0 0 0 0 0 1000 AGL-20" }, Positionen(neu));
+            Assert.Equal("von Prividex", Wert("ZenlaTo", "SELECT status FROM Auftrag WHERE ID = @p0", neu));
+            ImBaum(91504, neu);
+        }
+
+        // ---- J22 Bacon-Liste (Excel, geprüft gegen bacon.txt), Fehlerliste
+
+        [Fact]
+        public void BaconListeLegtPositionenAnUndZeigtDieFehlerhafteZeileInDerFehlerliste()
+        {
+            Testdaten.Firma(91505, "Testfirma Bacon");
+            Testdaten.Auftrag(91505, 91505, 0, "8508", "vorhandener Auftrag");
+            string datei = Path.Combine(ordner, "bacon.xlsx");
+            XSSFWorkbook mappe = new XSSFWorkbook();
+            mappe.CreateSheet("Deckblatt");
+            mappe.CreateSheet("Info");
+            ISheet blatt = mappe.CreateSheet("Liste");
+            IRow kopf = blatt.CreateRow(6);
+            kopf.CreateCell(0).SetCellValue("Anlage");
+            kopf.CreateCell(1).SetCellValue("Pos.");
+            kopf.CreateCell(3).SetCellValue("Typ");
+            kopf.CreateCell(22).SetCellValue("Druckstufe");
+            kopf.CreateCell(26).SetCellValue("Dichtklasse");
+            // Zeile 8: Kanal 500x300, Länge 1000, Flansche P20/P30; Zeile 9: unbekannter Typ
+            object[][] zeilen =
+            {
+                new object[] { 0, "12", 1, 1d, 3, "K", 6, 500d, 7, 300d, 17, 1000d, 22, "ND", 26, "B", 32, "P20", 33, "P30" },
+                new object[] { 0, "12", 1, 2d, 3, "XX", 6, 400d, 7, 200d, 22, "ND", 26, "B", 32, "P20", 33, "P20" },
+            };
+            for (int z = 0; z < zeilen.Length; z++)
+            {
+                IRow zeile = blatt.CreateRow(7 + z);
+                for (int i = 0; i < zeilen[z].Length; i += 2)
+                {
+                    ICell zelle = zeile.CreateCell((int)zeilen[z][i]);
+                    if (zeilen[z][i + 1] is double) zelle.SetCellValue((double)zeilen[z][i + 1]);
+                    else zelle.SetCellValue((string)zeilen[z][i + 1]);
+                }
+            }
+            using (FileStream fs = File.Create(datei)) mappe.Write(fs);
+            string fehlerliste = null;
+            hf = Hauptfenster();
+            MeldungenBestaetigen();
+
+            Importiere(91505, datei, "8509", vorImport: f =>
+            {
+                Assert.Equal("12-", Feld<TextBox>(f, "txt_Anlagenbezeichnung2").Text);
+                Assert.Equal("Niederdruck AGL", Feld<ComboBox>(f, "combo_blechnorm_eckig").Text);
+                Assert.Equal("Dichtheitsklasse B", Feld<ComboBox>(f, "combo_dichtheitsklasse").Text);
+                Feld<TextBox>(f, "txt_Ihrtext").Text = "Bacon 12";
+                Feld<ComboBox>(f, "combo_Material").Text = "verzinkt";
+            }, nachImport: f =>
+            {
+                Assert.Equal("1 Fehler", Feld<Button>(f, "button_fehler").Text);
+                BeantworteDialog("XMLViewer", v =>
+                {
+                    fehlerliste = Feld<TextBox>(v, "txt_Anzeige").Text;
+                    Klick(v, "button_Schliessen");
+                });
+                Klick(f, "button_fehler");
+            });
+
+            Assert.Equal(new[] { "Auftrag wurde importiert!\n\nKeine weiteren Aufträge vorhanden!!!" }, meldungen);
+            Assert.Equal("Pos.:     2    Fehler: Unbekannter Artikel-Typ!\r\n", fehlerliste);
+            int neu = NeuerAuftrag(91505);
+            Assert.Equal(new[] { "1.0 10 1 500 300 0 0 0 0 0 0 1000 AGL-20" }, Positionen(neu));
+            Assert.Equal("AGL-30", Wert("ZenlaTo", "SELECT Flanscha2b2 FROM Artikel WHERE IDAuftrag = @p0", neu));
+            Assert.Equal("Kunde XSL-Import", Wert("ZenlaTo", "SELECT status FROM Auftrag WHERE ID = @p0", neu));
+            ImBaum(91505, neu);
+        }
     }
 }

@@ -365,5 +365,98 @@ namespace MidaFen.Tests
             Assert.Equal("Kunde XSL-Import", Wert("ZenlaTo", "SELECT status FROM Auftrag WHERE ID = @p0", neu));
             ImBaum(91505, neu);
         }
+
+        [Fact]
+        public void ExportOhneAngehaktenAuftragSchreibtKeineDatei()
+        {
+            Testdaten.Firma(91501, "Testfirma Export");
+            Testdaten.Auftrag(91501, 91501, 0, "8501", "Lüftung Export");
+            hf = Hauptfenster();
+            MeldungenBestaetigen();
+            bool offen = false;
+
+            UI(() =>
+            {
+                WaehleAuftragsordner(hf, 91501);
+                BeantworteDialog("Export", f =>
+                {
+                    Klick(f, "button_Export");
+                    offen = f.Visible;
+                    Klick(f, "button_Abbrechen");
+                });
+                Feld<ToolStripMenuItem>(hf, "auftragExportierenToolStripMenuItem1").PerformClick();
+            });
+
+            Assert.Equal(new[] { "Es wurde keine Anlage selektiert!" }, meldungen);
+            Assert.True(offen);
+            Assert.Empty(Directory.GetFiles(ordner));
+            Assert.Equal("", Wert("ZenlaTo", "SELECT exportdatum FROM Auftrag WHERE ID = 91501"));
+        }
+
+        [Fact]
+        public void ZweiExportierteAuftraegeWerdenNacheinanderImportiert()
+        {
+            Testdaten.Firma(91501, "Testfirma Export");
+            Testdaten.Auftrag(91501, 91501, 0, "8501", "Erste Anlage");
+            Position(91501, 1, 0, "10", 2, 500, 300, 1000, "AGL-20");
+            Testdaten.Auftrag(91506, 91501, 0, "8511", "Zweite Anlage");
+            Position(91506, 5, 0, "10", 1, 800, 600, 2000, "AGL-30");
+            Testdaten.Firma(91502, "Testfirma Import");
+            Testdaten.Auftrag(91502, 91502, 0, "8502", "vorhandener Auftrag");
+            string datei = Path.Combine(ordner, "zwei.mkv2");
+            hf = Hauptfenster();
+            MeldungenBestaetigen();
+            UI(() =>
+            {
+                WaehleAuftragsordner(hf, 91501);
+                BeantworteDialog("Export", f =>
+                {
+                    foreach (ListViewItem eintrag in Feld<ListView>(f, "listView_Export").Items) eintrag.Checked = true;
+                    WaehleDatei(datei);
+                    Klick(f, "button_Export");
+                });
+                Feld<ToolStripMenuItem>(hf, "auftragExportierenToolStripMenuItem1").PerformClick();
+            });
+            string zweiteAnlage = null;
+
+            Importiere(91502, datei, "8521", nachImport: f =>
+            {
+                zweiteAnlage = Feld<TextBox>(f, "txt_Ihrtext").Text;
+                Feld<TextBox>(f, "txt_Auftragsnummer").Text = "8522";
+                Klick(f, "button_Import");
+            });
+
+            Assert.Equal(new[] { "Auftrag wurde importiert!\n\nNoch 1 Aufträge übrig!!!", "Auftrag wurde importiert!\n\nKeine weiteren Aufträge vorhanden!!!" }, meldungen);
+            Assert.Equal("Zweite Anlage", zweiteAnlage);
+            int erster = Convert.ToInt32(Wert("ZenlaTo", "SELECT ID FROM Auftrag WHERE IDFirma = 91502 AND auftragsnummer = '8521'"));
+            int zweiter = Convert.ToInt32(Wert("ZenlaTo", "SELECT ID FROM Auftrag WHERE IDFirma = 91502 AND auftragsnummer = '8522'"));
+            Assert.Equal(Positionen(91501), Positionen(erster));
+            Assert.Equal(Positionen(91506), Positionen(zweiter));
+            Assert.Equal("Zweite Anlage", Wert("ZenlaTo", "SELECT bezeichnung FROM Auftrag WHERE ID = @p0", zweiter));
+        }
+
+        [Fact]
+        public void VorhandeneAuftragsnummerLegtKeinenAuftragAn()
+        {
+            Testdaten.Firma(91503, "Testfirma Altformat");
+            Testdaten.Auftrag(91503, 91503, 0, "8504", "vorhandener Auftrag");
+            string datei = Path.Combine(ordner, "alt.dat");
+            File.WriteAllLines(datei, new[]
+            {
+                "ZenlaTo".PadRight(23) + "10.12.2026".PadRight(18) + "B-4711".PadRight(15),
+                "Anlage: 00042Halle Nord",
+                "0.601000", "0.801500", "1.002000", "1.202500", "1.503000",
+                "Pos       Art       Anzahl",
+                AlteZeile(1, 0, 10, 2, 500, 300, 1000, 0, "erste"),
+                "",
+            }, Encoding.ASCII);
+            hf = Hauptfenster();
+            MeldungenBestaetigen();
+
+            Importiere(91503, datei, "8504", vorImport: f => Feld<TextBox>(f, "txt_Ihrtext").Text = "Halle Nord");
+
+            Assert.Equal(new[] { "Auftragsnummer existiert bereits für diesen Kunden" }, meldungen);
+            Assert.Equal(91503, NeuerAuftrag(91503));
+        }
     }
 }

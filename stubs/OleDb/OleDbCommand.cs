@@ -161,7 +161,7 @@ namespace System.Data.OleDb
             for (int i = 0; i < markers; i++)
             {
                 OleDbParameter parameter = _parameters[i];
-                string columnType = parameter.IsText && parameter.Value is string && translation.Columns[i] != null
+                string columnType = parameter.IsText && translation.Columns[i] != null
                     ? _connection.ColumnType(translation.Tables, translation.Columns[i])
                     : null;
                 command.Parameters.AddWithValue(OleDbSqlDialect.ParameterName(i), parameter.BindValue(i, columnType, _connection.IsJet));

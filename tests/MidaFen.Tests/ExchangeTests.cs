@@ -1,4 +1,5 @@
 using System;
+using System.Collections;
 using System.Collections.Generic;
 using System.IO;
 using System.Reflection;
@@ -457,6 +458,52 @@ namespace MidaFen.Tests
 
             Assert.Equal(new[] { "Auftragsnummer existiert bereits für diesen Kunden" }, meldungen);
             Assert.Equal(91503, NeuerAuftrag(91503));
+        }
+
+        // ---- Access-Variante (J32-Teil von J21/J22): die Bausteine, vom Hauptfenster der SQL-Variante aus
+
+        [Fact]
+        public void AccessVarianteLegtAuftragUndPositionAnUndExportLiestSie()
+        {
+            Sql("MK2-Local", "DELETE FROM Artikel WHERE IDAuftrag IN (SELECT ID FROM Auftrag WHERE IDFirma = 91507)");
+            Sql("MK2-Local", "DELETE FROM Auftrag WHERE IDFirma = 91507");
+            Sql("MK2-Local", "INSERT INTO Auftrag (ID, IDFirma, IDProjekt, typ, auftragsnummer, bezeichnung, exportdatum, m2gesamt, anlegdatum) VALUES (91507, 91507, 0, 'Angebot', '8530', 'vorhanden', '', 0, NOW())");
+            Sql("MK2-Local", "INSERT INTO Artikel (ID, IDAuftrag, artikelNr) VALUES (91507, 91507, '10')");
+            hf = Hauptfenster();
+            MeldungenBestaetigen();
+            string verbindung = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=\"" + hf.AccessDir + "\\MK2-Local.mdb\"";
+            ArrayList auftraege = null, positionen = null;
+            try
+            {
+                UI(() =>
+                {
+                    Import_Access import = new Import_Access();
+                    import.oleDbConnection_Import_MK.ConnectionString = verbindung;
+                    Auftrag a = new Auftrag { ID = import.getNextAuftragID(), Auftragsnummer = "8531", IDFirma = 91507, IDProjekt = 0, Dichtheitsklasse = "Dichtheitsklasse B", Ihrtext = "Access-Anlage",
+                        Exportdatum = "", Fertigdatum = "", Lieferdatum = "20.12.2026", M2gesamt = 0, Prodzeit = "", Status = "aus MK-alt", Adresse = "Hauptstraße 1", Profitcenter = "100", Typ = "Auftrag",
+                        Anlegdatum = DateTime.Today, Dichtmittel = "keine", Prodnorm = "7", BlechnormEckig = "Niederdruck AGL", FlanschnormEckig = "Niederdruck AGL", BlechnormRund = "DIN 24153 R3", FlanschnormRund = "", Material = "verzinkt", Bearbeiter = "test" };
+                    import.insertAuftrag(a);
+                    Artikel ar = new Artikel { ID = import.getNextArtikelID(), IDAuftrag = a.ID, ArtikelNr = "10", Flanscha1b1 = "AGL-20", Flanscha2b2 = "AGL-20", Flanscha3b3 = "", Material = "verzinkt", Zaehler = 3, SubZaehler = 1, Anzahl = 2,
+                        A = 500, B = 300, L = 1000, M2ges = 3.2m, Status = "eigenerArtikel", CalvevikNr = "Kundenversion", Blechstaerke = "0,60", Artikelbezeichnung = "Kanal", Einheit = "m2", Typ = "1", Anlegdatum = DateTime.Now };
+                    import.insertArtikel(ar);
+
+                    Export_Access export = new Export_Access();
+                    export.oleDbConnection_Export_MK.ConnectionString = verbindung;
+                    auftraege = export.selectAuftraege(91507, 0, "Auftrag");
+                    if (auftraege.Count == 1) positionen = export.selectArtikelZuAuftrag((Auftrag)auftraege[0]);
+                });
+                Assert.Empty(meldungen);
+                Assert.Single(auftraege);
+                Assert.Equal("8531", ((Auftrag)auftraege[0]).Auftragsnummer);
+                Assert.Equal("Access-Anlage", ((Auftrag)auftraege[0]).Ihrtext);
+                Artikel gelesen = (Artikel)Assert.Single(positionen);
+                Assert.Equal(new object[] { "10", 3, 1, 2, 500, 300, 1000, 3.2m, "AGL-20" }, new object[] { gelesen.ArtikelNr, gelesen.Zaehler, gelesen.SubZaehler, gelesen.Anzahl, gelesen.A, gelesen.B, gelesen.L, gelesen.M2ges, gelesen.Flanscha1b1 });
+            }
+            finally
+            {
+                Sql("MK2-Local", "DELETE FROM Artikel WHERE IDAuftrag IN (SELECT ID FROM Auftrag WHERE IDFirma = 91507)");
+                Sql("MK2-Local", "DELETE FROM Auftrag WHERE IDFirma = 91507");
+            }
         }
     }
 }

@@ -182,17 +182,37 @@ CREATE TABLE IF NOT EXISTS Formteil (
   PRIMARY KEY (ID)
 );
 
--- Kapazitaet: s
+-- Kapazitaet: s (each site has its own five machine groups with ID/nummer 1-5, which the board
+-- addresses by number; zuordnungapplus lists the ERP machine groups (MAGR) of each, separated by ';')
 CREATE TABLE IF NOT EXISTS Kapazitaet (
   ID INT NOT NULL,
   nummer INT,
   bezeichnung VARCHAR(255),
   typ VARCHAR(255),
   einheit VARCHAR(255),
-  mandant VARCHAR(50),
+  mandant VARCHAR(50) NOT NULL,
   zuordnungapplus VARCHAR(255),
-  PRIMARY KEY (ID)
+  PRIMARY KEY (ID, mandant)
 );
+
+-- The planning board cannot open without the five groups of its site (Plan_uebersicht reads
+-- KapList[0] to [4]): the sites of MK2.ini and of the board's site switch.
+INSERT IGNORE INTO Kapazitaet (ID, nummer, bezeichnung, typ, einheit, mandant, zuordnungapplus) VALUES
+  (1, 1, 'Laser', 'Laser', 'h', 'WERK-NORD', 'LASER'),
+  (2, 2, 'Stanze', 'Stanze', 'h', 'WERK-NORD', 'STANZE'),
+  (3, 3, 'Kanten', 'Kanten', 'h', 'WERK-NORD', 'KANTEN'),
+  (4, 4, 'Fertigung', 'Fertigung', 'h', 'WERK-NORD', 'FERTIG;MONTAGE'),
+  (5, 5, 'Sonstiges', 'Sonstiges', 'h', 'WERK-NORD', 'SONST'),
+  (1, 1, 'Laser', 'Laser', 'h', 'TELVALIA-STEYREGG', 'LASER'),
+  (2, 2, 'Stanze', 'Stanze', 'h', 'TELVALIA-STEYREGG', 'STANZE'),
+  (3, 3, 'Kanten', 'Kanten', 'h', 'TELVALIA-STEYREGG', 'KANTEN'),
+  (4, 4, 'Fertigung', 'Fertigung', 'h', 'TELVALIA-STEYREGG', 'FERTIG;MONTAGE'),
+  (5, 5, 'Sonstiges', 'Sonstiges', 'h', 'TELVALIA-STEYREGG', 'SONST'),
+  (1, 1, 'Laser', 'Laser', 'h', 'DRALAREN-SRO', 'LASER'),
+  (2, 2, 'Stanze', 'Stanze', 'h', 'DRALAREN-SRO', 'STANZE'),
+  (3, 3, 'Kanten', 'Kanten', 'h', 'DRALAREN-SRO', 'KANTEN'),
+  (4, 4, 'Fertigung', 'Fertigung', 'h', 'DRALAREN-SRO', 'FERTIG;MONTAGE'),
+  (5, 5, 'Sonstiges', 'Sonstiges', 'h', 'DRALAREN-SRO', 'SONST');
 
 -- KapazitaetEintrag: Plan_uebersicht, s
 CREATE TABLE IF NOT EXISTS KapazitaetEintrag (

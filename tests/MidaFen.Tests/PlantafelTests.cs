@@ -1,0 +1,149 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+using static MidaFen.Tests.Testumgebung;
+
+namespace MidaFen.Tests
+{
+    /// <summary>J29: die Plantafel aus dem Hauptfenster (Symbolleiste "Plantafel"), Einträge, Kapazitäten, Verschieben, Excel.</summary>
+    public class PlantafelTests : IDisposable
+    {
+        private const string MK = "ZenlaTo";
+        private const string ERP = "CalveVikProd6";
+        private const string Mandant = "WERK-NORD";
+        private Hauptfenster hf;
+        private readonly List<string> meldungen = new List<string>();
+        private Timer meldungsTimer;
+
+        public PlantafelTests()
+        {
+            Aufraeumen();
+            // jede Meldung der Tafel wird mitgeschrieben und mit OK beantwortet
+            UI(() =>
+            {
+                meldungsTimer = new Timer { Interval = 100 };
+                meldungsTimer.Tick += delegate
+                {
+                    foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                        if (f.GetType().Name == "MessageBoxForm" && f.Visible)
+                        {
+                            meldungen.Add(MeldungsText(f));
+                            f.DialogResult = DialogResult.OK;
+                        }
+                };
+                meldungsTimer.Start();
+            });
+        }
+
+        private static string MeldungsText(Form f)
+        {
+            foreach (FieldInfo fi in f.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic))
+                if (fi.FieldType == typeof(string) && fi.GetValue(f) != null && fi.Name.Contains("text"))
+                    return (string)fi.GetValue(f);
+            return f.Text;
+        }
+
+        public void Dispose()
+        {
+            UI(() =>
+            {
+                meldungsTimer.Stop();
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f is Plantafel).ToList()) f.Close();
+                if (hf != null) hf.Close();
+            });
+            Aufraeumen();
+        }
+
+        private static void Aufraeumen()
+        {
+            Sql(MK, "DELETE FROM KapazitaetEintrag WHERE IDPlanEintrag IN (SELECT ID FROM PlanEintrag WHERE calvevik LIKE '9129%')");
+            Sql(MK, "DELETE FROM PlanEintrag WHERE calvevik LIKE '9129%'");
+            Sql(MK, "DELETE FROM TagesKapazitaet WHERE ID >= 912900");
+            foreach (string t in new[] { "WAUFTRAG", "WAUFTRAGPOS", "BAUFTRAG" })
+                Sql(ERP, "DELETE FROM " + t + " WHERE BAUFTRAG LIKE '9129%'");
+            foreach (string t in new[] { "AUFTRAG", "AUFTRAGPOS" })
+                Sql(ERP, "DELETE FROM " + t + " WHERE AUFTRAG LIKE '9129%'");
+        }
+
+        private Plan_uebersicht Tafel()
+        {
+            hf = Hauptfenster();
+            return UI(() =>
+            {
+                ToolStripButton knopf = Feld<ToolStripButton>(hf, "toolStripButton_Plantafel");
+                Assert.True(knopf.Visible);
+                knopf.PerformClick();
+                Plantafel pl = Application.OpenForms.OfType<Plantafel>().Single();
+                return pl.Planueber;
+            });
+        }
+
+        private static DateTime Montag()
+        {
+            DateTime d = DateTime.Now.Date;
+            while (d.DayOfWeek != DayOfWeek.Monday) d = d.AddDays(-1);
+            return d;
+        }
+
+        private static void ErpAuftrag(string bauftrag, int position, params object[] magrSekunden)
+        {
+            Sql(ERP, "INSERT INTO BAUFTRAG (bauftrag, mandant, FIRMA1) VALUES (@p0, @p1, 'Testfirma Plantafel')", bauftrag, Mandant);
+            Sql(ERP, "INSERT INTO AUFTRAG (AUFTRAG, MANDANT, STATUS) VALUES (@p0, @p1, '3')", bauftrag, Mandant);
+            Sql(ERP, "INSERT INTO AUFTRAGPOS (AUFTRAG, POSITION, TERMIN) VALUES (@p0, @p1, @p2)", bauftrag, position, Montag().AddDays(5));
+            Sql(ERP, "INSERT INTO WAUFTRAG (BAUFTRAG, POSITION, MANDANT, STATUS, ENDE, NAME, MENGE) VALUES (@p0, @p1, @p2, '3', @p3, 'Lüftungskanal', 1)", bauftrag, position, Mandant, Montag().AddDays(5));
+            Sql(ERP, "INSERT INTO AUFTRAG (AUFTRAG, MANDANT, STATUS) VALUES (@p0, @p1, '3')", bauftrag, Mandant);
+            Sql(ERP, "INSERT INTO AUFTRAGPOS (AUFTRAG, POSITION, TERMIN) VALUES (@p0, @p1, @p2)", bauftrag, position, Montag().AddDays(5));
+            for (int i = 0; i < magrSekunden.Length; i += 2)
+                Sql(ERP, "INSERT INTO WAUFTRAGPOS (T_SOLL, BAUFTRAG, MAGR, POSITION, STATUS) VALUES (@p0, @p1, @p2, @p3, '3')", magrSekunden[i + 1], bauftrag, magrSekunden[i], position);
+        }
+
+        private static void Schnappschuss(string name)
+        {
+            UI(() => { foreach (Form f in Application.OpenForms) f.Refresh(); Application.DoEvents(); });
+            System.Diagnostics.Process.Start("bash", "-c \"import -window root /tmp/pt/" + name + ".png\"").WaitForExit();
+        }
+
+        [Fact]
+        public void NeuerEintragAusErpLandetAufTagUndMaschineMitDenErpStunden()
+        {
+            // 2 h Laser, 1,5 h Kanten laut ERP
+            ErpAuftrag("91290001", 1, "LASER", 7200, "KANTEN", 5400);
+            Plan_uebersicht pu = Tafel();
+            DateTime tag = Montag().AddDays(3);
+
+            BeantworteDialog("CalveVikPlanAuftragsliste", f =>
+            {
+                ListView liste = Feld<ListView>(f, "listView_WAuftraege");
+                liste.Items.Cast<ListViewItem>().Single(i => i.Text == "91290001").Selected = true;
+                Feld<Button>(f, "button_OK").PerformClick();
+            });
+            UI(() => Aufruf(pu, "button_CalveVikAuftraege_Click", null, EventArgs.Empty));
+            UI(() =>
+            {
+                Assert.Equal("91290001001", Feld<TextBox>(pu, "txt_Auftrag").Text);
+                Assert.Equal("2,00", Feld<TextBox>(pu, "txt_Laser").Text);
+                Assert.Equal("1,30", Feld<TextBox>(pu, "txt_Kanten").Text);
+                Assert.Equal("Testfirma Pl", Feld<TextBox>(pu, "txt_Bezeichnung").Text);
+                Feld<DateTimePicker>(pu, "dateTime_Laser").Value = tag;
+                Feld<DateTimePicker>(pu, "dateTime_Kanten").Value = tag.AddDays(1);
+            });
+            Schnappschuss("eintrag-vorher");
+            UI(() => Feld<Button>(pu, "button_Einfuegen").PerformClick());
+
+            Assert.Equal(Montag().AddDays(5), Wert(MK, "SELECT endtermin FROM PlanEintrag WHERE calvevik = '91290001001' AND mandant = @p0", Mandant));
+            Assert.Equal(2m, Wert(MK, "SELECT k.wert FROM KapazitaetEintrag k JOIN PlanEintrag p ON p.ID = k.IDPlanEintrag WHERE p.calvevik = '91290001001' AND k.IDKapazitaet = 1 AND k.datum = @p0 AND k.mandant = @p1", tag, Mandant));
+            Assert.Equal(1.5m, Wert(MK, "SELECT k.wert FROM KapazitaetEintrag k JOIN PlanEintrag p ON p.ID = k.IDPlanEintrag WHERE p.calvevik = '91290001001' AND k.IDKapazitaet = 3 AND k.datum = @p0", tag.AddDays(1)));
+            UI(() =>
+            {
+                Feld<Button>(pu, "button_KW1_4_Laser").PerformClick();
+                ListView auftraege = Feld<ListView>(pu, "listView_Auftraege");
+                Assert.Contains(auftraege.Items.Cast<ListViewItem>(), i => i.Text.Contains("91290001001"));
+            });
+            Schnappschuss("eintrag-laser");
+            Assert.Empty(meldungen);
+        }
+    }
+}

@@ -61,7 +61,7 @@ namespace MidaFen.Tests
         {
             Sql(MK, "DELETE FROM KapazitaetEintrag WHERE IDPlanEintrag IN (SELECT ID FROM PlanEintrag WHERE calvevik LIKE '9129%')");
             Sql(MK, "DELETE FROM PlanEintrag WHERE calvevik LIKE '9129%'");
-            Sql(MK, "DELETE FROM TagesKapazitaet WHERE ID >= 912900");
+            Sql(MK, "DELETE FROM TagesKapazitaet WHERE mandant = @p0 AND datum BETWEEN @p1 AND @p2", Mandant, Montag().AddDays(-7), Montag().AddDays(14));
             foreach (string t in new[] { "WAUFTRAG", "WAUFTRAGPOS", "BAUFTRAG" })
                 Sql(ERP, "DELETE FROM " + t + " WHERE BAUFTRAG LIKE '9129%'");
             foreach (string t in new[] { "AUFTRAG", "AUFTRAGPOS" })
@@ -98,6 +98,15 @@ namespace MidaFen.Tests
             Sql(ERP, "INSERT INTO AUFTRAGPOS (AUFTRAG, POSITION, TERMIN) VALUES (@p0, @p1, @p2)", bauftrag, position, Montag().AddDays(5));
             for (int i = 0; i < magrSekunden.Length; i += 2)
                 Sql(ERP, "INSERT INTO WAUFTRAGPOS (T_SOLL, BAUFTRAG, MAGR, POSITION, STATUS) VALUES (@p0, @p1, @p2, @p3, '3')", magrSekunden[i + 1], bauftrag, magrSekunden[i], position);
+        }
+
+        /// <summary>Ein Planeintrag mit seinen Teilen: je Teil Kapazität (1-5), Tag und Stunden.</summary>
+        private static void Planeintrag(int id, string calvevik, params object[] teile)
+        {
+            Sql(MK, "INSERT INTO PlanEintrag (ID, auftrag, calvevik, endtermin, bezeichnung, mandant) VALUES (@p0, 'Kom', @p1, @p2, 'Testfirma', @p3)", id, calvevik, Montag().AddDays(12), Mandant);
+            for (int i = 0; i < teile.Length; i += 3)
+                Sql(MK, "INSERT INTO KapazitaetEintrag (ID, IDKapazitaet, IDPlanEintrag, wert, datum, rang, status, mandant) VALUES (@p0, @p1, @p2, @p3, @p4, @p5, 'offen', @p6)",
+                    id * 10 + i / 3, teile[i], id, teile[i + 2], teile[i + 1], i / 3 + 1, Mandant);
         }
 
         private static void Schnappschuss(string name)
@@ -143,6 +152,37 @@ namespace MidaFen.Tests
                 Assert.Contains(auftraege.Items.Cast<ListViewItem>(), i => i.Text.Contains("91290001001"));
             });
             Schnappschuss("eintrag-laser");
+            Assert.Empty(meldungen);
+        }
+
+        [Fact]
+        public void KapazitaetEinesTagesZeigtSichInDerTagesauslastung()
+        {
+            DateTime tag = Montag().AddDays(2);
+            Planeintrag(912901, "91290002001", 1, tag, 2m);
+            Plan_uebersicht pu = Tafel();
+            Label tagLabel = UI(() => Feld<Label>(pu, "lbl_KW1_3_1"));
+            Button laser = UI(() => Feld<Button>(pu, "button_KW1_3_Laser"));
+            Assert.Equal(System.Drawing.Color.LightGray, UI(() => laser.BackColor));
+
+            // Rechtsklick auf den Tag: 8 Stunden Laser
+            BeantworteDialog("Kapazitaetseingabe", f =>
+            {
+                Feld<TextBox>(f, "txt_Laser").Text = "8,00";
+                Feld<Button>(f, "button_OK").PerformClick();
+            });
+            UI(() => Aufruf(pu, "lbl_KW1_3_1_MouseDown", tagLabel, new MouseEventArgs(MouseButtons.Right, 1, 0, 0, 0)));
+
+            Assert.Equal(8m, Wert(MK, "SELECT maxwert FROM TagesKapazitaet WHERE IDKapazitaet = 1 AND datum = @p0 AND mandant = @p1", tag, Mandant));
+            UI(() =>
+            {
+                // 2 h von 8 h: 150 px / 8 h * 2 h = 37 px (+2)
+                Assert.Equal(System.Drawing.Color.Yellow, laser.BackColor);
+                Assert.Equal(39, laser.Height);
+                Assert.Equal(100 + 98 - 37, laser.Top);
+                Feld<Button>(pu, "button_KW1_3_Laser").PerformClick();
+            });
+            Schnappschuss("kapazitaet");
             Assert.Empty(meldungen);
         }
     }

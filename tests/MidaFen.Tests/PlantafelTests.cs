@@ -185,5 +185,37 @@ namespace MidaFen.Tests
             Schnappschuss("kapazitaet");
             Assert.Empty(meldungen);
         }
+
+        [Fact]
+        public void VerschiebenEinesMehrteiligenEintragsVerschiebtAlleTeile()
+        {
+            DateTime mo = Montag();
+            Planeintrag(912902, "91290003001", 1, mo, 2m, 3, mo.AddDays(1), 1m, 4, mo.AddDays(2), 3m);
+            Plan_uebersicht pu = Tafel();
+            UI(() =>
+            {
+                Feld<Button>(pu, "button_KW1_1_Laser").PerformClick();
+                Feld<ListView>(pu, "listView_Auftraege").Items.Cast<ListViewItem>().Single(i => i.Text.StartsWith("91290003001")).Checked = true;
+            });
+            List<string> zieltage = new List<string>();
+            BeantworteDialog("Planeintrag_Verschieben", f =>
+            {
+                foreach (ListViewItem i in Feld<ListView>(f, "listView_Auftraege").Items)
+                {
+                    zieltage.Add(i.SubItems[1].Text + " " + i.SubItems[4].Text);
+                    i.Checked = true;
+                }
+                Schnappschuss("verschieben");
+                Feld<Button>(f, "button_fort").PerformClick();
+            });
+            // Linksklick auf Mittwoch: zwei Tage später
+            UI(() => Aufruf(pu, "lbl_KW1_3_1_MouseDown", Feld<Label>(pu, "lbl_KW1_3_1"), new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0)));
+
+            Assert.Equal(new[] { "Laser " + mo.AddDays(2).ToShortDateString(), "Kanten " + mo.AddDays(3).ToShortDateString(), "Fertigung " + mo.AddDays(4).ToShortDateString() }, zieltage);
+            Assert.Equal(mo.AddDays(2), Wert(MK, "SELECT datum FROM KapazitaetEintrag WHERE ID = 9129020"));
+            Assert.Equal(mo.AddDays(3), Wert(MK, "SELECT datum FROM KapazitaetEintrag WHERE ID = 9129021"));
+            Assert.Equal(mo.AddDays(4), Wert(MK, "SELECT datum FROM KapazitaetEintrag WHERE ID = 9129022"));
+            Assert.Empty(meldungen);
+        }
     }
 }

@@ -217,5 +217,49 @@ namespace MidaFen.Tests
             Assert.Equal(mo.AddDays(4), Wert(MK, "SELECT datum FROM KapazitaetEintrag WHERE ID = 9129022"));
             Assert.Empty(meldungen);
         }
+
+        /// <summary>Wählt im nächsten Datei-Dialog die Datei und bestätigt.</summary>
+        private static void WaehleDatei(string pfad)
+        {
+            BeantworteDialog("DialogForm", f =>
+            {
+                FileDialog dialog = (FileDialog)f.GetType().GetField("owner", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f);
+                ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialog)).Text = pfad;
+                ((Button)typeof(FileDialog).GetField("openSaveButton", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialog)).PerformClick();
+            });
+        }
+
+        [Fact]
+        public void ExcelExportSchreibtDieEintraegeDesTagesInsBlatt()
+        {
+            DateTime di = Montag().AddDays(1);
+            Planeintrag(912903, "91290004001", 1, di, 2m, 3, di, 1.5m);
+            Planeintrag(912904, "91290005001", 1, di.AddDays(1), 4m);
+            Plan_uebersicht pu = Tafel();
+            string datei = System.IO.Path.Combine(Arbeitsordner, "plantafel-export.xls");
+            UI(() => Feld<Button>(pu, "button_KW1_2_Laser").PerformClick());
+            WaehleDatei(datei);
+            UI(() => Aufruf(pu, "button_excelExport_Click", null, EventArgs.Empty));
+
+            Assert.Empty(meldungen);
+            List<string> zeilen = new List<string>();
+            using (var fs = System.IO.File.OpenRead(datei))
+            {
+                NPOI.SS.UserModel.ISheet blatt = NPOI.SS.UserModel.WorkbookFactory.Create(fs).GetSheetAt(0);
+                for (int r = 0; r <= blatt.LastRowNum; r++)
+                {
+                    var zeile = blatt.GetRow(r);
+                    zeilen.Add(zeile == null ? "" : string.Join("|", Enumerable.Range(0, 6).Select(c => zeile.GetCell(c) == null ? "" : zeile.GetCell(c).ToString())).TrimEnd('|'));
+                }
+            }
+            string endtermin = Montag().AddDays(12).ToShortDateString();
+            Assert.Equal("Laser  " + di.ToShortDateString(), zeilen[0]);
+            Assert.Equal("Auftrag|Projekt|Bezeichnung|Dauer|Endtermin|Status", zeilen[1]);
+            Assert.Equal("91290004001|Kom|Testfirma|2,00|" + endtermin + "|offen", zeilen[2]);
+            Assert.Equal("|||2,00", zeilen[3]);
+            Assert.Contains("Kanten  " + di.ToShortDateString(), zeilen);
+            Assert.Contains("91290004001|Kom|Testfirma|1,30|" + endtermin + "|offen", zeilen);
+            Assert.DoesNotContain(zeilen, z => z.StartsWith("91290005001"));
+        }
     }
 }

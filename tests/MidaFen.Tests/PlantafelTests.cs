@@ -17,6 +17,16 @@ namespace MidaFen.Tests
         private Hauptfenster hf;
         private readonly List<string> meldungen = new List<string>();
         private Timer meldungsTimer;
+        private DialogResult antwort = DialogResult.OK;
+
+        static PlantafelTests()
+        {
+            // wie scripts/start.sh: der Browser-Ersatz für die ERP-Links liegt auf dem PATH
+            string wurzel = AppDomain.CurrentDomain.BaseDirectory;
+            while (!System.IO.File.Exists(System.IO.Path.Combine(wurzel, "MidaFen.csproj")))
+                wurzel = System.IO.Path.GetDirectoryName(wurzel.TrimEnd(System.IO.Path.DirectorySeparatorChar));
+            Environment.SetEnvironmentVariable("PATH", System.IO.Path.Combine(wurzel, "stubs", "browser") + ":" + Environment.GetEnvironmentVariable("PATH"));
+        }
 
         public PlantafelTests()
         {
@@ -31,7 +41,7 @@ namespace MidaFen.Tests
                         if (f.GetType().Name == "MessageBoxForm" && f.Visible)
                         {
                             meldungen.Add(MeldungsText(f));
-                            f.DialogResult = DialogResult.OK;
+                            f.DialogResult = antwort;
                         }
                 };
                 meldungsTimer.Start();
@@ -106,7 +116,7 @@ namespace MidaFen.Tests
             Sql(MK, "INSERT INTO PlanEintrag (ID, auftrag, calvevik, endtermin, bezeichnung, mandant) VALUES (@p0, 'Kom', @p1, @p2, 'Testfirma', @p3)", id, calvevik, Montag().AddDays(12), Mandant);
             for (int i = 0; i < teile.Length; i += 3)
                 Sql(MK, "INSERT INTO KapazitaetEintrag (ID, IDKapazitaet, IDPlanEintrag, wert, datum, rang, status, mandant) VALUES (@p0, @p1, @p2, @p3, @p4, @p5, 'offen', @p6)",
-                    id * 10 + i / 3, teile[i], id, teile[i + 2], teile[i + 1], i / 3 + 1, Mandant);
+                    id * 10 + i / 3, teile[i], id, teile[i + 2], teile[i + 1], id - 912900, Mandant);
         }
 
         private static void Schnappschuss(string name)
@@ -260,6 +270,62 @@ namespace MidaFen.Tests
             Assert.Contains("Kanten  " + di.ToShortDateString(), zeilen);
             Assert.Contains("91290004001|Kom|Testfirma|1,30|" + endtermin + "|offen", zeilen);
             Assert.DoesNotContain(zeilen, z => z.StartsWith("91290005001"));
+        }
+
+        private static string Zeilen(ListView lv)
+        {
+            return string.Join(" / ", lv.Items.Cast<ListViewItem>().Select(i => i.Text.Substring(0, 11)));
+        }
+
+        [Fact]
+        public void EintraegeEinesTagesTeilenFertigMeldenUndLoeschen()
+        {
+            DateTime mo = Montag();
+            Planeintrag(912905, "91290006001", 1, mo, 3m);
+            Planeintrag(912906, "91290007001", 1, mo, 1m, 3, mo, 1m);
+            Plan_uebersicht pu = Tafel();
+            ListView lv = UI(() => Feld<ListView>(pu, "listView_Auftraege"));
+            UI(() =>
+            {
+                Feld<Button>(pu, "button_KW1_1_Laser").PerformClick();
+                Assert.Equal("91290006001 / 91290007001", Zeilen(lv));
+                // 0,30 h (eine halbe Stunde) von 3 h auf den nächsten Werktag
+                lv.Items[0].Checked = true;
+                Feld<TextBox>(pu, "txt_stunden").Text = "0,30";
+                Feld<Button>(pu, "button_teilen").PerformClick();
+                lv.Items[1].Checked = true;
+                Feld<Button>(pu, "button_Fertig").PerformClick();
+                Assert.Equal(System.Drawing.Color.LightGreen, lv.Items[1].BackColor);
+            });
+            Assert.Equal(2.5m, Wert(MK, "SELECT wert FROM KapazitaetEintrag WHERE ID = 9129050"));
+            Assert.Equal(0.5m, Wert(MK, "SELECT wert FROM KapazitaetEintrag WHERE IDPlanEintrag = 912905 AND datum = @p0", mo.AddDays(1)));
+            Assert.Equal("fertig", Wert(MK, "SELECT status FROM KapazitaetEintrag WHERE ID = 9129060"));
+            Assert.Equal("offen", Wert(MK, "SELECT status FROM KapazitaetEintrag WHERE ID = 9129061"));
+
+            // alle Auftragsteile löschen, nach Rückfrage
+            antwort = DialogResult.Yes;
+            UI(() =>
+            {
+                lv.Items[1].Checked = true;
+                Feld<CheckBox>(pu, "check_alleLoeschen").Checked = true;
+                Feld<Button>(pu, "button_loeschen").PerformClick();
+                Assert.Equal("91290006001", Zeilen(lv));
+            });
+            Schnappschuss("tagesliste");
+            Assert.Equal(new[] { "Sollen alle zu diesem Auftrag gehörenden Einträge mitgelöscht werden?" }, meldungen);
+            Assert.Equal(0L, Wert(MK, "SELECT COUNT(*) FROM KapazitaetEintrag WHERE IDPlanEintrag = 912906"));
+            Assert.Equal(0L, Wert(MK, "SELECT COUNT(*) FROM PlanEintrag WHERE ID = 912906"));
+        }
+
+        private static System.Data.DataTable Tabelle(string sql)
+        {
+            using (var v = Verbindung(MK))
+            using (var a = new MySqlConnector.MySqlDataAdapter(sql, v))
+            {
+                var t = new System.Data.DataTable();
+                a.Fill(t);
+                return t;
+            }
         }
     }
 }

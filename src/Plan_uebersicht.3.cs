@@ -3051,7 +3051,7 @@ namespace MidaFen
             // The second week is only drawn for this one mandant value. For any other value this
             // method never touches the KW2 buttons, so they keep the size, position and visibility
             // they already had.
-            if (Plan.Mandant == "LAL-STEYREGG")
+            if (Plan.Mandant == "TELVALIA-STEYREGG")
             {
                 //WerkzeugGrafik
 

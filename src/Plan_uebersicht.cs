@@ -324,7 +324,7 @@ namespace MidaFen
 		    // done-checkboxes and the Excel import are hidden.
 		    if ( Plan.Mandant == "DRALAREN-SRO")
 		    {
-		        button_Standorte.Text = "LAL-STEYREGG";
+		        button_Standorte.Text = "TELVALIA-STEYREGG";
                 button_Standorte.BackColor = Color.WhiteSmoke;
 		        this.BackColor = Color.GreenYellow;
 		        label5.Text = "Notiz";
@@ -387,7 +387,7 @@ namespace MidaFen
 
 		    // Only this site fills both week overviews. Every other site covers the second week
 		    // with an opaque panel of the background colour.
-		    if (Plan.Mandant == "LAL-STEYREGG")
+		    if (Plan.Mandant == "TELVALIA-STEYREGG")
 		    {
 		        macheKWobenUebersicht();
                 macheKWuntenUebersicht();
@@ -574,7 +574,7 @@ namespace MidaFen
 
 		    g.DrawLine(new Pen(Color.Black, 1), 50, 50, 950, 50);
 
-            if (Plan.Mandant == "LAL-STEYREGG")
+            if (Plan.Mandant == "TELVALIA-STEYREGG")
 		    {
                 //untere Übersicht
 		        g.DrawLine(new Pen(Color.Black, 2), 50, 280, 50, 450);

@@ -71,7 +71,7 @@ namespace MidaFen.Tests
         {
             Sql(MK, "DELETE FROM KapazitaetEintrag WHERE IDPlanEintrag IN (SELECT ID FROM PlanEintrag WHERE calvevik LIKE '9129%')");
             Sql(MK, "DELETE FROM PlanEintrag WHERE calvevik LIKE '9129%'");
-            Sql(MK, "DELETE FROM TagesKapazitaet WHERE mandant = @p0 AND datum BETWEEN @p1 AND @p2", Mandant, Montag().AddDays(-7), Montag().AddDays(14));
+            Sql(MK, "DELETE FROM TagesKapazitaet WHERE mandant IN (@p0, 'TELVALIA-STEYREGG') AND datum BETWEEN @p1 AND @p2", Mandant, Montag().AddDays(-7), Montag().AddDays(14));
             foreach (string t in new[] { "WAUFTRAG", "WAUFTRAGPOS", "BAUFTRAG" })
                 Sql(ERP, "DELETE FROM " + t + " WHERE BAUFTRAG LIKE '9129%'");
             foreach (string t in new[] { "AUFTRAG", "AUFTRAGPOS" })
@@ -113,10 +113,15 @@ namespace MidaFen.Tests
         /// <summary>Ein Planeintrag mit seinen Teilen: je Teil Kapazität (1-5), Tag und Stunden.</summary>
         private static void Planeintrag(int id, string calvevik, params object[] teile)
         {
-            Sql(MK, "INSERT INTO PlanEintrag (ID, auftrag, calvevik, endtermin, bezeichnung, mandant) VALUES (@p0, 'Kom', @p1, @p2, 'Testfirma', @p3)", id, calvevik, Montag().AddDays(12), Mandant);
+            Planeintrag(Mandant, id, calvevik, teile);
+        }
+
+        private static void Planeintrag(string mandant, int id, string calvevik, params object[] teile)
+        {
+            Sql(MK, "INSERT INTO PlanEintrag (ID, auftrag, calvevik, endtermin, bezeichnung, mandant) VALUES (@p0, 'Kom', @p1, @p2, 'Testfirma', @p3)", id, calvevik, Montag().AddDays(12), mandant);
             for (int i = 0; i < teile.Length; i += 3)
                 Sql(MK, "INSERT INTO KapazitaetEintrag (ID, IDKapazitaet, IDPlanEintrag, wert, datum, rang, status, mandant) VALUES (@p0, @p1, @p2, @p3, @p4, @p5, 'offen', @p6)",
-                    id * 10 + i / 3, teile[i], id, teile[i + 2], teile[i + 1], id - 912900, Mandant);
+                    id * 10 + i / 3, teile[i], id, teile[i + 2], teile[i + 1], id - 912900, mandant);
         }
 
         private static void Schnappschuss(string name)
@@ -315,6 +320,42 @@ namespace MidaFen.Tests
             Assert.Equal(new[] { "Sollen alle zu diesem Auftrag gehörenden Einträge mitgelöscht werden?" }, meldungen);
             Assert.Equal(0L, Wert(MK, "SELECT COUNT(*) FROM KapazitaetEintrag WHERE IDPlanEintrag = 912906"));
             Assert.Equal(0L, Wert(MK, "SELECT COUNT(*) FROM PlanEintrag WHERE ID = 912906"));
+        }
+
+        [Fact]
+        public void StandortwechselZeigtKapazitaetenUndEintraegeDesAnderenStandorts()
+        {
+            DateTime mo2 = Montag().AddDays(7);
+            Planeintrag("TELVALIA-STEYREGG", 912907, "91290008001", 1, mo2, 4m);
+            Sql(MK, "INSERT INTO TagesKapazitaet (ID, IDKapazitaet, datum, maxwert, mandant) VALUES (912907, 1, @p0, 8, 'TELVALIA-STEYREGG')", mo2);
+            Plan_uebersicht pu = Tafel();
+            Button standort = UI(() => Feld<Button>(pu, "button_Standorte"));
+            Button laserKw2 = UI(() => Feld<Button>(pu, "button_KW2_1_Laser"));
+            Panel verdeckt = UI(() => Feld<Panel>(pu, "panel_verdeckeKW2"));
+
+            UI(() => standort.PerformClick());
+            Schnappschuss("standort-telvalia");
+            UI(() =>
+            {
+                Assert.Equal("TELVALIA-STEYREGG", pu.Plan.Mandant);
+                Assert.Equal("DRALAREN-SRO", standort.Text);
+                // zweite Woche sichtbar und gezeichnet: 4 h von 8 h = 75 px (+2)
+                Assert.Equal(new System.Drawing.Size(10, 10), verdeckt.Size);
+                Assert.Equal(System.Drawing.Color.Yellow, laserKw2.BackColor);
+                Assert.Equal(77, laserKw2.Height);
+                laserKw2.PerformClick();
+                Assert.Equal("91290008001", Zeilen(Feld<ListView>(pu, "listView_Auftraege")));
+            });
+
+            UI(() => standort.PerformClick());
+            UI(() =>
+            {
+                Assert.Equal("DRALAREN-SRO", pu.Plan.Mandant);
+                Assert.Equal("TELVALIA-STEYREGG", standort.Text);
+                Assert.Equal(new System.Drawing.Size(969, 223), verdeckt.Size);
+                Assert.Empty(Feld<ListView>(pu, "listView_Auftraege").Items);
+            });
+            Assert.Empty(meldungen);
         }
 
         private static System.Data.DataTable Tabelle(string sql)

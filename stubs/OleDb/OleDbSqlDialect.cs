@@ -60,7 +60,7 @@ namespace System.Data.OleDb
             internal string Text;
             /// <summary>Per marker: the column it is assigned to or compared with, or null.</summary>
             internal string[] Columns;
-            /// <summary>The tables the statement names after FROM, JOIN, INTO and UPDATE.</summary>
+            /// <summary>The tables the statement names after FROM (also a list), JOIN, INTO and UPDATE.</summary>
             internal List<string> Tables = new List<string>();
         }
 
@@ -100,9 +100,32 @@ namespace System.Data.OleDb
                         translation.Tables.Add(table);
                     if (table != null && IsWord(node, "INTO"))
                         InsertColumns(nodes, next, translation);
+                    if (table != null && IsWord(node, "FROM"))
+                        FromList(nodes, next, translation);
                 }
                 if (node.Kind == Kind.Param && translation.Columns[node.Index] == null)
                     translation.Columns[node.Index] = ComparedColumn(nodes, i, translation);
+            }
+        }
+
+        /// <summary>The further tables of a list after FROM: FROM a, b x, dbo.c WHERE ...</summary>
+        private static void FromList(List<Node> nodes, int i, Translation translation)
+        {
+            while (true)
+            {
+                while (i + 2 < nodes.Count && nodes[i + 1].Kind == Kind.Dot)
+                    i += 2;
+                i = Next(nodes, i);
+                if (i >= 0 && nodes[i].Kind == Kind.Word && Next(nodes, i) >= 0 && nodes[Next(nodes, i)].Kind == Kind.Comma)
+                    i = Next(nodes, i);
+                if (i < 0 || nodes[i].Kind != Kind.Comma)
+                    return;
+                i = Next(nodes, i);
+                string table = i >= 0 ? LastName(nodes, i) : null;
+                if (table == null)
+                    return;
+                if (!translation.Tables.Contains(table))
+                    translation.Tables.Add(table);
             }
         }
 

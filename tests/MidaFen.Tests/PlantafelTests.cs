@@ -72,7 +72,7 @@ namespace MidaFen.Tests
             Sql(MK, "DELETE FROM KapazitaetEintrag WHERE IDPlanEintrag IN (SELECT ID FROM PlanEintrag WHERE calvevik LIKE '9129%')");
             Sql(MK, "DELETE FROM PlanEintrag WHERE calvevik LIKE '9129%'");
             Sql(MK, "DELETE FROM TagesKapazitaet WHERE mandant IN (@p0, 'TELVALIA-STEYREGG') AND datum BETWEEN @p1 AND @p2", Mandant, Montag().AddDays(-7), Montag().AddDays(14));
-            foreach (string t in new[] { "WAUFTRAG", "WAUFTRAGPOS", "BAUFTRAG" })
+            foreach (string t in new[] { "WAUFTRAG", "WAUFTRAGPOS", "BAUFTRAG", "AGZEIT" })
                 Sql(ERP, "DELETE FROM " + t + " WHERE BAUFTRAG LIKE '9129%'");
             foreach (string t in new[] { "AUFTRAG", "AUFTRAGPOS" })
                 Sql(ERP, "DELETE FROM " + t + " WHERE AUFTRAG LIKE '9129%'");
@@ -355,6 +355,41 @@ namespace MidaFen.Tests
                 Assert.Equal(new System.Drawing.Size(969, 223), verdeckt.Size);
                 Assert.Empty(Feld<ListView>(pu, "listView_Auftraege").Items);
             });
+            Assert.Empty(meldungen);
+        }
+
+        [Fact]
+        public void WochenuebersichtUndAzeDetailsZeigenKapazitaetPlanUndErpBuchungen()
+        {
+            DateTime mo = Montag();
+            ErpAuftrag("91290009", 1, "LASER", 10800);
+            Planeintrag(912908, "91290009001", 1, mo, 3m);
+            Sql(MK, "INSERT INTO TagesKapazitaet (ID, IDKapazitaet, datum, maxwert, mandant) VALUES (912908, 1, @p0, 8, @p1)", mo, Mandant);
+            Sql(ERP, "INSERT INTO AGZEIT (zeit, MANDANT, buchungstag, BAUFTRAG, POSITION, MAGR) VALUES (5400, @p0, @p1, '91290009', 1, 'LASER'), (1800, @p0, @p2, '91290010', 1, 'LASER')", Mandant, mo.AddDays(1), mo.AddDays(5));
+            Plan_uebersicht pu = Tafel();
+            ListView kw = UI(() => Feld<ListView>(pu, "listView_KWoben"));
+            // KW+ und KW- bauen die Wochenübersicht neu
+            UI(() =>
+            {
+                Feld<Button>(pu, "button_plusKW").PerformClick();
+                Feld<Button>(pu, "button_minusKW").PerformClick();
+                Assert.Equal("Laser|8,00 h|3,00 h|2,00 h", string.Join("|", kw.Items[0].SubItems.Cast<ListViewItem.ListViewSubItem>().Select(s => s.Text)));
+            });
+            List<string> details = new List<string>();
+            BeantworteDialog("AZEDetails", f =>
+            {
+                foreach (ListViewItem i in Feld<ListView>(f, "listView_AZE").Items)
+                    details.Add(string.Join("|", i.SubItems.Cast<ListViewItem.ListViewSubItem>().Select(s => s.Text)));
+                details.Add(Feld<Label>(f, "lbl_Summe").Text);
+                Schnappschuss("aze");
+                f.Close();
+            });
+            UI(() =>
+            {
+                kw.Items[0].Selected = true;
+                Aufruf(pu, "listView_KWoben_DoubleClick", kw, EventArgs.Empty);
+            });
+            Assert.Equal(new[] { "91290009|1|    1,00 Stk.    Lüftungskanal|1,50 h|eingeplant", "91290010|1||0,50 h|nicht eingeplant", "Summe 2,00 h" }, details);
             Assert.Empty(meldungen);
         }
 

@@ -393,6 +393,28 @@ namespace MidaFen.Tests
             Assert.Empty(meldungen);
         }
 
+        [Fact]
+        public void ExcelImportPlantJedeAuftragsnummerDerErstenSpalteMitDenErpStunden()
+        {
+            ErpAuftrag("91290011", 1, "LASER", 3600);
+            ErpAuftrag("91290012", 2, "STANZE", 9000);
+            string datei = System.IO.Path.Combine(Arbeitsordner, "plantafel-import.xls");
+            var mappe = new NPOI.HSSF.UserModel.HSSFWorkbook();
+            var blatt = mappe.CreateSheet("Import");
+            blatt.CreateRow(0).CreateCell(0).SetCellValue(91290011001d);
+            blatt.CreateRow(1).CreateCell(0).SetCellValue(91290012002d);
+            using (var fs = System.IO.File.Create(datei)) mappe.Write(fs);
+            Plan_uebersicht pu = Tafel();
+
+            WaehleDatei(datei);
+            UI(() => Feld<Button>(pu, "button_Exceleinlesen").PerformClick());
+
+            Assert.Equal(1m, Wert(MK, "SELECT k.wert FROM KapazitaetEintrag k JOIN PlanEintrag p ON p.ID = k.IDPlanEintrag WHERE p.calvevik = '91290011001' AND k.IDKapazitaet = 1"));
+            Assert.Equal(2.5m, Wert(MK, "SELECT k.wert FROM KapazitaetEintrag k JOIN PlanEintrag p ON p.ID = k.IDPlanEintrag WHERE p.calvevik = '91290012002' AND k.IDKapazitaet = 2"));
+            Assert.Equal(2L, Wert(MK, "SELECT COUNT(*) FROM PlanEintrag WHERE calvevik LIKE '9129001%' AND bezeichnung = 'Testfirma Pl'"));
+            Assert.DoesNotContain(meldungen, m => m.StartsWith("Fehler"));
+        }
+
         private static System.Data.DataTable Tabelle(string sql)
         {
             using (var v = Verbindung(MK))

@@ -415,6 +415,48 @@ namespace MidaFen.Tests
             Assert.DoesNotContain(meldungen, m => m.StartsWith("Fehler"));
         }
 
+        [Fact]
+        public void SucheMarkiertAlleTeileUndMeldetTeileAusserhalbDerSicht()
+        {
+            DateTime mo = Montag();
+            Planeintrag(912909, "91290013001", 1, mo, 2m, 3, mo.AddDays(2), 1m, 4, mo.AddDays(21), 1m);
+            Plan_uebersicht pu = Tafel();
+            UI(() =>
+            {
+                Feld<TextBox>(pu, "txt_Suche").Text = "91290013001";
+                Aufruf(pu, "txt_Suche_KeyPress", null, new KeyPressEventArgs('\r'));
+                Assert.Equal(System.Drawing.Color.DeepSkyBlue, Feld<Label>(pu, "lbl_KW1_1_1").BackColor);
+                Assert.Equal(System.Drawing.Color.DeepSkyBlue, Feld<Label>(pu, "lbl_KW1_3_1").BackColor);
+                Assert.NotEqual(System.Drawing.Color.DeepSkyBlue, Feld<Label>(pu, "lbl_KW1_2_1").BackColor);
+                Assert.NotNull(Feld<Button>(pu, "button_KW1_1_Laser").BackgroundImage);
+                Assert.NotNull(Feld<Button>(pu, "button_KW1_3_Kanten").BackgroundImage);
+                Assert.Null(Feld<Button>(pu, "button_KW1_3_Laser").BackgroundImage);
+            });
+            Schnappschuss("suche");
+            Assert.Equal(new[] { "An folgenden Terminen wurden Einträge außerhalb des Sichtbereichs festgestellt:\n\n" + mo.AddDays(21).ToShortDateString() + " Fertigung\n" }, meldungen);
+        }
+
+        [Fact]
+        public void ErpLinksDesGewaehltenEintragsOeffnenImBrowser()
+        {
+            Planeintrag(912910, "91290014002", 1, Montag(), 2m);
+            Plan_uebersicht pu = Tafel();
+            string log = Environment.GetEnvironmentVariable("ZENLATO_BROWSER_LOG");
+            System.IO.File.Delete(log);
+            UI(() =>
+            {
+                Feld<Button>(pu, "button_KW1_1_Laser").PerformClick();
+                Feld<ListView>(pu, "listView_Auftraege").Items[0].Selected = true;
+                Feld<Button>(pu, "button_calvevik").PerformClick();
+                Feld<Button>(pu, "button_calvevik2").PerformClick();
+            });
+            for (int i = 0; i < 50 && (!System.IO.File.Exists(log) || System.IO.File.ReadAllLines(log).Length < 2); i++)
+                System.Threading.Thread.Sleep(100);
+            Assert.Equal(new[] {
+                "http://planserver.example/CalveVikProd6/wp/wauftragRec.aspx?WAUFTRAG.BAUFTRAG=91290014&WAUFTRAG.POSITION=002",
+                "http://planserver.example/CalveVikProd6/sales/auftragRec.aspx?AUFTRAG.AUFTRAG=91290014" }, System.IO.File.ReadAllLines(log));
+        }
+
         private static System.Data.DataTable Tabelle(string sql)
         {
             using (var v = Verbindung(MK))

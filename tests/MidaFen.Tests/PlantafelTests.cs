@@ -71,6 +71,10 @@ namespace MidaFen.Tests
         {
             Sql(MK, "DELETE FROM KapazitaetEintrag WHERE IDPlanEintrag IN (SELECT ID FROM PlanEintrag WHERE calvevik LIKE '9129%')");
             Sql(MK, "DELETE FROM PlanEintrag WHERE calvevik LIKE '9129%'");
+            Sql(MK, "DELETE FROM KapazitaetEintrag WHERE IDPlanEintrag IN (SELECT ID FROM PlanEintrag WHERE calvevik LIKE 'P12901%')");
+            Sql(MK, "DELETE FROM PlanEintrag WHERE calvevik LIKE 'P12901%'");
+            Sql(MK, "DELETE FROM Kapazitaet WHERE mandant = 'PELBELIO'");
+            Sql("Trumpf3030Log", "DELETE FROM LogFiles WHERE auftrag LIKE '12901%'");
             Sql(MK, "DELETE FROM TagesKapazitaet WHERE mandant IN (@p0, 'TELVALIA-STEYREGG') AND datum BETWEEN @p1 AND @p2", Mandant, Montag().AddDays(-7), Montag().AddDays(14));
             foreach (string t in new[] { "WAUFTRAG", "WAUFTRAGPOS", "BAUFTRAG", "AGZEIT" })
                 Sql(ERP, "DELETE FROM " + t + " WHERE BAUFTRAG LIKE '9129%'");
@@ -80,7 +84,7 @@ namespace MidaFen.Tests
 
         private Plan_uebersicht Tafel()
         {
-            hf = Hauptfenster();
+            if (hf == null) hf = Hauptfenster();
             return UI(() =>
             {
                 ToolStripButton knopf = Feld<ToolStripButton>(hf, "toolStripButton_Plantafel");
@@ -455,6 +459,33 @@ namespace MidaFen.Tests
             Assert.Equal(new[] {
                 "http://planserver.example/CalveVikProd6/wp/wauftragRec.aspx?WAUFTRAG.BAUFTRAG=91290014&WAUFTRAG.POSITION=002",
                 "http://planserver.example/CalveVikProd6/sales/auftragRec.aspx?AUFTRAG.AUFTRAG=91290014" }, System.IO.File.ReadAllLines(log));
+        }
+
+        [Fact]
+        public void LaserauftraegeSindFertigWennDasMaschinenprotokollIhreTafelnummerHat()
+        {
+            // ein Standort mit Maschinenprotokoll (Mandant PELBELIO in MK2.ini), seine fünf Gruppen als Testdaten
+            foreach (string g in new[] { "1,Laser", "2,Stanze", "3,Kanten", "4,Fertigung", "5,Sonstiges" })
+                Sql(MK, "INSERT INTO Kapazitaet (ID, nummer, bezeichnung, typ, einheit, mandant, zuordnungapplus) VALUES (@p0, @p0, @p1, @p1, 'h', 'PELBELIO', 'LASER')", int.Parse(g.Split(',')[0]), g.Split(',')[1]);
+            DateTime mo = Montag();
+            Planeintrag("PELBELIO", 912911, "P129015", 1, mo, 2m);
+            Planeintrag("PELBELIO", 912912, "P129016", 1, mo, 1m);
+            Sql(MK, "UPDATE PlanEintrag SET bezeichnung = CASE ID WHEN 912911 THEN '17 Blech' ELSE '9 Blech' END WHERE ID IN (912911, 912912)");
+            Sql("Trumpf3030Log", "INSERT INTO LogFiles (Tafelnummer, auftrag, Datum) VALUES (17, '129015', @p0), (12, '129016', @p0)", mo);
+            hf = Hauptfenster();
+            hf.Mandant = "PELBELIO";
+            Plan_uebersicht pu = Tafel();
+
+            UI(() =>
+            {
+                Feld<Button>(pu, "button_KW1_1_Laser").PerformClick();
+                ListView lv = Feld<ListView>(pu, "listView_Auftraege");
+                Assert.Equal(System.Drawing.Color.LightGreen, lv.Items[0].BackColor);
+                Assert.Contains("12/9 Blech", lv.Items[1].Text);
+            });
+            Assert.Equal("fertig", Wert(MK, "SELECT status FROM KapazitaetEintrag WHERE ID = 9129110"));
+            Assert.Equal("offen", Wert(MK, "SELECT status FROM KapazitaetEintrag WHERE ID = 9129120"));
+            Assert.Empty(meldungen);
         }
 
         private static System.Data.DataTable Tabelle(string sql)

@@ -488,6 +488,38 @@ namespace MidaFen.Tests
             Assert.Empty(meldungen);
         }
 
+        [Fact]
+        public void VollbildMeldetEinenKuenftigenEintragHeuteFertig()
+        {
+            DateTime naechsterMontag = Montag().AddDays(7);
+            Planeintrag(912913, "91290017001", 2, naechsterMontag, 2m);
+            Planeintrag(912914, "91290018001", 2, naechsterMontag, 1m);
+            Plan_uebersicht pu = Tafel();
+            List<string> zeilen = new List<string>();
+            BeantworteDialog("KapazitaetVollbild", f =>
+            {
+                ListView lv = Feld<ListView>(f, "listView_Auftraege");
+                lv.Items[0].Checked = true;
+                Feld<Button>(f, "button_Fertig").PerformClick();
+                zeilen.AddRange(lv.Items.Cast<ListViewItem>().Select(i => i.Text + " " + i.SubItems[5].Text));
+                zeilen.Add(Feld<Label>(f, "lbl_Summe").Text);
+                Feld<Button>(f, "button_schliessen").PerformClick();
+            });
+            UI(() =>
+            {
+                Feld<Button>(pu, "button_plusKW").PerformClick();
+                Feld<Button>(pu, "button_KW1_1_Stanze").PerformClick();
+                Feld<Button>(pu, "button_gross").PerformClick();
+                // die Tagesliste der Tafel ist neu geladen: der fertige Eintrag steht jetzt auf heute
+                Assert.Equal("91290018001", Zeilen(Feld<ListView>(pu, "listView_Auftraege")));
+            });
+            Assert.Equal(new[] { "91290018001 offen", "Gesamt 1,00 h      offen 1,00 h" }, zeilen);
+            Assert.Equal(DateTime.Now.Date, Wert(MK, "SELECT datum FROM KapazitaetEintrag WHERE ID = 9129130"));
+            Assert.Equal("fertig", Wert(MK, "SELECT status FROM KapazitaetEintrag WHERE ID = 9129130"));
+            Assert.Single(meldungen);
+            Assert.StartsWith("Die folgenden Aufträge wurden fertig gemeldet und auf den heutigen Tag verschoben!", meldungen[0]);
+        }
+
         private static System.Data.DataTable Tabelle(string sql)
         {
             using (var v = Verbindung(MK))

@@ -8,7 +8,7 @@ using static MidaFen.Tests.Testumgebung;
 
 namespace MidaFen.Tests
 {
-    /// <summary>J29: die Plantafel aus dem Hauptfenster (Symbolleiste "Plantafel"), Einträge, Kapazitäten, Verschieben, Excel.</summary>
+    /// <summary>J29: die Plantafel aus dem Hauptfenster (Symbolleiste "Plantafel"): Einträge aus dem ERP, Kapazitäten, Verschieben, Teilen, Fertig, Löschen, Suche, Excel, ERP-Links, Standorte, Maschinenprotokoll.</summary>
     public class PlantafelTests : IDisposable
     {
         private const string MK = "ZenlaTo";
@@ -31,7 +31,7 @@ namespace MidaFen.Tests
         public PlantafelTests()
         {
             Aufraeumen();
-            // jede Meldung der Tafel wird mitgeschrieben und mit OK beantwortet
+            // jede Meldung der Tafel wird mitgeschrieben und beantwortet (OK, bei Rückfragen wie eingestellt)
             UI(() =>
             {
                 meldungsTimer = new Timer { Interval = 100 };
@@ -128,12 +128,6 @@ namespace MidaFen.Tests
                     id * 10 + i / 3, teile[i], id, teile[i + 2], teile[i + 1], id - 912900, mandant);
         }
 
-        private static void Schnappschuss(string name)
-        {
-            UI(() => { foreach (Form f in Application.OpenForms) f.Refresh(); Application.DoEvents(); });
-            System.Diagnostics.Process.Start("bash", "-c \"import -window root /tmp/pt/" + name + ".png\"").WaitForExit();
-        }
-
         [Fact]
         public void NeuerEintragAusErpLandetAufTagUndMaschineMitDenErpStunden()
         {
@@ -158,7 +152,6 @@ namespace MidaFen.Tests
                 Feld<DateTimePicker>(pu, "dateTime_Laser").Value = tag;
                 Feld<DateTimePicker>(pu, "dateTime_Kanten").Value = tag.AddDays(1);
             });
-            Schnappschuss("eintrag-vorher");
             UI(() => Feld<Button>(pu, "button_Einfuegen").PerformClick());
 
             Assert.Equal(Montag().AddDays(5), Wert(MK, "SELECT endtermin FROM PlanEintrag WHERE calvevik = '91290001001' AND mandant = @p0", Mandant));
@@ -170,7 +163,6 @@ namespace MidaFen.Tests
                 ListView auftraege = Feld<ListView>(pu, "listView_Auftraege");
                 Assert.Contains(auftraege.Items.Cast<ListViewItem>(), i => i.Text.Contains("91290001001"));
             });
-            Schnappschuss("eintrag-laser");
             Assert.Empty(meldungen);
         }
 
@@ -201,7 +193,6 @@ namespace MidaFen.Tests
                 Assert.Equal(100 + 98 - 37, laser.Top);
                 Feld<Button>(pu, "button_KW1_3_Laser").PerformClick();
             });
-            Schnappschuss("kapazitaet");
             Assert.Empty(meldungen);
         }
 
@@ -224,7 +215,6 @@ namespace MidaFen.Tests
                     zieltage.Add(i.SubItems[1].Text + " " + i.SubItems[4].Text);
                     i.Checked = true;
                 }
-                Schnappschuss("verschieben");
                 Feld<Button>(f, "button_fort").PerformClick();
             });
             // Linksklick auf Mittwoch: zwei Tage später
@@ -320,7 +310,6 @@ namespace MidaFen.Tests
                 Feld<Button>(pu, "button_loeschen").PerformClick();
                 Assert.Equal("91290006001", Zeilen(lv));
             });
-            Schnappschuss("tagesliste");
             Assert.Equal(new[] { "Sollen alle zu diesem Auftrag gehörenden Einträge mitgelöscht werden?" }, meldungen);
             Assert.Equal(0L, Wert(MK, "SELECT COUNT(*) FROM KapazitaetEintrag WHERE IDPlanEintrag = 912906"));
             Assert.Equal(0L, Wert(MK, "SELECT COUNT(*) FROM PlanEintrag WHERE ID = 912906"));
@@ -338,7 +327,6 @@ namespace MidaFen.Tests
             Panel verdeckt = UI(() => Feld<Panel>(pu, "panel_verdeckeKW2"));
 
             UI(() => standort.PerformClick());
-            Schnappschuss("standort-telvalia");
             UI(() =>
             {
                 Assert.Equal("TELVALIA-STEYREGG", pu.Plan.Mandant);
@@ -385,7 +373,6 @@ namespace MidaFen.Tests
                 foreach (ListViewItem i in Feld<ListView>(f, "listView_AZE").Items)
                     details.Add(string.Join("|", i.SubItems.Cast<ListViewItem.ListViewSubItem>().Select(s => s.Text)));
                 details.Add(Feld<Label>(f, "lbl_Summe").Text);
-                Schnappschuss("aze");
                 f.Close();
             });
             UI(() =>
@@ -436,7 +423,6 @@ namespace MidaFen.Tests
                 Assert.NotNull(Feld<Button>(pu, "button_KW1_3_Kanten").BackgroundImage);
                 Assert.Null(Feld<Button>(pu, "button_KW1_3_Laser").BackgroundImage);
             });
-            Schnappschuss("suche");
             Assert.Equal(new[] { "An folgenden Terminen wurden Einträge außerhalb des Sichtbereichs festgestellt:\n\n" + mo.AddDays(21).ToShortDateString() + " Fertigung\n" }, meldungen);
         }
 
@@ -518,17 +504,6 @@ namespace MidaFen.Tests
             Assert.Equal("fertig", Wert(MK, "SELECT status FROM KapazitaetEintrag WHERE ID = 9129130"));
             Assert.Single(meldungen);
             Assert.StartsWith("Die folgenden Aufträge wurden fertig gemeldet und auf den heutigen Tag verschoben!", meldungen[0]);
-        }
-
-        private static System.Data.DataTable Tabelle(string sql)
-        {
-            using (var v = Verbindung(MK))
-            using (var a = new MySqlConnector.MySqlDataAdapter(sql, v))
-            {
-                var t = new System.Data.DataTable();
-                a.Fill(t);
-                return t;
-            }
         }
     }
 }

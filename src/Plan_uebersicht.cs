@@ -353,7 +353,7 @@ namespace MidaFen
             // KapList has to be loaded before KapKurzbezSetzen and the week and capacity drawing,
             // because all of them read it.
             KapList = Plan.Sql.selectKapazitaetenListe();
-		    listView_Auftraege.Font = new Font(Plan.Hf.ff_mono.Name, 8, FontStyle.Regular);
+		    listView_Auftraege.Font = new Font(Plan.Hf.ff_mono, 8, FontStyle.Regular);
             //zur Orientierung
 		    KapKurzbezSetzen();
 

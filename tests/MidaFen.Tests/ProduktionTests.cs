@@ -1,0 +1,94 @@
+using System;
+using System.IO;
+using System.Windows.Forms;
+using Xunit;
+using static MidaFen.Tests.Testumgebung;
+
+namespace MidaFen.Tests
+{
+    /// <summary>J23: Maschinendateien (Firmac, Lockformer) und Terminplanungseintrag aus "Produktion".</summary>
+    public class ProduktionTests : IDisposable
+    {
+        private Hauptfenster hf;
+
+        public void Dispose()
+        {
+            if (hf != null) UI(() => hf.Close());
+            Sql("ZenlaTo", "DELETE FROM Terminplanung WHERE IDAuftrag BETWEEN 93001 AND 93009");
+            Testdaten.Loesche(93001);
+        }
+
+        private static void Position(int idAuftrag, int zaehler, string artikelNr, int anzahl, int a, int b, int l, string flansch, string blech)
+        {
+            Sql("ZenlaTo", "INSERT INTO Artikel (IDAuftrag, zaehler, subzaehler, artikelNr, anzahl, a, b, a1, b1, e, f, n, r1, r2, l, Flanscha1b1, Flanscha2b2, Flanscha3b3, " +
+                "profilabhebung1, profilabhebung2, blechstaerke, isolierung, bemerkung, m2ges, m2gesOENORM6015_2006_07, typ, material, status, artikelbezeichnung, einheit, anlegdatum) " +
+                "VALUES (@p0, @p1, 0, @p2, @p3, @p4, @p5, 0, 0, 0, 0, 0, 0, 0, @p6, @p7, @p7, '', '', '', @p8, 0, '', 1.5, 1.5, '', 'verzinkt', '', 'Kanal', 'Stk', NOW())",
+                idAuftrag, zaehler, artikelNr, anzahl, a, b, l, flansch, blech);
+        }
+
+        private Produktion ProduktionOeffnen(int idFirma, int idAuftrag, Action<Produktion> bedienen)
+        {
+            Produktion gezeigt = null;
+            BeantworteDialog("Produktion", f =>
+            {
+                gezeigt = (Produktion)f;
+                bedienen(gezeigt);
+                f.Close();
+            });
+            UI(() =>
+            {
+                hf.treeView_Hauptfenster.Nodes.Find("F-" + idFirma, true)[0].Expand();
+                hf.treeView_Hauptfenster.SelectedNode = hf.treeView_Hauptfenster.Nodes.Find("A-" + idAuftrag, true)[0];
+                Aufruf(hf, "produktionsaufbereitungToolStripMenuItem_Click", null, EventArgs.Empty);
+            });
+            return gezeigt;
+        }
+
+        [Fact]
+        public void ProduktionSchreibtFirmacUndLockformerDateiUndTerminplanungseintrag()
+        {
+            Testdaten.Firma(93001, "Testfirma Produktion");
+            Testdaten.Auftrag(93001, 93001, 0, "8301", "Lüftung Halle 3");
+            Position(93001, 1, "10", 2, 500, 300, 1595, "AGL-20", "0,9");   // Standardkanal: 1595 + 105 = 1700, 0,90 mm
+            Position(93001, 2, "20", 1, 400, 200, 0, "P20", "0,8");
+            hf = Hauptfenster();
+
+            string firmac = Path.Combine(Arbeitsordner, "..", "daten", "Firmac", "K93001-CZ.txt");
+            string lockformer = Path.Combine(Arbeitsordner, "..", "daten", "Lockformer", "F93001-CZ.txt");
+            File.Delete(firmac);
+            File.Delete(lockformer);
+
+            ProduktionOeffnen(93001, 93001, p =>
+            {
+                BeantworteMeldung(DialogResult.Yes);   // an die Terminplanung übertragen
+                Feld<Button>(p, "button_Ausführen").PerformClick();
+                Feld<CheckBox>(p, "check_vulcanXP").Checked = false;
+                Feld<RadioButton>(p, "radio_formstuecke").Checked = true;
+                BeantworteMeldung(DialogResult.Yes);
+                Feld<Button>(p, "button_Ausführen").PerformClick();
+            });
+
+            string kopf = " 8301        ZENLATO  " + new string(' ', 63);
+            // Firmac: nur der Standardkanal (Pos. 1), Satz zu fünf Zeilen fester Breite
+            string[] k = File.ReadAllLines(firmac);
+            Assert.Equal(6, k.Length);
+            Assert.Equal(kopf, k[0]);
+            Assert.StartsWith("240 2Pos.       1           2Lüftung Halle 3 ", k[1]);
+            Assert.StartsWith("BB    NNNNNNPPPPPPNNNNNN   0.90", k[2]);
+            Assert.StartsWith(" 300,000 500,000", k[3]);
+            Assert.StartsWith("1595,000", k[5]);
+            // Lockformer (ältere Schnittstelle): nur das Formstück (Pos. 2)
+            string[] f = File.ReadAllLines(lockformer);
+            Assert.Equal(6, f.Length);
+            Assert.Equal(kopf, f[0]);
+            Assert.StartsWith("170 1Pos.       2           1Lüftung Hall ", f[1]);
+            Assert.StartsWith("DD    NNNNNNPPPPPPNNNNNN   0.800", f[2]);
+            Assert.StartsWith(" 398,000 200,000   0,000 398,000 200,000", f[3]);
+
+            Assert.Equal("K93001-CZ.txt|2|offen|Lüftung Halle 3|WERK-NORD", Wert("ZenlaTo",
+                "SELECT CONCAT_WS('|', dateiname, anzstueck, status, auftragsbezeichnung, mandant) FROM Terminplanung WHERE IDAuftrag = 93001 AND typ = 'Tschechien K.'"));
+            Assert.Equal("F93001-CZ.txt|1", Wert("ZenlaTo",
+                "SELECT CONCAT_WS('|', dateiname, anzstueck) FROM Terminplanung WHERE IDAuftrag = 93001 AND typ = 'Tschechien F.'"));
+        }
+    }
+}

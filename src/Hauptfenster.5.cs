@@ -312,10 +312,122 @@ namespace MidaFen
 
         private void exportNachCalveVikToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            auftragNachCalveVik(gewaehlterAuftrag(), false);
         }
 
         private void auftragDisponierenToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            // Wie der Export; zusätzlich wird das Dispositionsdatum im Auftrag eingetragen.
+            auftragNachCalveVik(gewaehlterAuftrag(), true);
+        }
+
+        /// <summary>
+        /// Legt den Auftrag in CalveVik an, wie Rechnungskonzept die Rechnung: p2plus-XML (Kopf mit
+        /// Adresse, Profitcenter, Projekt; je Position mit CalveVik-Artikel eine Position) über den
+        /// Webservice; CalveVik-Auftragsnummer, Datum und Rückmeldung gehen in den Auftrag zurück.
+        /// Artikel, die CalveVik nicht kennt (Kenner "00000"), werden nicht übertragen.
+        /// </summary>
+        private void auftragNachCalveVik(Auftrag a, bool disponieren)
+        {
+            string newline = "\n";
+            string xml = "";
+            string rtexte = "";
+            string fehlend = "";
+            CalveVikCheck_DB check = new CalveVikCheck_DB();
+            check.oleDbConnection_CalveVikCheck_MK.ConnectionString = Sql.oleDbConnection_Hauptfenster_MK.ConnectionString;
+            check.oleDbConnection_CalveVikCheck_CalveVik.ConnectionString = Sql.oleDbConnection_Hauptfenster_CalveVik.ConnectionString;
+
+            System.Collections.ArrayList positionen = check.selectArtikelZuAuftrag(new System.Collections.ArrayList(), a);
+            string adresse = a.Adresse.Substring(a.Adresse.IndexOf('|') + 3, a.Adresse.Length - a.Adresse.IndexOf('|') - 3).TrimEnd();
+            string profitcenter = a.Profitcenter.Length < 2 ? a.Profitcenter : a.Profitcenter.Substring(0, 2);
+            string projektnr = check.selectProjektNrZuProjektID(a);
+            string[] arrLoginName = System.Security.Principal.WindowsIdentity.GetCurrent().Name.Split('\\');
+
+            string env = "";
+            if ((Version == "SQL" || Version == "SQLTest") && (Mandant == "TELVALIA-ZENRAVAN" || Mandant == "DRALAREN-SRO" || Mandant == "SLA-BRARILIA"))
+                env = Mandant + (Version == "SQL" ? "_PROD" : "_TEST");
+
+            xml = xml + "<?xml version=\"1.0\" encoding=\"utf-8\"?>" + newline;
+            xml = xml + "<p2plus xmlns:xsi=\"http://www.w3.org/2001/XMLSchema-instance\">" + newline;
+            xml = xml + "<data env=\"" + env + "\" table=\"auftrag\">" + newline;
+            xml = xml + "<head>" + newline;
+            xml = xml + "<ADRESSE order=\"1\">" + System.Security.SecurityElement.Escape(adresse) + "</ADRESSE>" + newline;
+            xml = xml + "<LA_PROFITCENTER order=\"1\">" + System.Security.SecurityElement.Escape(profitcenter) + "</LA_PROFITCENTER>" + newline;
+            xml = xml + "<PROJEKT order=\"2\">" + System.Security.SecurityElement.Escape(projektnr) + "</PROJEKT>" + newline;
+            xml = xml + "<PERSONAL order=\"1\">" + System.Security.SecurityElement.Escape(arrLoginName[arrLoginName.Length - 1]) + " (MKV2)</PERSONAL>" + newline;
+            xml = xml + "<IHRTEXT order=\"1\">" + System.Security.SecurityElement.Escape(a.Ihrtext) + "</IHRTEXT>" + newline;
+            xml = xml + "</head>" + newline;
+
+            int posnr = 1;
+            foreach (Artikel artikel in positionen)
+            {
+                if (artikel.CalvevikNr == "")
+                    continue;
+                if (check.getKennerZuCalveVikArtikel(artikel.CalvevikNr, Mandant) == "00000")
+                {
+                    fehlend = fehlend + "\n" + artikel.Zaehler + "." + artikel.SubZaehler + "  " + artikel.CalvevikNr;
+                    continue;
+                }
+                string nummer = check.selectZuschnittZuAPPlusnummer(artikel.CalvevikNr);
+                if (nummer == "")
+                    nummer = artikel.CalvevikNr;
+                string name = check.getArtikelAttribut(artikel.CalvevikNr, Mandant, "Name");
+                if (name == "")
+                    name = artikel.Artikelbezeichnung;
+                xml = xml + "<position>" + newline;
+                xml = xml + "<ARTIKEL order=\"" + posnr + ".1\">" + System.Security.SecurityElement.Escape(nummer) + "</ARTIKEL>" + newline;
+                xml = xml + "<MENGE order=\"" + posnr + ".1\">" + artikel.Anzahl + "</MENGE>" + newline;
+                xml = xml + "<VKME order=\"" + posnr + ".1\">" + System.Security.SecurityElement.Escape(check.getArtikelAttribut(artikel.CalvevikNr, Mandant, "VBME")) + "</VKME>" + newline;
+                xml = xml + "<NAME order=\"" + posnr + ".1\">" + System.Security.SecurityElement.Escape(name) + "</NAME>" + newline;
+                xml = xml + "<USERPOS order=\"" + posnr + ".2\">" + artikel.Zaehler + "." + artikel.SubZaehler + "</USERPOS>" + newline;
+                xml = xml + "</position>" + newline;
+                posnr++;
+            }
+            xml = xml + "</data>" + newline;
+            xml = xml + "</p2plus>" + newline;
+
+            if (fehlend != "")
+                MessageBox.Show(this, "Folgende Artikel sind in CalveVik nicht vorhanden und werden nicht übertragen:" + fehlend, "Meldung", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+            if (posnr == 1)
+            {
+                MessageBox.Show(this, "Keine Daten zum übertragen vorhanden!", "Meldung", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                return;
+            }
+
+            try
+            {
+                Website.Connection.La_connector service = new Website.Connection.La_connector();
+                if (Sql.oleDbConnection_Hauptfenster_MK.ConnectionString.Contains("ZenlaToTest"))
+                {
+                    if (Version == "SQLTest")
+                        service.Url = "http://erp-test.example/applustest6/ecom/la_connector.asmx";
+                }
+                else
+                {
+                    if (Version == "SQL")
+                        service.Url = "http://erp.example/applusprod6/ecom/la_connector.asmx";
+                }
+                service.Credentials = System.Net.CredentialCache.DefaultCredentials;
+                rtexte = service.ImportWithResponse(xml);
+                // Die Rückmeldung nennt die neue Auftragsnummer im Element AUFTRAG.
+                System.Xml.XmlDocument antwort = new System.Xml.XmlDocument();
+                antwort.LoadXml(rtexte);
+                System.Xml.XmlNode nummer = antwort.SelectSingleNode("//AUFTRAG");
+                string response = nummer == null ? "" : nummer.InnerText.Trim();
+                int val;
+                if (int.TryParse(response, out val))
+                {
+                    check.UpdateAuftrag_CalveVikEintrag(a, response, disponieren, rtexte);
+                    MessageBox.Show(this, "Neuer Auftrag mit " + response + "\n wurde in CalveVik erfolgreich angelegt!");
+                }
+                else
+                    MessageBox.Show(this, "CalveVik hat keine Auftragsnummer zurückgegeben:\n\n" + rtexte, "Meldung", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show("CalveVikCheck - Webverweis ImportWR ausführen!!!" + ex.Message + "\n\n" + ex.Source + "\n\n" + ex.StackTrace, "Meldung", MessageBoxButtons.OK);
+            }
+            macheBaumansichtGesamt();
         }
 
         private void toolStripMenuItem_AuftragLoeschen_Click(object sender, EventArgs e)

@@ -1,7 +1,9 @@
-// Part of the ERP web-service stand-in (see Program.cs): the ERP's work for an imported invoice.
-// Creates the invoice (table RECHNUNG) and its positions (RECHNUNGPOS) from the request XML that
-// Rechnungskonzept.4.cs builds, or appends the positions to the open invoice named in <RECHNUNG>,
-// and returns the receipt with the invoice number at characters 41-48.
+// Part of the ERP web-service stand-in (see Program.cs): the ERP's work for an imported invoice or
+// order. Creates the invoice (table RECHNUNG) and its positions (RECHNUNGPOS) from the request XML
+// that Rechnungskonzept.4.cs builds, or appends the positions to the open invoice named in
+// <RECHNUNG>, and returns the receipt with the invoice number at characters 41-48. An order
+// (table="auftrag", from the main window's "Export nach CalveVik" and "Auftrag disponieren") goes
+// the same way into AUFTRAG and AUFTRAGPOS; its receipt names the number in <AUFTRAG>.
 using System;
 using System.Collections.Generic;
 using System.Text;
@@ -34,8 +36,10 @@ namespace ErpService
             XmlElement data = doc.SelectSingleNode("/p2plus/data") as XmlElement;
             if (data == null) throw new SoapFehler("soap:Client", "Element p2plus/data fehlt");
             string table = data.GetAttribute("table");
-            if (!string.Equals(table, "rechnung", StringComparison.OrdinalIgnoreCase))
+            if (!string.Equals(table, "rechnung", StringComparison.OrdinalIgnoreCase) && !string.Equals(table, "auftrag", StringComparison.OrdinalIgnoreCase))
                 throw new SoapFehler("soap:Client", "Tabelle '" + table + "' wird nicht importiert");
+            // RECHNUNG/RECHNUNGPOS or AUFTRAG/AUFTRAGPOS; the number column is named as the table
+            string kopfTabelle = table.ToUpperInvariant();
 
             // env is "<Mandant>_PROD" or "<Mandant>_TEST", or empty for a client without its own
             // environment; then the stand-in's default client is used.
@@ -56,34 +60,34 @@ namespace ErpService
                 conn.Open();
                 using (MySqlTransaction tx = conn.BeginTransaction())
                 {
-                    var spaltenKopf = Spalten(conn, tx, "RECHNUNG");
-                    var spaltenPos = Spalten(conn, tx, "RECHNUNGPOS");
-                    string nummer = Wert(head, "RECHNUNG");
+                    var spaltenKopf = Spalten(conn, tx, kopfTabelle);
+                    var spaltenPos = Spalten(conn, tx, kopfTabelle + "POS");
+                    string nummer = Wert(head, kopfTabelle);
                     long position;
                     if (nummer != "")
                     {
                         // Positions are appended to an open invoice of the same client.
-                        object anzahl = Skalar(conn, tx, "SELECT COUNT(*) FROM RECHNUNG WHERE MANDANT = @p0 AND RECHNUNG = @p1", mandant, nummer);
+                        object anzahl = Skalar(conn, tx, "SELECT COUNT(*) FROM " + kopfTabelle + " WHERE MANDANT = @p0 AND " + kopfTabelle + " = @p1", mandant, nummer);
                         if (Convert.ToInt64(anzahl) == 0)
-                            throw new SoapFehler("soap:Client", "Rechnung " + nummer + " (Mandant " + mandant + ") existiert nicht");
-                        object max = Skalar(conn, tx, "SELECT MAX(`POSITION`) FROM RECHNUNGPOS WHERE MANDANT = @p0 AND RECHNUNG = @p1", mandant, nummer);
+                            throw new SoapFehler("soap:Client", kopfTabelle + " " + nummer + " (Mandant " + mandant + ") existiert nicht");
+                        object max = Skalar(conn, tx, "SELECT MAX(`POSITION`) FROM " + kopfTabelle + "POS WHERE MANDANT = @p0 AND " + kopfTabelle + " = @p1", mandant, nummer);
                         position = max is DBNull ? 1 : Convert.ToInt64(max) + 1;
                     }
                     else
                     {
-                        object max = Skalar(conn, tx, "SELECT MAX(CAST(RECHNUNG AS UNSIGNED)) FROM RECHNUNG WHERE RECHNUNG REGEXP '^[0-9]{8}$'");
+                        object max = Skalar(conn, tx, "SELECT MAX(CAST(" + kopfTabelle + " AS UNSIGNED)) FROM " + kopfTabelle + " WHERE " + kopfTabelle + " REGEXP '^[0-9]{8}$'");
                         nummer = (max is DBNull ? ErsteNummer : Convert.ToInt64(max) + 1).ToString();
                         var kopf = new List<KeyValuePair<string, object>>
                         {
-                            new KeyValuePair<string, object>("RECHNUNG", nummer),
+                            new KeyValuePair<string, object>(kopfTabelle, nummer),
                             new KeyValuePair<string, object>("MANDANT", mandant),
                             new KeyValuePair<string, object>("FIRMA", Firma(Wert(head, "ADRESSE"))),
                             new KeyValuePair<string, object>("DATUM", DateTime.Now),
                             new KeyValuePair<string, object>("STATUS", 1)
                         };
                         foreach (var f in head)
-                            if (f.Key != "RECHNUNG") kopf.Add(new KeyValuePair<string, object>(f.Key, f.Value));
-                        Einfuegen(conn, tx, "RECHNUNG", spaltenKopf, kopf);
+                            if (f.Key != kopfTabelle) kopf.Add(new KeyValuePair<string, object>(f.Key, f.Value));
+                        Einfuegen(conn, tx, kopfTabelle, spaltenKopf, kopf);
                         position = 1;
                     }
                     foreach (var felder in positionen)
@@ -91,14 +95,14 @@ namespace ErpService
                         var zeile = new List<KeyValuePair<string, object>>
                         {
                             new KeyValuePair<string, object>("MANDANT", mandant),
-                            new KeyValuePair<string, object>("RECHNUNG", nummer),
+                            new KeyValuePair<string, object>(kopfTabelle, nummer),
                             new KeyValuePair<string, object>("POSITION", position++)
                         };
                         foreach (var f in felder) zeile.Add(new KeyValuePair<string, object>(f.Key, f.Value));
-                        Einfuegen(conn, tx, "RECHNUNGPOS", spaltenPos, zeile);
+                        Einfuegen(conn, tx, kopfTabelle + "POS", spaltenPos, zeile);
                     }
                     tx.Commit();
-                    string receipt = ReceiptKopf + nummer + "</RECHNUNG><POSITIONEN>" + positionen.Count + "</POSITIONEN></data></p2plus>";
+                    string receipt = (kopfTabelle == "RECHNUNG" ? ReceiptKopf : "<p2plus><data table=\"auftrag\"><AUFTRAG>") + nummer + "</" + kopfTabelle + "><POSITIONEN>" + positionen.Count + "</POSITIONEN></data></p2plus>";
                     return receipt;
                 }
             }

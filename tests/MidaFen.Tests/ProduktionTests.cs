@@ -60,11 +60,11 @@ namespace MidaFen.Tests
 
             ProduktionOeffnen(93001, 93001, p =>
             {
-                BeantworteMeldung(DialogResult.Yes);   // an die Terminplanung übertragen
+                Antworten(DialogResult.Yes);   // an die Terminplanung übertragen
                 Feld<Button>(p, "button_Ausführen").PerformClick();
                 Feld<CheckBox>(p, "check_vulcanXP").Checked = false;
                 Feld<RadioButton>(p, "radio_formstuecke").Checked = true;
-                BeantworteMeldung(DialogResult.Yes);
+                Antworten(DialogResult.Yes);
                 Feld<Button>(p, "button_Ausführen").PerformClick();
             });
 
@@ -89,6 +89,68 @@ namespace MidaFen.Tests
                 "SELECT CONCAT_WS('|', dateiname, anzstueck, status, auftragsbezeichnung, mandant) FROM Terminplanung WHERE IDAuftrag = 93001 AND typ = 'Tschechien K.'"));
             Assert.Equal("F93001-CZ.txt|1", Wert("ZenlaTo",
                 "SELECT CONCAT_WS('|', dateiname, anzstueck) FROM Terminplanung WHERE IDAuftrag = 93001 AND typ = 'Tschechien F.'"));
+        }
+        /// <summary>Beantwortet die nächsten Meldungen der Reihe nach.</summary>
+        private static void Antworten(params DialogResult[] antworten)
+        {
+            int i = 0;
+            Action<Form> weiter = null;
+            weiter = f =>
+            {
+                DialogResult r = antworten[i++];
+                if (i < antworten.Length) BeantworteDialog("MessageBoxForm", weiter);
+                f.DialogResult = r;
+            };
+            BeantworteDialog("MessageBoxForm", weiter);
+        }
+
+        [Fact]
+        public void ZweiterLaufErsetztDateiUndTerminplanungseintragNurNachRueckfrage()
+        {
+            Testdaten.Firma(93001, "Testfirma Produktion");
+            Testdaten.Auftrag(93002, 93001, 0, "8302", "Lüftung Halle 4");
+            Position(93002, 1, "10", 2, 500, 300, 1595, "AGL-20", "0,9");
+            hf = Hauptfenster();
+            string firmac = Path.Combine(Arbeitsordner, "..", "daten", "Firmac", "K93002-CZ.txt");
+            File.Delete(firmac);
+
+            ProduktionOeffnen(93001, 93002, p =>
+            {
+                Antworten(DialogResult.Yes);                    // übertragen
+                Feld<Button>(p, "button_Ausführen").PerformClick();
+                Sql("ZenlaTo", "UPDATE Artikel SET anzahl = 5 WHERE IDAuftrag = 93002");
+                Antworten(DialogResult.Yes, DialogResult.No);   // Datei überschreiben, Eintrag nicht ersetzen
+                Feld<Button>(p, "button_Ausführen").PerformClick();
+            });
+            Assert.StartsWith("240 2Pos.       1           5Lüftung Halle 4", File.ReadAllLines(firmac)[1]);   // 5 Stück
+            Assert.Equal("2", Wert("ZenlaTo", "SELECT GROUP_CONCAT(anzstueck) FROM Terminplanung WHERE IDAuftrag = 93002").ToString());
+
+            ProduktionOeffnen(93001, 93002, p =>
+            {
+                Antworten(DialogResult.Yes, DialogResult.Yes);  // Datei überschreiben, Eintrag ersetzen
+                Feld<Button>(p, "button_Ausführen").PerformClick();
+            });
+            Assert.Equal("5", Wert("ZenlaTo", "SELECT GROUP_CONCAT(anzstueck) FROM Terminplanung WHERE IDAuftrag = 93002").ToString());
+        }
+
+        [Fact]
+        public void OhnePassendePositionenBleibtKeineDateiUndKeinEintrag()
+        {
+            Testdaten.Firma(93001, "Testfirma Produktion");
+            Testdaten.Auftrag(93003, 93001, 0, "8303", "Nur Formteile");
+            Position(93003, 1, "20", 1, 400, 200, 0, "P20", "0,8");   // kein Kanal: nichts für Firmac
+            hf = Hauptfenster();
+            string firmac = Path.Combine(Arbeitsordner, "..", "daten", "Firmac", "K93003-CZ.txt");
+
+            string ausgabe = null;
+            ProduktionOeffnen(93001, 93003, p =>
+            {
+                Feld<Button>(p, "button_Ausführen").PerformClick();
+                ausgabe = Feld<RichTextBox>(p, "txtAusgabe").Text;
+            });
+            Assert.Equal("Keine Daten für die Konvertierung vorhanden!!!", ausgabe);
+            Assert.False(File.Exists(firmac));
+            Assert.Equal(0L, Wert("ZenlaTo", "SELECT COUNT(*) FROM Terminplanung WHERE IDAuftrag = 93003"));
         }
     }
 }

@@ -1,10 +1,11 @@
 // Stands in for the ERP web service la_connector.asmx (SOAP 1.1, namespace
 // http://schemas.p2plus.com/P2plus40/ECom/Lal_connector/) that Website.Connection.La_connector
-// calls from the invoice concept ("ins CalveVik übertragen"). MidaFen reaches it through
+// calls from the invoice concept ("ins CalveVik übertragen") and the main window ("Export nach
+// CalveVik", "Auftrag disponieren"). MidaFen reaches it through
 // http_proxy=http://127.0.0.1:<ERP_PORT>, so the URLs in the code stay as they are; the request
 // line then carries the full URL, whose path names the ERP database (applusprod6 -> CalveVikProd6,
-// applustest6 -> CalveVikTest6). Import and ImportWithResponse create the invoice of the request
-// XML in that database (Rechnungsimport.cs) and answer with the receipt string.
+// applustest6 -> CalveVikTest6). Import and ImportWithResponse create the invoice or order of the
+// request XML in that database (Rechnungsimport.cs) and answer with the receipt string.
 //
 // Settings (environment): ERP_PORT (8099), ERP_DB_HOST (127.0.0.1), ERP_DB_PORT (3307),
 // ERP_DB_USER (zenlato), ERP_DB_PASSWORD (zenlato, the login of scripts/start-db.sh), ERP_MANDANT (client for requests whose env

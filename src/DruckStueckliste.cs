@@ -193,14 +193,14 @@ namespace MidaFen
                     // here, inside the header build.
                     if (Hf.Mandant == "SLA-MAUTERN")
                     {
-                        Logo = Image.FromFile(Hf.WorkingDir + "\\Logo_SLA_120x120.JPG");
+                        Logo = Image.FromFile(Hf.WorkingDir + "/Logo_SLA_120x120.JPG");
                     }
                     else
                     {
-                        Logo = Image.FromFile(Hf.WorkingDir + "\\Logo_LA_2006_120x120.JPG");
+                        Logo = Image.FromFile(Hf.WorkingDir + "/Logo_LA_2006_120x120.JPG");
                         // Logo_MonVers is only assigned in this branch. The assembly list draws it
                         // when the logo box is checked.
-                        Logo_MonVers = Image.FromFile(Hf.WorkingDir + "\\Logo_LA_2006_120x120.JPG");
+                        Logo_MonVers = Image.FromFile(Hf.WorkingDir + "/Logo_LA_2006_120x120.JPG");
                     }
                 }
                 tmpKopf_MonVers = "\n\n";
@@ -307,10 +307,10 @@ namespace MidaFen
                 {
                     if (Hf.Mandant == "SLA-MAUTERN")
                     {
-                        Logo = Image.FromFile(Hf.WorkingDir + "\\Logo_SLA_120x120.JPG");
+                        Logo = Image.FromFile(Hf.WorkingDir + "/Logo_SLA_120x120.JPG");
                     }
                     else
-                        Logo = Image.FromFile(Hf.WorkingDir + "\\Logo_LA_2006_120x120.JPG");
+                        Logo = Image.FromFile(Hf.WorkingDir + "/Logo_LA_2006_120x120.JPG");
                 }
             }
         }

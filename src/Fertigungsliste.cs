@@ -857,9 +857,9 @@ namespace MidaFen
             // constructor).
             if(Hf.DatenbankTyp != "Access"){
                 if (Hf.Mandant == "SLA-MAUTERN")
-                    AumLogo = Image.FromFile(Hf.WorkingDir + "\\Logo_SLA_70x70.JPG");
+                    AumLogo = Image.FromFile(Hf.WorkingDir + "/Logo_SLA_70x70.JPG");
                 else
-                    AumLogo = Image.FromFile(Hf.WorkingDir + "\\Logo_LA_2006_70x70.JPG");
+                    AumLogo = Image.FromFile(Hf.WorkingDir + "/Logo_LA_2006_70x70.JPG");
             }
 
             // PadRight followed by Substring gives a fixed width of 17. Shorter text is padded;

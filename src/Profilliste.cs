@@ -805,9 +805,9 @@ namespace MidaFen
         {
             //Logo erstellen
             if(Hf.Mandant == "SLA-MAUTERN")
-                AumLogo = Image.FromFile(Hf.WorkingDir + "\\Logo_SLA_70x70.JPG");
+                AumLogo = Image.FromFile(Hf.WorkingDir + "/Logo_SLA_70x70.JPG");
             else
-                AumLogo = Image.FromFile(Hf.WorkingDir + "\\Logo_LA_2006_70x70.JPG");
+                AumLogo = Image.FromFile(Hf.WorkingDir + "/Logo_LA_2006_70x70.JPG");
 
             // -->Header 1
             TmpHeader1 = "                WERKSTATTAUFTRAG    " + Auftrag.Ihrtext.PadRight(17, ' ').Substring(0, 17);

@@ -1,0 +1,104 @@
+using System;
+using System.Windows.Forms;
+using Xunit;
+using static MidaFen.Tests.Testumgebung;
+
+namespace MidaFen.Tests
+{
+    /// <summary>J13-J16: Fertigungsliste, Profilliste, Versandliste und Druckereinstellungen aus dem Auftragsmenü.</summary>
+    public class ListenTests : IDisposable
+    {
+        private const int Id = 91300;
+        private Hauptfenster hf;
+        private readonly System.Collections.Generic.List<string> meldungen = new System.Collections.Generic.List<string>();
+
+        public ListenTests()
+        {
+            Testdaten.Firma(Id, "Testfirma Listen");
+            Testdaten.Projekt(Id, Id, "Listenprojekt");
+            Testdaten.Auftrag(Id, Id, Id, "7300", "Lüftung Listen");
+            Testumgebung.Sql("ZenlaTo", "INSERT INTO Druckdetails (ID, IDFirma, IDProjekt, kunde1, seitennr, prodtermin, druckdatum) VALUES (@p0, @p0, @p0, 'Kunde Listen', 1, @p1, @p1)",
+                Id, DateTime.Now.AddDays(7).ToShortDateString());
+            Testumgebung.Sql("ZenlaTo", "DELETE FROM Formteil WHERE ID = @p0", Id);
+            Testumgebung.Sql("ZenlaTo", "INSERT INTO Formteil (ID, formteilNr, bezeichnung, dimensionen, einheit, calvevikNr, mandant) VALUES (@p0, '97', 'Testbogen', 'a b r1', 'Stk', '', @p1)", Id, Testdaten.Mandant);
+        }
+
+        public void Dispose()
+        {
+            if (hf != null) UI(() => hf.Close());
+            Testdaten.Loesche(Id);
+            Testumgebung.Sql("ZenlaTo", "DELETE FROM Formteil WHERE ID = @p0", Id);
+        }
+
+        private static void Artikel(string nr, int zaehler, int a, int b, int l, string flansch = "20")
+        {
+            Testumgebung.Sql("ZenlaTo", "INSERT INTO Artikel (IDAuftrag, artikelNr, zaehler, subzaehler, anzahl, a, b, a1, b1, e, f, n, r1, r2, l, isolierung, bemerkung, m2ges, m2Isol, lfmIsol, lfmRohr, m2gesOENORM6015_2006_07, m2gesDIN18379_2010_04, m2gesM7615, m2IsolOENORM6015_2006_07, m2IsolDIN18379_2010_04, m2IsolM7615, typOEN6015, typDIN18379, typM7615, Flanscha1b1, Flanscha2b2, Flanscha3b3, material, blechstaerke, status, typ) " +
+                "VALUES (@p0, @p1, @p2, 0, 2, @p3, @p4, 0, 0, 0, 0, 0, 0, 0, @p5, 0, '', 1.5, 0, 0, 0, 1.5, 1.5, 1.5, 0, 0, 0, '', '', '', @p6, @p6, '', 'verzinkt', '0,75', 'offen', 'Auftrag')",
+                Id, nr, zaehler, a, b, l, flansch);
+        }
+
+        /// <summary>Wählt den Auftrag im Baum, klickt den Menüpunkt und bedient das geöffnete Formular wie ein Benutzer.</summary>
+        private void Oeffne(string menuepunkt, string formular, Action<Form> bedienung)
+        {
+            if (hf == null) hf = Hauptfenster();
+            Exception fehler = null;
+            // jede Meldung, die das Formular zeigt, wird festgehalten und mit OK bestätigt
+            UI(() =>
+            {
+                Timer timer = new Timer { Interval = 100 };
+                timer.Tick += delegate
+                {
+                    foreach (Form m in Application.OpenForms)
+                        if (m.GetType().Name == "MessageBoxForm" && m.Visible)
+                        {
+                            meldungen.Add(Feld<string>(m, "msgbox_text"));
+                            m.DialogResult = DialogResult.OK;
+                            return;
+                        }
+                };
+                timer.Start();
+            });
+            BeantworteDialog(formular, f =>
+            {
+                try { bedienung(f); }
+                catch (Exception e) { fehler = e; }
+                finally { f.Close(); }
+            });
+            UI(() =>
+            {
+                hf.treeView_Hauptfenster.Nodes.Find("F-" + Id, true)[0].Expand();
+                hf.treeView_Hauptfenster.SelectedNode = hf.treeView_Hauptfenster.Nodes.Find("A-" + Id, true)[0];
+                Feld<ToolStripMenuItem>(hf, menuepunkt).PerformClick();
+            });
+            if (fehler != null) throw new Exception(fehler.Message, fehler);
+        }
+
+        [Fact]
+        public void FertigungslisteLiestUndSpeichertDieDruckdetails()
+        {
+            string kunde = null;
+            Oeffne("fertigungslisteToolStripMenuItem", "Fertigungsliste", f =>
+            {
+                kunde = Feld<TextBox>(f, "txt_kopf0").Text;
+                Feld<TextBox>(f, "txt_kopf1").Text = "Halle 3";
+            });
+            Assert.Equal("Kunde Listen", kunde);
+            Assert.Equal("Halle 3", Wert("ZenlaTo", "SELECT kunde2 FROM Druckdetails WHERE ID = @p0", Id));
+            Assert.Empty(meldungen);
+        }
+
+        [Fact]
+        public void ProfillisteLiestUndSpeichertDieDruckdetails()
+        {
+            string kunde = null;
+            Oeffne("profillisteToolStripMenuItem", "Profilliste", f =>
+            {
+                kunde = Feld<TextBox>(f, "txt_kopf0").Text;
+                Feld<TextBox>(f, "txt_kopf1").Text = "Halle 4";
+            });
+            Assert.Equal("Kunde Listen", kunde);
+            Assert.Equal("Halle 4", Wert("ZenlaTo", "SELECT kunde2 FROM Druckdetails WHERE ID = @p0", Id));
+            Assert.Empty(meldungen);
+        }
+    }
+}

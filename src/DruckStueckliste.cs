@@ -372,6 +372,7 @@ namespace MidaFen
         
         private void printDoc_PrintPage(object sender, PrintPageEventArgs e)
         {
+            Drucker.SeiteEinrichten(e.Graphics);
             // Portrait parts list. The remaining text is cut page by page from tmpString.
             if (!check_MonVers.Checked)
             {

@@ -67,5 +67,22 @@ namespace MidaFen
         /// TextdateiPfad der Textdatei für bypässe
         /// </summary>
         public string bypass;     
+
+        /// <summary>
+        /// Unter Mono zeichnet libgdiplus Text auf der PostScript-Seite des Druckers (CUPS) ohne die
+        /// Umrechnung der Seiteneinheit Display (1/100 Zoll) in Punkte, Linien und Rechtecke aber
+        /// mit ihr: der Text kommt um 100/72 zu groß und zu weit unten an, die Listen verlieren am
+        /// Seitenende Zeilen und der Kopf überdeckt die ersten Zeilen. Hier wird die Umrechnung
+        /// für beide als Transformation gesetzt. Die Vorschau (96 dpi) und Windows bleiben
+        /// unberührt.
+        /// </summary>
+        public static void SeiteEinrichten(System.Drawing.Graphics g)
+        {
+            if (System.Type.GetType("Mono.Runtime") != null && g.DpiX != 96 && g.PageUnit == System.Drawing.GraphicsUnit.Display)
+            {
+                g.PageUnit = System.Drawing.GraphicsUnit.Point;
+                g.ScaleTransform(0.72f, 0.72f);
+            }
+        }
     }
 }

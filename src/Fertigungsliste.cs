@@ -668,6 +668,7 @@ namespace MidaFen
 
         private void printDoc_PrintPage(object sender, System.Drawing.Printing.PrintPageEventArgs e)
         {
+            Drucker.SeiteEinrichten(e.Graphics);
             StringFormat format = new StringFormat();
             // Anzahlseiten is refreshed from printDialog's settings on every page, and it caps how
             // many pages follow Startseite.

@@ -17,6 +17,7 @@ namespace MidaFen
         // Druckt die Versandliste zum Auftrag
         private void printDoc_PrintPage(object sender, System.Drawing.Printing.PrintPageEventArgs e)
         {
+            Drucker.SeiteEinrichten(e.Graphics);
             StringFormat drawFormat = new StringFormat();
             // Starts at (20, 50) and reaches 150 units beyond the margin width and 10 beyond its
             // height.

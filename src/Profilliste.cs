@@ -663,6 +663,7 @@ namespace MidaFen
 
         private void printDoc_PrintPage(object sender, PrintPageEventArgs e)
         {
+            Drucker.SeiteEinrichten(e.Graphics);
             StringFormat format = new StringFormat();
             // printDialog is never shown here, so this is simply its PrinterSettings.MaximumPage,
             // which is the page cap used for HasMorePages.

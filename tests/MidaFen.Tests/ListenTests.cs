@@ -20,7 +20,7 @@ namespace MidaFen.Tests
             Testumgebung.Sql("ZenlaTo", "INSERT INTO Druckdetails (ID, IDFirma, IDProjekt, kunde1, seitennr, prodtermin, druckdatum) VALUES (@p0, @p0, @p0, 'Kunde Listen', 1, @p1, @p1)",
                 Id, DateTime.Now.AddDays(7).ToShortDateString());
             Testumgebung.Sql("ZenlaTo", "DELETE FROM Formteil WHERE ID = @p0", Id);
-            Testumgebung.Sql("ZenlaTo", "INSERT INTO Formteil (ID, formteilNr, bezeichnung, dimensionen, einheit, calvevikNr, mandant) VALUES (@p0, '97', 'Testbogen', 'a b r1', 'Stk', '', @p1)", Id, Testdaten.Mandant);
+            Testumgebung.Sql("ZenlaTo", "INSERT INTO Formteil (ID, formteilNr, bezeichnung, dimensionen, einheit, calvevikNr, mandant) VALUES (@p0, '97', 'Testbogen', '1100000101', 'Stk', '', @p1)", Id, Testdaten.Mandant);
         }
 
         public void Dispose()
@@ -30,11 +30,20 @@ namespace MidaFen.Tests
             Testumgebung.Sql("ZenlaTo", "DELETE FROM Formteil WHERE ID = @p0", Id);
         }
 
-        private static void Artikel(string nr, int zaehler, int a, int b, int l, string flansch = "20")
+        private static void Artikel(string nr, int zaehler, int a, int b, int l, string flansch = "AGL-20")
         {
             Testumgebung.Sql("ZenlaTo", "INSERT INTO Artikel (IDAuftrag, artikelNr, zaehler, subzaehler, anzahl, a, b, a1, b1, e, f, n, r1, r2, l, isolierung, bemerkung, m2ges, m2Isol, lfmIsol, lfmRohr, m2gesOENORM6015_2006_07, m2gesDIN18379_2010_04, m2gesM7615, m2IsolOENORM6015_2006_07, m2IsolDIN18379_2010_04, m2IsolM7615, typOEN6015, typDIN18379, typM7615, Flanscha1b1, Flanscha2b2, Flanscha3b3, material, blechstaerke, status, typ) " +
-                "VALUES (@p0, @p1, @p2, 0, 2, @p3, @p4, 0, 0, 0, 0, 0, 0, 0, @p5, 0, '', 1.5, 0, 0, 0, 1.5, 1.5, 1.5, 0, 0, 0, '', '', '', @p6, @p6, '', 'verzinkt', '0,75', 'offen', 'Auftrag')",
+                "VALUES (@p0, @p1, @p2, 0, 2, @p3, @p4, 0, 0, 0, 0, 0, 0, 0, @p5, 0, '', 1.5, 0, 0, 0, 1.5, 1.5, 1.5, 0, 0, 0, '', '', '', @p6, @p6, '', 'verzinkt', '0,70', 'offen', 'Auftrag')",
                 Id, nr, zaehler, a, b, l, flansch);
+        }
+
+        /// <summary>Die Positionsnummern der Listenzeilen (Zeilen, die mit Position und Artikelnummer beginnen).</summary>
+        private static string[] Positionen(string liste)
+        {
+            System.Collections.Generic.List<string> positionen = new System.Collections.Generic.List<string>();
+            foreach (System.Text.RegularExpressions.Match m in System.Text.RegularExpressions.Regex.Matches(liste, @"(?m)^ {0,4}(\d+)  +(10|97) "))
+                positionen.Add(m.Groups[1].Value);
+            return positionen.ToArray();
         }
 
         /// <summary>Wählt den Auftrag im Baum, klickt den Menüpunkt und bedient das geöffnete Formular wie ein Benutzer.</summary>
@@ -71,6 +80,31 @@ namespace MidaFen.Tests
                 Feld<ToolStripMenuItem>(hf, menuepunkt).PerformClick();
             });
             if (fehler != null) throw new Exception(fehler.Message, fehler);
+        }
+
+        [Fact]
+        public void FertigungslisteTeiltKanaeleUndFormteileNachOption()
+        {
+            Artikel("10", 1, 500, 300, 1595);
+            Artikel("10", 2, 500, 300, 1000);
+            Artikel("97", 3, 400, 200, 0);
+            string firmac = null, formteile = null;
+            Oeffne("fertigungslisteToolStripMenuItem", "Fertigungsliste", f =>
+            {
+                Feld<RadioButton>(f, "radio_Firmac").Checked = true;
+                Aufruf(f, "button_berechnen_Click", null, EventArgs.Empty);
+                firmac = Feld<RichTextBox>(f, "txt_Ausgabe").Text;
+                Feld<RadioButton>(f, "radio_Formteile").Checked = true;
+                Aufruf(f, "button_berechnen_Click", null, EventArgs.Empty);
+                formteile = Feld<RichTextBox>(f, "txt_Ausgabe").Text;
+                Aufruf(f, "button_drucken_Click", null, EventArgs.Empty);
+            });
+            // FIRMAC: nur der Standardkanal (1595 + 105 Flanschabzug = 1700 bei 0,70 mm);
+            // Formteile: der übrige Kanal und das Formteil, ohne den Standardkanal
+            Assert.Equal(new[] { "1" }, Positionen(firmac));
+            Assert.Equal(new[] { "2", "3" }, Positionen(formteile));
+            Assert.Contains("m2 GESAMT (ÖNorm)       1,50", firmac);
+            Assert.Empty(meldungen);
         }
 
         [Fact]

@@ -122,6 +122,25 @@ namespace MidaFen.Tests
         }
 
         [Fact]
+        public void ProfillisteZaehltDieFlanschprofileDesAuftrags()
+        {
+            Artikel("10", 1, 500, 300, 1500, "P20");
+            Artikel("60", 2, 400, 200, 0, "P30");
+            string gesamt = null;
+            Oeffne("profillisteToolStripMenuItem", "Profilliste", f =>
+            {
+                Feld<RadioButton>(f, "radio_Gesamt").Checked = true;
+                Aufruf(f, "button_berechnen_Click", null, EventArgs.Empty);
+                gesamt = Feld<RichTextBox>(f, "txt_Ausgabe").Text;
+                Aufruf(f, "button_drucken_Click", null, EventArgs.Empty);
+            });
+            // je Artikel zwei Flansche, Anzahl 2: vier Rahmen je Profil und Größe
+            Assert.Matches(@"4 Stk\. +Gr\.  500 x  300 +Profilrahmen P20", gesamt);
+            Assert.Matches(@"4 Stk\. +Gr\.  400 x  200 +Profilrahmen P30", gesamt);
+            Assert.Empty(meldungen);
+        }
+
+        [Fact]
         public void ProfillisteLiestUndSpeichertDieDruckdetails()
         {
             string kunde = null;

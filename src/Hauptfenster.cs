@@ -995,7 +995,7 @@ namespace MidaFen
 				Hauptfenster.AddFontMemResourceEx(intPtr4, (uint)code.Length, IntPtr.Zero, ref num4);
 				Hauptfenster.pfc_code39.AddMemoryFont(intPtr4, length4);
 				Marshal.FreeCoTaskMem(intPtr4);
-				this.ff_code39 = Hauptfenster.pfc_code39.Families[0];
+				this.ff_code39 = new FontFamily(Hauptfenster.pfc_code39.Families[0].Name);
 			}
 			catch (Exception ex)
 			{

@@ -37,6 +37,32 @@ namespace MidaFen.Tests
                 Id, nr, zaehler, a, b, l, flansch);
         }
 
+        /// <summary>Die nach ab geschriebene PDF des Drucks (CUPS-Warteschlange PDF, ~/PDF), die den Text enthält; wartet bis 60 s.</summary>
+        private static string NeuePdf(DateTime ab, string text)
+        {
+            string ordner = System.IO.Path.Combine(Environment.GetEnvironmentVariable("HOME") ?? "/root", "PDF");
+            DateTime bis = DateTime.Now.AddSeconds(60);
+            while (DateTime.Now < bis)
+            {
+                foreach (string datei in System.IO.Directory.GetFiles(ordner, "*.pdf"))
+                    if (System.IO.File.GetLastWriteTime(datei) > ab && Ausfuehren("pdftotext", "-raw " + datei + " -").Contains(text))
+                        return datei;
+                System.Threading.Thread.Sleep(1000);
+            }
+            throw new Exception("keine PDF mit " + text + " in " + ordner);
+        }
+
+        private static string Ausfuehren(string programm, string argumente)
+        {
+            System.Diagnostics.ProcessStartInfo start = new System.Diagnostics.ProcessStartInfo(programm, argumente) { UseShellExecute = false, RedirectStandardOutput = true };
+            using (System.Diagnostics.Process p = System.Diagnostics.Process.Start(start))
+            {
+                string ausgabe = p.StandardOutput.ReadToEnd();
+                p.WaitForExit();
+                return ausgabe;
+            }
+        }
+
         /// <summary>Die Positionsnummern der Listenzeilen (Zeilen, die mit Position und Artikelnummer beginnen).</summary>
         private static string[] Positionen(string liste)
         {
@@ -138,6 +164,18 @@ namespace MidaFen.Tests
             Assert.Matches(@"4 Stk\. +Gr\.  500 x  300 +Profilrahmen P20", gesamt);
             Assert.Matches(@"4 Stk\. +Gr\.  400 x  200 +Profilrahmen P30", gesamt);
             Assert.Empty(meldungen);
+        }
+
+        [Fact]
+        public void VersandlisteDrucktDieErpNummerAlsCode39()
+        {
+            // Druckdialog: OK; Vorschau: drucken (wie ihr Drucken-Knopf) und schließen
+            DateTime ab = DateTime.Now;
+            BeantworteDialog("DialogForm", f => f.AcceptButton.PerformClick());
+            Oeffne("versandtToolStripMenuItem", "PrintPreviewDialog", f => ((PrintPreviewDialog)f).Document.Print());
+            string pdf = NeuePdf(ab, "Versandliste");
+            Assert.Contains("*991300*", Ausfuehren("pdftotext", "-raw " + pdf + " -"));
+            Assert.Contains("LibreBarcode39", Ausfuehren("pdffonts", pdf));
         }
 
         [Fact]

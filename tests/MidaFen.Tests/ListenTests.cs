@@ -179,6 +179,38 @@ namespace MidaFen.Tests
         }
 
         [Fact]
+        public void DruckerWaehlenSchreibtPrinterIniUndDieListeLiestIhnZurueck()
+        {
+            string ini = System.IO.Path.Combine(Arbeitsordner, "Printer.ini");
+            string vorher = System.IO.File.ReadAllText(ini);
+            try
+            {
+                System.IO.File.WriteAllText(ini, vorher.Replace("PDF;0;0;0;0", "ALT;0;0;0;0"));
+                string davor = null, danach = null;
+                Oeffne("fertigungslisteToolStripMenuItem", "Fertigungsliste", f =>
+                {
+                    davor = Feld<Label>(f, "lbl_aktdrucker").Text;
+                    // Drucker wählen → Druckereinstellungen → Fertigungsliste >> (Druckdialog: OK) → Übernehmen
+                    BeantworteDialog("Druckereinstellungen", d =>
+                    {
+                        BeantworteDialog("DialogForm", p => p.AcceptButton.PerformClick());
+                        Aufruf(d, "button_fertigungsliste_Click", null, EventArgs.Empty);
+                        Aufruf(d, "button_OK_Click", null, EventArgs.Empty);
+                    });
+                    Aufruf(f, "button_druckerwaehlen_Click", null, EventArgs.Empty);
+                    danach = Feld<Label>(f, "lbl_aktdrucker").Text;
+                });
+                Assert.Equal("ALT", davor);
+                Assert.Equal("PDF", danach);
+                Assert.Equal("PDF;0;0;0;0", System.IO.File.ReadAllLines(ini)[1]);
+            }
+            finally
+            {
+                System.IO.File.WriteAllText(ini, vorher);
+            }
+        }
+
+        [Fact]
         public void ProfillisteLiestUndSpeichertDieDruckdetails()
         {
             string kunde = null;

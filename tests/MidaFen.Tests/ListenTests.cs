@@ -17,7 +17,7 @@ namespace MidaFen.Tests
             Testdaten.Firma(Id, "Testfirma Listen");
             Testdaten.Projekt(Id, Id, "Listenprojekt");
             Testdaten.Auftrag(Id, Id, Id, "7300", "Lüftung Listen");
-            Testumgebung.Sql("ZenlaTo", "INSERT INTO Druckdetails (ID, IDFirma, IDProjekt, kunde1, seitennr, prodtermin, druckdatum) VALUES (@p0, @p0, @p0, 'Kunde Listen', 1, @p1, @p1)",
+            Testumgebung.Sql("ZenlaTo", "INSERT INTO Druckdetails (ID, IDFirma, IDProjekt, kunde1, seitennr, prodtermin, druckdatum, stuecklistenoptionen) VALUES (@p0, @p0, @p0, 'Kunde Listen', 1, @p1, @p1, '0001000100001')",
                 Id, DateTime.Now.AddDays(7).ToShortDateString());
             Testumgebung.Sql("ZenlaTo", "DELETE FROM Formteil WHERE ID = @p0", Id);
             Testumgebung.Sql("ZenlaTo", "INSERT INTO Formteil (ID, formteilNr, bezeichnung, dimensionen, einheit, calvevikNr, mandant) VALUES (@p0, '97', 'Testbogen', '1100000101', 'Stk', '', @p1)", Id, Testdaten.Mandant);
@@ -32,8 +32,8 @@ namespace MidaFen.Tests
 
         private static void Artikel(string nr, int zaehler, int a, int b, int l, string flansch = "AGL-20")
         {
-            Testumgebung.Sql("ZenlaTo", "INSERT INTO Artikel (IDAuftrag, artikelNr, zaehler, subzaehler, anzahl, a, b, a1, b1, e, f, n, r1, r2, l, isolierung, bemerkung, m2ges, m2Isol, lfmIsol, lfmRohr, m2gesOENORM6015_2006_07, m2gesDIN18379_2010_04, m2gesM7615, m2IsolOENORM6015_2006_07, m2IsolDIN18379_2010_04, m2IsolM7615, typOEN6015, typDIN18379, typM7615, Flanscha1b1, Flanscha2b2, Flanscha3b3, material, blechstaerke, status, typ) " +
-                "VALUES (@p0, @p1, @p2, 0, 2, @p3, @p4, 0, 0, 0, 0, 0, 0, 0, @p5, 0, '', 1.5, 0, 0, 0, 1.5, 1.5, 1.5, 0, 0, 0, '', '', '', @p6, @p6, '', 'verzinkt', '0,70', 'offen', 'Auftrag')",
+            Testumgebung.Sql("ZenlaTo", "INSERT INTO Artikel (IDAuftrag, artikelNr, zaehler, subzaehler, anzahl, a, b, a1, b1, e, f, n, r1, r2, l, isolierung, bemerkung, m2ges, m2Isol, lfmIsol, lfmRohr, m2gesOENORM6015_2006_07, m2gesDIN18379_2010_04, m2gesM7615, m2IsolOENORM6015_2006_07, m2IsolDIN18379_2010_04, m2IsolM7615, typOEN6015, typDIN18379, typM7615, Flanscha1b1, Flanscha2b2, Flanscha3b3, material, blechstaerke, status, typ, fertigungauftrag, einkaufauftrag, einkauflager, anlegdatum, einheit) " +
+                "VALUES (@p0, @p1, @p2, 0, 2, @p3, @p4, 0, 0, 0, 0, 0, 0, 0, @p5, 0, '', 1.5, 0, 0, 0, 1.5, 1.5, 1.5, 0, 0, 0, '', '', '', @p6, @p6, '', 'verzinkt', '0,70', 'offen', 'Auftrag', 1, 0, 0, NOW(), 'Stk')",
                 Id, nr, zaehler, a, b, l, flansch);
         }
 
@@ -208,6 +208,40 @@ namespace MidaFen.Tests
             {
                 System.IO.File.WriteAllText(ini, vorher);
             }
+        }
+
+        [Fact]
+        public void StuecklisteBerechnetPositionenFlaechenUndSummen()
+        {
+            Artikel("10", 1, 500, 300, 1595);
+            Artikel("10", 2, 500, 300, 1000);
+            Artikel("97", 3, 400, 200, 0);
+            string mit = null, ohne = null;
+            DateTime ab = DateTime.Now;
+            Oeffne("stücklisteToolStripMenuItem", "DruckStueckliste", f =>
+            {
+                Aufruf(f, "button_berechnen_Click", null, EventArgs.Empty);
+                mit = Feld<RichTextBox>(f, "txt_Ausgabe").Text;
+                Aufruf(f, "button_drucken_Click", null, EventArgs.Empty);
+                // ohne Kennzeichnung der Standardluftleitungen
+                Feld<CheckBox>(f, "check_standardduct").Checked = false;
+                Aufruf(f, "button_berechnen_Click", null, EventArgs.Empty);
+                ohne = Feld<RichTextBox>(f, "txt_Ausgabe").Text;
+            });
+            Assert.Empty(meldungen);
+            // Position 1 (1595 + 105 = 1700 bei 0,70 mm) ist Standardluftleitung
+            Assert.Matches(@"(?m)^ +1 +\* +10 +2 +500 +300 +1595 0,70 +0,75 +1,50", mit);
+            Assert.Matches(@"(?m)^ +2 +10 +2 +500 +300 +1000 0,70", mit);
+            Assert.Matches(@"(?m)^ +3 +97 +2 +400 +200 ", mit);
+            Assert.Matches(@"m2 Standardluftl\. +1,50 +0,00 +0,00 +1,50", mit);
+            Assert.Matches(@"m2 GESAMT +4,50 +0,00 +0,00 +4,50", mit);
+            Assert.Contains("* = Standardluftleitung", mit);
+            Assert.Matches(@"(?m)^ +1 +10 +2 +500 +300 +1595", ohne);
+            Assert.DoesNotContain("* = Standardluftleitung", ohne);
+            string pdf = NeuePdf(ab, "Standardluftleitung");
+            string text = Ausfuehren("pdftotext", "-layout " + pdf + " -");
+            Assert.Matches(@"(?m)^ +1 +\* +10 ", text);
+            Assert.Matches(@"(?m)^ +3 +97 ", text);
         }
 
         [Fact]

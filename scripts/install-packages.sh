@@ -16,13 +16,16 @@ if ! locale -a 2>/dev/null | grep -qi '^de_AT\.utf8$'; then
     grep -q '^de_AT.UTF-8 UTF-8' /etc/locale.gen || echo 'de_AT.UTF-8 UTF-8' >> /etc/locale.gen
     locale-gen
 fi
-# The barcode stand-in font (Libre Barcode 39, src/Resources/CODE39.ttf) as a system font, as a
-# barcode font is installed on the workstations: libgdiplus draws text with Pango, which does not
-# see a font the program registers at run time (gdi32 stand-in), only those fontconfig knows at start.
+# The stand-in fonts the lists print with, as system fonts, as they are installed on the
+# workstations: MKV2 (DejaVu Sans with the line spacing of 1.5 the list layouts count on) and the
+# barcode font Libre Barcode 39 (src/Resources). libgdiplus draws text with Pango, which does not see
+# a font the program registers at run time (gdi32 stand-in), only those fontconfig knows at start.
 SCHRIFTEN=/usr/local/share/fonts/zenlato
-CODE39="$(dirname "$0")/../src/Resources/CODE39.ttf"
-if ! cmp -s "$CODE39" "$SCHRIFTEN/CODE39.ttf"; then
-    mkdir -p "$SCHRIFTEN"
-    cp "$CODE39" "$SCHRIFTEN/"
-    fc-cache -f "$SCHRIFTEN"
-fi
+for SCHRIFT in MKV2 CODE39; do
+    DATEI="$(dirname "$0")/../src/Resources/$SCHRIFT.ttf"
+    if ! cmp -s "$DATEI" "$SCHRIFTEN/$SCHRIFT.ttf"; then
+        mkdir -p "$SCHRIFTEN"
+        cp "$DATEI" "$SCHRIFTEN/"
+        fc-cache -f "$SCHRIFTEN"
+    fi
+done

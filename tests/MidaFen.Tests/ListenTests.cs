@@ -30,11 +30,11 @@ namespace MidaFen.Tests
             Testumgebung.Sql("ZenlaTo", "DELETE FROM Formteil WHERE ID = @p0", Id);
         }
 
-        private static void Artikel(string nr, int zaehler, int a, int b, int l, string flansch = "AGL-20")
+        private static void Artikel(string nr, int zaehler, int a, int b, int l, string flansch = "AGL-20", int auftrag = Id)
         {
             Testumgebung.Sql("ZenlaTo", "INSERT INTO Artikel (IDAuftrag, artikelNr, zaehler, subzaehler, anzahl, a, b, a1, b1, e, f, n, r1, r2, l, isolierung, bemerkung, m2ges, m2Isol, lfmIsol, lfmRohr, m2gesOENORM6015_2006_07, m2gesDIN18379_2010_04, m2gesM7615, m2IsolOENORM6015_2006_07, m2IsolDIN18379_2010_04, m2IsolM7615, typOEN6015, typDIN18379, typM7615, Flanscha1b1, Flanscha2b2, Flanscha3b3, material, blechstaerke, status, typ, fertigungauftrag, einkaufauftrag, einkauflager, anlegdatum, einheit) " +
                 "VALUES (@p0, @p1, @p2, 0, 2, @p3, @p4, 0, 0, 0, 0, 0, 0, 0, @p5, 0, '', 1.5, 0, 0, 0, 1.5, 1.5, 1.5, 0, 0, 0, '', '', '', @p6, @p6, '', 'verzinkt', '0,70', 'offen', 'Auftrag', 1, 0, 0, NOW(), 'Stk')",
-                Id, nr, zaehler, a, b, l, flansch);
+                auftrag, nr, zaehler, a, b, l, flansch);
         }
 
         /// <summary>Die nach ab geschriebene PDF des Drucks (CUPS-Warteschlange PDF, ~/PDF), die den Text enthält; wartet bis 60 s.</summary>
@@ -242,6 +242,68 @@ namespace MidaFen.Tests
             string text = Ausfuehren("pdftotext", "-layout " + pdf + " -");
             Assert.Matches(@"(?m)^ +1 +\* +10 ", text);
             Assert.Matches(@"(?m)^ +3 +97 ", text);
+        }
+
+        [Fact]
+        public void StuecklisteFasstZweiAuftraegeZusammenUndExportiertNachExcel()
+        {
+            Testdaten.Auftrag(Id + 1, Id, Id, "7301", "Zweiter Auftrag");
+            Artikel("10", 1, 500, 300, 1000);
+            Artikel("97", 1, 600, 300, 0, auftrag: Id + 1);
+            string pfad = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "stueckliste-" + Id + ".xls");
+            System.IO.File.Delete(pfad);
+            string liste = null, anlagen = null;
+            Oeffne("stücklisteToolStripMenuItem", "DruckStueckliste", f =>
+            {
+                System.Collections.ArrayList ids = Feld<System.Collections.ArrayList>(f, "IDAuftragList");
+                ComboBox auftrag = Feld<ComboBox>(f, "combo_auftrag");
+                foreach (int id in new[] { Id, Id + 1 })
+                {
+                    auftrag.SelectedIndex = ids.IndexOf(id);
+                    Aufruf(f, "button_plus_Click", null, EventArgs.Empty);
+                }
+                anlagen = Feld<Label>(f, "lbl_welcheAnlagen").Text;
+                Aufruf(f, "button_berechnen_Click", null, EventArgs.Empty);
+                liste = Feld<RichTextBox>(f, "txt_Ausgabe").Text;
+                WaehleDatei(pfad);
+                Aufruf(f, "button_excelExport_Click", null, EventArgs.Empty);
+            });
+            Assert.Empty(meldungen);
+            Assert.StartsWith("2 Anlage(n):  7300 - Lüftung Listen, 7301 - Zweiter Auftrag", anlagen);
+            Assert.Matches(@"Anlage 7300 - Lüftung Listen  \(Pos\. 1 - 1\)\n +1 +10 +2 +500 +300 +1000 ", liste);
+            Assert.Matches(@"Anlage 7301 - Zweiter Auftrag  \(Pos\. 1 - 1\)\n +1 +97 +2 +600 +300 ", liste);
+            Assert.Matches(@"m2 GESAMT +3,00 +0,00 +0,00 +3,00", liste);
+            try
+            {
+                using (System.IO.FileStream fs = System.IO.File.OpenRead(pfad))
+                {
+                    NPOI.SS.UserModel.ISheet blatt = NPOI.SS.UserModel.WorkbookFactory.Create(fs).GetSheetAt(0);
+                    Assert.Equal("Nummer", blatt.GetRow(0).GetCell(0).ToString());
+                    Assert.Equal(new[] { "10", "500", "300", "1000", "2", "Stk" }, Zellen(blatt.GetRow(1), 0, 2, 3, 6, 7, 8));
+                    Assert.Equal(new[] { "97", "600", "300", "0", "2", "Stk" }, Zellen(blatt.GetRow(2), 0, 2, 3, 6, 7, 8));
+                }
+            }
+            finally
+            {
+                System.IO.File.Delete(pfad);
+            }
+        }
+
+        private static string[] Zellen(NPOI.SS.UserModel.IRow zeile, params int[] spalten)
+        {
+            return Array.ConvertAll(spalten, s => zeile.GetCell(s).ToString());
+        }
+
+        /// <summary>Wählt im nächsten Datei-Dialog die Datei und bestätigt (Mono: FileDialog im DialogForm).</summary>
+        private static void WaehleDatei(string pfad)
+        {
+            BeantworteDialog("DialogForm", f =>
+            {
+                System.Reflection.BindingFlags privat = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic;
+                FileDialog dialog = (FileDialog)f.GetType().GetField("owner", privat).GetValue(f);
+                ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", privat).GetValue(dialog)).Text = pfad;
+                ((Button)typeof(FileDialog).GetField("openSaveButton", privat).GetValue(dialog)).PerformClick();
+            });
         }
 
         [Fact]

@@ -114,7 +114,7 @@ namespace MidaFen.Tests
             Artikel("10", 1, 500, 300, 1595);
             Artikel("10", 2, 500, 300, 1000);
             Artikel("97", 3, 400, 200, 0);
-            string firmac = null, formteile = null;
+            string firmac = null, formteile = null, bereich = null;
             Oeffne("fertigungslisteToolStripMenuItem", "Fertigungsliste", f =>
             {
                 Feld<RadioButton>(f, "radio_Firmac").Checked = true;
@@ -124,11 +124,18 @@ namespace MidaFen.Tests
                 Aufruf(f, "button_berechnen_Click", null, EventArgs.Empty);
                 formteile = Feld<RichTextBox>(f, "txt_Ausgabe").Text;
                 Aufruf(f, "button_drucken_Click", null, EventArgs.Empty);
+                Feld<RadioButton>(f, "radio_DefinierterBereich").Checked = true;
+                Feld<TextBox>(f, "txt_Von1").Text = "97";
+                Feld<TextBox>(f, "txt_Bis1").Text = "97";
+                Aufruf(f, "button_berechnen_Click", null, EventArgs.Empty);
+                bereich = Feld<RichTextBox>(f, "txt_Ausgabe").Text;
             });
             // FIRMAC: nur der Standardkanal (1595 + 105 Flanschabzug = 1700 bei 0,70 mm);
             // Formteile: der übrige Kanal und das Formteil, ohne den Standardkanal
             Assert.Equal(new[] { "1" }, Positionen(firmac));
             Assert.Equal(new[] { "2", "3" }, Positionen(formteile));
+            // definierter Bereich: nur Artikelnummern 97 bis 97
+            Assert.Equal(new[] { "3" }, Positionen(bereich));
             Assert.Contains("m2 GESAMT (ÖNorm)       1,50", firmac);
             Assert.Empty(meldungen);
         }

@@ -668,6 +668,7 @@ namespace MidaFen
 
         private void printDoc_PrintPage(object sender, System.Drawing.Printing.PrintPageEventArgs e)
         {
+            Drucker.SeiteEinrichten(e.Graphics);
             StringFormat format = new StringFormat();
             // Anzahlseiten is refreshed from printDialog's settings on every page, and it caps how
             // many pages follow Startseite.
@@ -857,9 +858,9 @@ namespace MidaFen
             // constructor).
             if(Hf.DatenbankTyp != "Access"){
                 if (Hf.Mandant == "SLA-MAUTERN")
-                    AumLogo = Image.FromFile(Hf.WorkingDir + "\\Logo_SLA_70x70.JPG");
+                    AumLogo = Image.FromFile(Hf.WorkingDir + "/Logo_SLA_70x70.JPG");
                 else
-                    AumLogo = Image.FromFile(Hf.WorkingDir + "\\Logo_LA_2006_70x70.JPG");
+                    AumLogo = Image.FromFile(Hf.WorkingDir + "/Logo_LA_2006_70x70.JPG");
             }
 
             // PadRight followed by Substring gives a fixed width of 17. Shorter text is padded;

@@ -663,6 +663,7 @@ namespace MidaFen
 
         private void printDoc_PrintPage(object sender, PrintPageEventArgs e)
         {
+            Drucker.SeiteEinrichten(e.Graphics);
             StringFormat format = new StringFormat();
             // printDialog is never shown here, so this is simply its PrinterSettings.MaximumPage,
             // which is the page cap used for HasMorePages.
@@ -805,9 +806,9 @@ namespace MidaFen
         {
             //Logo erstellen
             if(Hf.Mandant == "SLA-MAUTERN")
-                AumLogo = Image.FromFile(Hf.WorkingDir + "\\Logo_SLA_70x70.JPG");
+                AumLogo = Image.FromFile(Hf.WorkingDir + "/Logo_SLA_70x70.JPG");
             else
-                AumLogo = Image.FromFile(Hf.WorkingDir + "\\Logo_LA_2006_70x70.JPG");
+                AumLogo = Image.FromFile(Hf.WorkingDir + "/Logo_LA_2006_70x70.JPG");
 
             // -->Header 1
             TmpHeader1 = "                WERKSTATTAUFTRAG    " + Auftrag.Ihrtext.PadRight(17, ' ').Substring(0, 17);

@@ -95,5 +95,70 @@ namespace MidaFen.Tests
             Assert.Equal("1 T25-10 410010 300 200 1250 Z T25-10 ÖNORM edelstahl|2 T25-11 410011 400 250 1250 Z T25-11 ÖNORM verzinkt|3 T25-20 420020 500 500 1250 Z T25-20 ÖNORM verzinkt",
                 Wert("ZenlaTo", "SELECT GROUP_CONCAT(CONCAT_WS(' ', ID, mknummer, applusnummer, a, b, l, zuschnittnummer, drucknorm, material) ORDER BY ID SEPARATOR '|') FROM CalveVikMapping"));
         }
+            private static void Eingeben(Form f, string nummer, string bezeichnung, string calvevik)
+        {
+            Feld<TextBox>(f, "txt_FormteilNr").Text = nummer;
+            Feld<TextBox>(f, "txt_bezeichnung").Text = bezeichnung;
+            Feld<TextBox>(f, "txt_applusnr").Text = calvevik;
+            Feld<ComboBox>(f, "combo_einheit").SelectedItem = "Stk";
+            Feld<TextBox>(f, "txt_dimensionen").Text = "11111110010";
+            Feld<Button>(f, "button_AddChange").PerformClick();
+        }
+
+        [Fact]
+        public void FormteilWirdAngelegtGelistetGefundenUndGewaehlt()
+        {
+            hf = Hauptfenster();
+            string[] gelistet = null;
+            BeantworteDialog("Formteilverwaltung", f =>
+            {
+                Eingeben(f, "8901", "Testbogen 90 Grad", "512345");
+                Feld<TextBox>(f, "txt_suchnummer").Text = "8901";
+                ListView liste = Feld<ListView>(f, "listView_Formteile");
+                gelistet = new string[liste.Items.Count];
+                for (int i = 0; i < liste.Items.Count; i++)
+                    gelistet[i] = liste.Items[i].Text + " " + liste.Items[i].SubItems[1].Text + " " + liste.Items[i].SubItems[2].Text + " " + liste.Items[i].SubItems[3].Text;
+                liste.Items[0].Selected = true;
+                Aufruf(f, "listView_Formteile_DoubleClick", liste, EventArgs.Empty);
+            });
+            UI(() => Feld<ToolStripMenuItem>(hf, "formteileToolStripMenuItem").PerformClick());
+
+            Assert.Equal(new[] { "8901 Testbogen 90 Grad 512345 Stk", "89010 Testbogen 90 Grad 134701 Stk" }, gelistet);
+            Assert.Equal("8901", hf.Akt_formteil);
+            Assert.Equal("8901 " + Testdaten.Mandant + " " + System.Security.Principal.WindowsIdentity.GetCurrent().Name + " " + DateTime.Now.ToShortDateString(),
+                Wert("ZenlaTo", "SELECT CONCAT_WS(' ', formteilNr, mandant, benutzer, datum) FROM Formteil WHERE formteilNr = '8901'"));
+        }
+
+        [Fact]
+        public void FormteilAendernSchreibtBeideSaetzeUndNummerAusserhalbWirdAbgewiesen()
+        {
+            Sql("ZenlaTo", "INSERT INTO Formteil (ID, formteilNr, bezeichnung, dimensionen, einheit, calvevikNr, mandant, benutzer, datum) VALUES (98902, '8902', 'Alte Bezeichnung', '11111110010', 'Stk', '1', @p0, 'kollege', '01.01.2026'), (98903, '89020', 'Alte Bezeichnung', '11111110010', 'Stk', '134701', @p0, 'kollege', '01.01.2026')", Testdaten.Mandant);
+            hf = Hauptfenster();
+            Func<string> frage = null, hinweis = null;
+            BeantworteDialog("Formteilverwaltung", f =>
+            {
+                frage = MerkeMeldung(DialogResult.Yes);
+                Eingeben(f, "8902", "Neue Bezeichnung", "522222");
+                hinweis = MerkeMeldung(DialogResult.OK);
+                Eingeben(f, "7999", "Ausserhalb Bereich", "533333");
+                f.DialogResult = DialogResult.OK;
+            });
+            UI(() => Feld<ToolStripMenuItem>(hf, "formteileToolStripMenuItem").PerformClick());
+
+            Assert.Equal("Der Artikel existiert bereits!\nWollen Sie den Artikel # Alte Bezeichnung # ändern?", frage());
+            Assert.Equal("8902 Neue Bezeichnung 522222|89020 Neue Bezeichnung 134701",
+                Wert("ZenlaTo", "SELECT GROUP_CONCAT(CONCAT_WS(' ', formteilNr, bezeichnung, calvevikNr) ORDER BY formteilNr SEPARATOR '|') FROM Formteil WHERE formteilNr IN ('8902', '89020')"));
+            Assert.Equal("Für die Firmenversion ist lediglich der Zahlenbereich von 8000 bis 8999 freigegeben!", hinweis());
+            Assert.Equal(0L, Wert("ZenlaTo", "SELECT COUNT(*) FROM Formteil WHERE formteilNr LIKE '7999%'"));
+        }
+
+        [Fact]
+        public void LaserprogrammSuchenMeldetFehlendesProgramm()
+        {
+            hf = Hauptfenster();
+            Func<string> meldung = MerkeMeldung(DialogResult.OK);
+            UI(() => Feld<ToolStripMenuItem>(hf, "laserprogSuchenToolStripMenuItem").PerformClick());
+            Assert.Equal("Programm konnte nicht gefunden werden!", meldung());
+        }
     }
 }

@@ -10,9 +10,11 @@ namespace MidaFen.Tests
     public class AuswertungTests : IDisposable
     {
         private Hauptfenster hf;
+        private Auswertung ausw;
 
         public void Dispose()
         {
+            if (ausw != null) UI(() => ausw.Close());
             if (hf != null) UI(() => hf.Close());
             Testdaten.Loesche(93001);
             Sql("ZenlaTo", "DELETE FROM Terminplanung WHERE ID BETWEEN 93101 AND 93199");
@@ -21,11 +23,12 @@ namespace MidaFen.Tests
         private Auswertung OeffneAuswertung()
         {
             hf = Hauptfenster();
-            return UI(() =>
+            ausw = UI(() =>
             {
                 Feld<ToolStripButton>(hf, "toolStripButton_Statistik").PerformClick();
                 return Application.OpenForms.OfType<Auswertung>().Last();
             });
+            return ausw;
         }
 
         private static void Artikel(int idAuftrag, string artikelNr, int a, int b, int anzahl, decimal m2ges)
@@ -43,7 +46,7 @@ namespace MidaFen.Tests
             Artikel(93001, "10", 300, 300, 2, 4.80m);
             Artikel(93001, "2", 200, 200, 3, 1.50m);   // Umfang 800: kein Kanal, sondern Formstück
             Artikel(93002, "10", 300, 300, 5, 9.00m);
-            Auswertung ausw = OeffneAuswertung();
+            OeffneAuswertung();
 
             string[] zeilen = UI(() =>
             {
@@ -78,12 +81,12 @@ namespace MidaFen.Tests
                 "(93101, 'Kanalbau', @p0, 120.50, 10), (93102, 'Kanalbau', @p1, 30.25, 4), (93103, 'Kanalbau', @p2, 500, 999), " +
                 "(93104, 'Formstückbau', @p3, 40, 12), (93105, 'Kanalbau', @p4, 70, 7)",
                 "15.03." + jahr, "28.03." + jahr, "20.03." + jahr, "02.07." + jahr, "15.03." + (jahr + 1));
-            Auswertung ausw = OeffneAuswertung();
+            OeffneAuswertung();
 
             UI(() =>
             {
                 Feld<TabControl>(ausw, "tabControl_Auswertung").SelectedTab = Feld<TabPage>(ausw, "tabPage_produktion");
-                Feld<Button>(ausw, "buttonnaechstes").PerformClick();
+                Aufruf(ausw, "buttonnaechstes_Click", null, EventArgs.Empty);
                 ZedGraph.GraphPane graph = ausw.myGraph;
                 double[] kanaele = Enumerable.Range(0, 12).Select(i => graph.CurveList["Kanäle"].Points[i].Y).ToArray();
                 double[] formstuecke = Enumerable.Range(0, 12).Select(i => graph.CurveList["Formstücke"].Points[i].Y).ToArray();
@@ -91,7 +94,6 @@ namespace MidaFen.Tests
                 Assert.Equal(new double[] { 0, 0, 0, 0, 0, 0, 40, 0, 0, 0, 0, 0 }, formstuecke);
                 Assert.Equal("Luftleitungen[Stk]      0      0     14      0      0      0      0      0      0      0      0      0             14",
                     Feld<Label>(ausw, "label_KanalbauStk").Text);
-                ausw.Close();
             });
         }
     }

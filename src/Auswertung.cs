@@ -1060,6 +1060,7 @@ namespace MidaFen
 		/// </summary>
 		private void printDoc_PrintPage(object sender, System.Drawing.Printing.PrintPageEventArgs e)
 		{
+			Drucker.SeiteEinrichten(e.Graphics);
 			StringFormat drawFormat = new StringFormat();
 			// The limit comes from the dialog's maximum page setting, which is 9999 unless it is
 			// changed.

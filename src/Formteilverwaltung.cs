@@ -374,6 +374,7 @@ namespace MidaFen
 
         private void printDoc_PrintPage(System.Object sender, System.Drawing.Printing.PrintPageEventArgs e)
         {
+            Drucker.SeiteEinrichten(e.Graphics);
             System.Drawing.StringFormat strFormat = new StringFormat();
 
             Anzahlseiten = printDialog.PrinterSettings.MaximumPage;

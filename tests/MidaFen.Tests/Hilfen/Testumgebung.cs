@@ -17,6 +17,7 @@ namespace MidaFen.Tests
     {
         private static readonly object sperre = new object();
         private static Control ui;
+        private static readonly System.Collections.Generic.List<System.Windows.Forms.Timer> antworten = new System.Collections.Generic.List<System.Windows.Forms.Timer>();
         public static readonly string Arbeitsordner;
 
         static Testumgebung()
@@ -110,12 +111,24 @@ namespace MidaFen.Tests
                         if (f.GetType().Name == typName && f.Visible)
                         {
                             timer.Stop();
+                            antworten.Remove(timer);
                             antwort(f);
                             return;
                         }
                     }
                 };
+                antworten.Add(timer);
                 timer.Start();
+            });
+        }
+
+        public static void VergissAntworten()
+        {
+            if (ui == null) return;
+            UI(() =>
+            {
+                foreach (System.Windows.Forms.Timer t in antworten) t.Stop();
+                antworten.Clear();
             });
         }
 

@@ -17,5 +17,5 @@ cd config/arbeit
 if [ -n "$DISPLAY" ]; then
     exec mono "$ROOT/build/MidaFen.exe"
 else
-    exec xvfb-run -a -s "-screen 0 1280x1024x24" mono "$ROOT/build/MidaFen.exe"
+    exec xvfb-run -a -s "-screen 0 1600x1200x24" mono "$ROOT/build/MidaFen.exe"
 fi

@@ -16,9 +16,116 @@ namespace MidaFen.Tests
     {
         private Hauptfenster hf;
 
+        private const string Lokal = "MK2-Local";
+
+        public AccessTests()
+        {
+            Aufraeumen();
+        }
+
         public void Dispose()
         {
             if (hf != null) UI(() => { foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f != hf).ToList()) f.Close(); hf.Close(); });
+            Aufraeumen();
+        }
+
+        private static void Aufraeumen()
+        {
+            Sql(Lokal, "DELETE FROM Artikel WHERE IDAuftrag IN (SELECT ID FROM Auftrag WHERE IDFirma IN (SELECT ID FROM Firma WHERE firmennummer LIKE '932%'))");
+            Sql(Lokal, "DELETE FROM Auftrag WHERE IDFirma IN (SELECT ID FROM Firma WHERE firmennummer LIKE '932%')");
+            Sql(Lokal, "DELETE FROM Projekt WHERE IDFirma IN (SELECT ID FROM Firma WHERE firmennummer LIKE '932%')");
+            Sql(Lokal, "DELETE FROM Druckdetails WHERE IDFirma IN (SELECT ID FROM Firma WHERE firmennummer LIKE '932%')");
+            Sql(Lokal, "DELETE FROM Firma WHERE firmennummer LIKE '932%'");
+        }
+
+        /// <summary>
+        /// Hauptfenster der SQL-Variante, auf die Access-Teile umgestellt, wie der Konstruktor sie
+        /// bei "Access" in MK2.ini einrichtet (hinter der Lizenzprüfung).
+        /// </summary>
+        private Hauptfenster AccessHauptfenster()
+        {
+            hf = Hauptfenster();
+            UI(() =>
+            {
+                hf.DatenbankTyp = "Access";
+                hf.Mandant = "Kunde";
+                hf.Access = new Hauptfenster_Access(hf);
+                hf.Access.oleDbConnection_Hauptfenster_MK.ConnectionString = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=\"" + hf.AccessDir + "\\MK2-Local.mdb\"";
+            });
+            return hf;
+        }
+
+        /// <summary>
+        /// Eine Firma mit eigener ID samt Druckdetails, Projekt, Auftrag und Position: der Code
+        /// vergibt neue IDs als MAX(ID) + 1 und braucht dafür je Tabelle eine Zeile.
+        /// </summary>
+        private static void LokaleFirma(int id, string name)
+        {
+            Sql(Lokal, "INSERT INTO Firma (ID, firmennummer, name, hauptadresse, bemerkung) VALUES (@p0, @p1, @p2, 'Hauptplatz 1, 4020 Linz', '')", id, id.ToString(), name);
+            Sql(Lokal, "INSERT INTO Druckdetails (ID, IDFirma) VALUES (@p0, @p0)", id);
+            Sql(Lokal, "INSERT INTO Projekt (ID, projektnummer, IDFirma, bezeichnung, anschrift, fertigdatum, profitcenter, status, anlegdatum) VALUES (@p0, 'P0', @p0, 'Altprojekt', '', '', '', '', NOW())", id);
+            Sql(Lokal, "INSERT INTO Auftrag (ID, auftragsnummer, IDProjekt, IDFirma, typ, bezeichnung, status, anlegdatum) VALUES (@p0, 'A0', @p0, @p0, 'Auftrag', 'Altauftrag', '', NOW())", id);
+            Sql(Lokal, "INSERT INTO Artikel (ID, IDAuftrag, artikelNr, zaehler, subzaehler, anzahl) VALUES (@p0, @p0, '1', 1, 0, 1)", id);
+        }
+
+        /// <summary>"Firma suchen" im Auftragsdialog: die Firma in Firmenverwaltung_Access doppelklicken.</summary>
+        private static void FirmaWaehlen(NeuerAuftrag na, string firmennummer)
+        {
+            BeantworteDialog("Firmenverwaltung_Access", f =>
+            {
+                ListView liste = Feld<ListView>(f, "listView_Firmen");
+                liste.Items.Cast<ListViewItem>().Single(i => i.Text == firmennummer).Selected = true;
+                Aufruf(f, "listView_Firmen_DoubleClick", liste, EventArgs.Empty);
+            });
+            Feld<Button>(na, "button_suchFirma").PerformClick();
+        }
+
+        [Fact]
+        public void FirmaUndProjektWerdenInDerLokalenDatenbankGepflegt()
+        {
+            LokaleFirma(93201, "Lokal Alt");
+            AccessHauptfenster();
+            UI(() =>
+            {
+                // Menü "Firmenverwaltung" der Kundenversion
+                BeantworteDialog("Firmenverwaltung_Access", f =>
+                {
+                    Feld<TextBox>(f, "txt_FirmenNr").Text = "93202";
+                    Feld<TextBox>(f, "txt_Name").Text = "Lokal Neu";
+                    Feld<TextBox>(f, "txt_Anschrift").Text = "Landstraße 5, 4020 Linz";
+                    Feld<Button>(f, "button_addChange").PerformClick();
+                    ListView liste = Feld<ListView>(f, "listView_Firmen");
+                    liste.Items.Cast<ListViewItem>().Single(i => i.Text == "93201").Selected = true;
+                    Assert.Equal("Lokal Alt", Feld<TextBox>(f, "txt_Name").Text);
+                    Feld<TextBox>(f, "txt_Name").Text = "Lokal Geändert";
+                    Feld<Button>(f, "button_addChange").PerformClick();
+                    Assert.Contains(liste.Items.Cast<ListViewItem>(), i => i.Text == "93202" && i.SubItems[1].Text == "Lokal Neu");
+                    f.Close();
+                });
+                Aufruf(hf, "toolStripMenuItem2_Click", null, EventArgs.Empty);
+            });
+            Assert.Equal("Lokal Geändert", Wert(Lokal, "SELECT name FROM Firma WHERE firmennummer = '93201'"));
+            int neu = Convert.ToInt32(Wert(Lokal, "SELECT ID FROM Firma WHERE firmennummer = '93202'"));
+            Assert.Equal(1L, Convert.ToInt64(Wert(Lokal, "SELECT COUNT(*) FROM Druckdetails WHERE IDFirma = @p0", neu)));
+
+            // Projekt der neuen Firma aus dem Auftragsdialog (Firma wählen, dann Projektverwaltung_Access)
+            UI(() =>
+            {
+                NeuerAuftrag na = new NeuerAuftrag(hf);
+                na.Show();
+                FirmaWaehlen(na, "93202");
+                BeantworteDialog("Projektverwaltung_Access", f =>
+                {
+                    Feld<TextBox>(f, "txt_ProjektNr").Text = "101";
+                    Feld<TextBox>(f, "txt_Bezeichnung").Text = "Halle Süd";
+                    Feld<Button>(f, "button_addChange").PerformClick();
+                    Assert.Contains(Feld<ListView>(f, "listView_Projekte").Items.Cast<ListViewItem>(), i => i.Text == "101" && i.SubItems[1].Text == "Halle Süd");
+                    f.Close();
+                });
+                Feld<Button>(na, "button_sucheProjekt").PerformClick();
+                na.Close();
+            });
+            Assert.Equal("Halle Süd", Wert(Lokal, "SELECT bezeichnung FROM Projekt WHERE IDFirma = @p0 AND projektnummer = '101'", neu));
         }
 
         [Fact]

@@ -36,6 +36,7 @@ namespace MidaFen.Tests
             Sql(Lokal, "DELETE FROM Projekt WHERE IDFirma IN (SELECT ID FROM Firma WHERE firmennummer LIKE '932%')");
             Sql(Lokal, "DELETE FROM Druckdetails WHERE IDFirma IN (SELECT ID FROM Firma WHERE firmennummer LIKE '932%')");
             Sql(Lokal, "DELETE FROM Firma WHERE firmennummer LIKE '932%'");
+            Sql(Lokal, "DELETE FROM Formteil WHERE ID = 93211");
         }
 
         /// <summary>
@@ -64,7 +65,8 @@ namespace MidaFen.Tests
             Sql(Lokal, "INSERT INTO Firma (ID, firmennummer, name, hauptadresse, bemerkung) VALUES (@p0, @p1, @p2, 'Hauptplatz 1, 4020 Linz', '')", id, id.ToString(), name);
             Sql(Lokal, "INSERT INTO Druckdetails (ID, IDFirma) VALUES (@p0, @p0)", id);
             Sql(Lokal, "INSERT INTO Projekt (ID, projektnummer, IDFirma, bezeichnung, anschrift, fertigdatum, profitcenter, status, anlegdatum) VALUES (@p0, 'P0', @p0, 'Altprojekt', '', '', '', '', NOW())", id);
-            Sql(Lokal, "INSERT INTO Auftrag (ID, auftragsnummer, IDProjekt, IDFirma, typ, bezeichnung, status, anlegdatum) VALUES (@p0, 'A0', @p0, @p0, 'Auftrag', 'Altauftrag', '', NOW())", id);
+            Sql(Lokal, "INSERT INTO Auftrag (ID, auftragsnummer, IDProjekt, IDFirma, typ, bezeichnung, status, anlegdatum, m2gesamt, dichtheitsklasse, exportdatum, fertigdatum, lieferdatum, prodzeit, profitcenter, dichtmittel, adresse, prodnorm, blechnormeckig, flanschnormeckig, blechnormrund, flanschnormrund, material, bearbeiter) " +
+                "VALUES (@p0, '1', @p0, @p0, 'Auftrag', 'Altauftrag', '', NOW(), 0, 'Dichtheitsklasse A', '', '', '20.12.2026', '', '', 'keine', 'Hauptplatz 1, 4020 Linz', '7', 'Niederdruck AGL', 'Niederdruck AGL', 'DIN 24153 R3', '', 'Verzinkt', '')", id);
             Sql(Lokal, "INSERT INTO Artikel (ID, IDAuftrag, artikelNr, zaehler, subzaehler, anzahl) VALUES (@p0, @p0, '1', 1, 0, 1)", id);
         }
 
@@ -158,6 +160,57 @@ namespace MidaFen.Tests
             });
             Assert.False(File.Exists(lizenz));
             Assert.False(UI(() => (bool)Aufruf(hf, "aktiviert")));
+        }
+    
+
+        [Fact]
+        public void AuftragMitPositionenEntstehtInDerLokalenDatenbank()
+        {
+            LokaleFirma(93211, "Lokal Auftrag");
+            Sql(Lokal, "INSERT INTO Formteil (ID, formteilNr, bezeichnung, dimensionen, einheit, calvevikNr) VALUES (93211, '1', 'Kanal', 'a b l', 'Stk', '')");
+            AccessHauptfenster();
+            UI(() =>
+            {
+                // Menü Neu > Auftrag
+                BeantworteDialog("NeuerAuftrag", na =>
+                {
+                    FirmaWaehlen((NeuerAuftrag)na, "93211");
+                    BeantworteDialog("Projektverwaltung_Access", f =>
+                    {
+                        ListView liste = Feld<ListView>(f, "listView_Projekte");
+                        liste.Items.Cast<ListViewItem>().Single(i => i.Text == "P0").Selected = true;
+                        Aufruf(f, "listView_Projekte_DoubleClick", liste, EventArgs.Empty);
+                    });
+                    Feld<Button>(na, "button_sucheProjekt").PerformClick();
+                    Feld<TextBox>(na, "txt_Auftragsnummer").Text = "93211";
+                    Feld<TextBox>(na, "txt_Ihrtext").Text = "Lüftung Keller";
+                    Feld<Button>(na, "button_anlegenAuftrag").PerformClick();
+                });
+                Aufruf(hf, "auftragToolStripMenuItem_Click", null, EventArgs.Empty);
+
+                // Positionen des neuen Auftrags (Doppelklick im Baum öffnet die Artikeleingabe)
+                Auftrag neu = (Auftrag)typeof(Hauptfenster).GetProperty("AktAuftrag", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public).GetValue(hf);
+                Assert.Equal("93211", neu.Auftragsnummer);
+                Artikeleingabe ae = new Artikeleingabe(hf, neu);
+                ae.Show();
+                foreach (string menge in new[] { "3", "5" })
+                {
+                    Feld<Button>(ae, "button_Neu").PerformClick();
+                    Feld<TextBox>(ae, "txt_ArtikelNr").Text = "1";
+                    Aufruf(ae, "uebernehmeArtikelNr");
+                    Feld<TextBox>(ae, "txt_Anzahl").Text = menge;
+                    Feld<TextBox>(ae, "txt_dim1").Text = "400";
+                    Feld<TextBox>(ae, "txt_dim2").Text = "300";
+                    Feld<TextBox>(ae, "txt_dim3").Text = "1000";
+                    Feld<Button>(ae, "button_Speichern").PerformClick();
+                }
+                Assert.Equal(2, Feld<ListView>(ae, "listView_Artikel").Items.Count);
+                ae.Close();
+            });
+            int auftrag = Convert.ToInt32(Wert(Lokal, "SELECT ID FROM Auftrag WHERE auftragsnummer = '93211'"));
+            Assert.Equal(93211, Convert.ToInt32(Wert(Lokal, "SELECT IDProjekt FROM Auftrag WHERE ID = @p0", auftrag)));
+            Assert.Equal("Lüftung Keller", Wert(Lokal, "SELECT bezeichnung FROM Auftrag WHERE ID = @p0", auftrag));
+            Assert.Equal(8L, Convert.ToInt64(Wert(Lokal, "SELECT SUM(anzahl) FROM Artikel WHERE IDAuftrag = @p0", auftrag)));
         }
     }
 }

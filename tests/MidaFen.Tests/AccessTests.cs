@@ -37,6 +37,7 @@ namespace MidaFen.Tests
             Sql(Lokal, "DELETE FROM Druckdetails WHERE IDFirma IN (SELECT ID FROM Firma WHERE firmennummer LIKE '932%')");
             Sql(Lokal, "DELETE FROM Firma WHERE firmennummer LIKE '932%'");
             Sql(Lokal, "DELETE FROM Formteil WHERE ID = 93211");
+            Sql("Formteile", "DELETE FROM Formteil WHERE ID BETWEEN 93221 AND 93230");
         }
 
         /// <summary>
@@ -211,6 +212,45 @@ namespace MidaFen.Tests
             Assert.Equal(93211, Convert.ToInt32(Wert(Lokal, "SELECT IDProjekt FROM Auftrag WHERE ID = @p0", auftrag)));
             Assert.Equal("Lüftung Keller", Wert(Lokal, "SELECT bezeichnung FROM Auftrag WHERE ID = @p0", auftrag));
             Assert.Equal(8L, Convert.ToInt64(Wert(Lokal, "SELECT SUM(anzahl) FROM Artikel WHERE IDAuftrag = @p0", auftrag)));
+        }
+    
+
+        [Fact]
+        public void KundenversionPflegtNurFormteile9000Bis9999()
+        {
+            Sql("Formteile", "INSERT INTO Formteil (ID, formteilNr, bezeichnung, dimensionen, einheit, calvevikNr) VALUES (93221, '9001', 'Bogen alt', 'a b r', 'Stk', ''), (93222, '100', 'Kanal Werk', 'a b l', 'm', '')");
+            AccessHauptfenster();
+            UI(() =>
+            {
+                // Einstellungen > Formteile
+                BeantworteDialog("Formteilverwaltung", f =>
+                {
+                    ListView liste = Feld<ListView>(f, "listView_Formteile");
+                    Action<string, string> eintragen = (nr, bezeichnung) =>
+                    {
+                        Feld<TextBox>(f, "txt_FormteilNr").Text = nr;
+                        Feld<TextBox>(f, "txt_bezeichnung").Text = bezeichnung;
+                        Feld<TextBox>(f, "txt_dimensionen").Text = "a b l";
+                        Feld<ComboBox>(f, "combo_einheit").Text = "Stk";
+                        Feld<Button>(f, "button_AddChange").PerformClick();
+                    };
+                    eintragen("9500", "Sonderteil");
+                    BeantworteMeldung(DialogResult.Yes);
+                    eintragen("9001", "Bogen neu");
+                    BeantworteMeldung(DialogResult.OK);
+                    eintragen("8500", "Werksteil");
+                    liste.Items.Cast<ListViewItem>().Single(i => i.Text == "100").Selected = true;
+                    BeantworteMeldung(DialogResult.OK);
+                    Aufruf(f, "listView_Formteile_KeyDown", liste, new KeyEventArgs(Keys.Delete));
+                    Assert.Contains(liste.Items.Cast<ListViewItem>(), i => i.Text == "100");
+                    f.Close();
+                });
+                Aufruf(hf, "formteileToolStripMenuItem_Click", null, EventArgs.Empty);
+            });
+            Assert.Equal("Sonderteil", Wert("Formteile", "SELECT bezeichnung FROM Formteil WHERE formteilNr = '9500' AND ID BETWEEN 93221 AND 93230"));
+            Assert.Equal("Bogen neu", Wert("Formteile", "SELECT bezeichnung FROM Formteil WHERE ID = 93221"));
+            Assert.Null(Wert("Formteile", "SELECT ID FROM Formteil WHERE formteilNr = '8500'"));
+            Assert.Equal("Kanal Werk", Wert("Formteile", "SELECT bezeichnung FROM Formteil WHERE ID = 93222"));
         }
     }
 }

@@ -310,7 +310,7 @@ CREATE TABLE IF NOT EXISTS PlanGemeinAuftraege (
   PRIMARY KEY (ID)
 );
 
--- Preisvereinbarung: RechnungsKonzeptRow_DB, Rechnungskonzept_DB, Preisvereinbarung_DB (missing; its
+-- Preisvereinbarung: RechnungsKonzeptRow_DB, Rechnungskonzept_DB, Preisvereinbarung_DB (its
 -- inserts pass no ID and its grid is saved through a data adapter, hence the identity key)
 CREATE TABLE IF NOT EXISTS Preisvereinbarung (
   ID INT NOT NULL AUTO_INCREMENT,
@@ -321,6 +321,8 @@ CREATE TABLE IF NOT EXISTS Preisvereinbarung (
   IDProjekt INT,
   artikelgruppe VARCHAR(50),
   Adresse VARCHAR(255),
+  warengruppe VARCHAR(50),
+  typ VARCHAR(50),
   PRIMARY KEY (ID)
 );
 

@@ -968,7 +968,7 @@ namespace MidaFen
 				Hauptfenster.AddFontMemResourceEx(intPtr, (uint)mKV2.Length, IntPtr.Zero, ref num);
 				Hauptfenster.pfc_mkv2.AddMemoryFont(intPtr, length);
 				Marshal.FreeCoTaskMem(intPtr);
-				this.ff_mkv2 = Hauptfenster.pfc_mkv2.Families[0];
+				this.ff_mkv2 = new FontFamily(Hauptfenster.pfc_mkv2.Families[0].Name);
 				byte[] monos = MidaFen.Properties.Resources.monos;
 				int length2 = MidaFen.Properties.Resources.monos.Length;
 				IntPtr intPtr2 = Marshal.AllocCoTaskMem(length2);
@@ -977,7 +977,7 @@ namespace MidaFen
 				Hauptfenster.AddFontMemResourceEx(intPtr2, (uint)monos.Length, IntPtr.Zero, ref num2);
 				Hauptfenster.pfc_mono.AddMemoryFont(intPtr2, length2);
 				Marshal.FreeCoTaskMem(intPtr2);
-				this.ff_mono = Hauptfenster.pfc_mono.Families[0];
+				this.ff_mono = new FontFamily(Hauptfenster.pfc_mono.Families[0].Name);
 				byte[] monosb = MidaFen.Properties.Resources.monosb;
 				int length3 = MidaFen.Properties.Resources.monosb.Length;
 				IntPtr intPtr3 = Marshal.AllocCoTaskMem(length3);
@@ -986,7 +986,7 @@ namespace MidaFen
 				Hauptfenster.AddFontMemResourceEx(intPtr3, (uint)monosb.Length, IntPtr.Zero, ref num3);
 				Hauptfenster.pfc_monob.AddMemoryFont(intPtr3, length3);
 				Marshal.FreeCoTaskMem(intPtr3);
-				this.ff_monob = Hauptfenster.pfc_monob.Families[0];
+				this.ff_monob = new FontFamily(Hauptfenster.pfc_monob.Families[0].Name);
 				byte[] code = MidaFen.Properties.Resources.CODE39;
 				int length4 = MidaFen.Properties.Resources.CODE39.Length;
 				IntPtr intPtr4 = Marshal.AllocCoTaskMem(length4);

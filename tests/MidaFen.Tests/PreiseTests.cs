@@ -1,0 +1,159 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using NPOI.HSSF.UserModel;
+using NPOI.SS.UserModel;
+using Xunit;
+using static MidaFen.Tests.Testumgebung;
+
+namespace MidaFen.Tests
+{
+    /// <summary>J19 Preisvereinbarungen und Projektrabatte, J20 Katalog (Preise).</summary>
+    public class PreiseTests : IDisposable
+    {
+        private Hauptfenster hf;
+        private Exception dialogFehler;
+
+        public void Dispose()
+        {
+            if (hf != null) UI(() => hf.Close());
+            foreach (int id in new[] { 91901, 91902 })
+            {
+                Sql("ZenlaTo", "DELETE FROM Preisvereinbarung WHERE IDFirma = @p0", id);
+                Sql("ZenlaTo", "DELETE FROM KonzeptBasis WHERE IDFirma = @p0", id);
+                Testdaten.Loesche(id);
+            }
+            Sql("ZenlaTo", "DELETE FROM Katalog WHERE ID BETWEEN 919001 AND 919009 OR wg LIKE 'TW9%'");
+        }
+
+        /// <summary>Bedient den nächsten modalen Dialog dieses Typs wie ein Benutzer und schließt ihn.</summary>
+        private void Bediene(string typName, Action<Form> aktion)
+        {
+            BeantworteDialog(typName, f =>
+            {
+                try { aktion(f); }
+                catch (Exception e) { dialogFehler = e; }
+                finally { f.Close(); }
+            });
+        }
+
+        private void PruefeDialog()
+        {
+            if (dialogFehler != null) throw new Exception("im Dialog: " + dialogFehler.Message, dialogFehler);
+        }
+
+        private static TreeNode Knoten(Hauptfenster hf, string name)
+        {
+            TreeNode[] gefunden = hf.treeView_Hauptfenster.Nodes.Find(name, true);
+            return gefunden.Length == 0 ? null : gefunden[0];
+        }
+
+        private static void Waehle(Hauptfenster hf, string firma, string knoten)
+        {
+            Knoten(hf, firma).Expand();
+            hf.treeView_Hauptfenster.SelectedNode = Knoten(hf, knoten);
+        }
+
+        private static DataGridViewRow Zeile(DataGridView grid, string artikelgruppe)
+        {
+            foreach (DataGridViewRow r in grid.Rows)
+                if (!r.IsNewRow && r.Cells["artikelgruppe"].Value.ToString() == artikelgruppe) return r;
+            return null;
+        }
+
+        [Fact]
+        public void ProjektvereinbarungWirdAngelegtGeaendertUndGeloescht()
+        {
+            Sql("ZenlaTo", "INSERT INTO Katalog (ID, typ, wg, mknr, mkbezeichnung, kpreis, netto, artikelgruppe, dimtext) VALUES (919001, 'R', 'TW91', '1', 'Rohr', 10, 12, 'TAG91', ''), (919002, 'E', 'TW91', '2', 'Bogen', 20, 24, 'TAG92', '')");
+            Testdaten.Firma(91901, "Testfirma Preise");
+            Testdaten.Projekt(91901, 91901, "Preisprojekt");
+            Testdaten.Auftrag(91901, 91901, 91901, "7901", "Preisauftrag");
+            Sql("ZenlaTo", "INSERT INTO KonzeptBasis (IDFirma, IDProjekt, LVZNummer) VALUES (91901, 91901, 'LV-1')");
+            hf = Hauptfenster();
+
+            string titel = null;
+            bool gelistet = false;
+            object faktorNachAenderung = null;
+            long basisNachLoeschen = -1, vereinbarungenNachLoeschen = -1;
+            Bediene("Preisvereinbarung", f =>
+            {
+                titel = f.Text;
+                DataGridView grid = Feld<DataGridView>(f, "dataGridView_Preis");
+                Feld<TextBox>(f, "txt_adresse").Text = "Linz, 4020 ";
+                Feld<Button>(f, "button_Anlegen").PerformClick();
+                DataGridViewRow rohr = Zeile(grid, "TAG91");
+                gelistet = rohr != null && Zeile(grid, "TAG92") != null && rohr.Cells["warengruppe"].Value.ToString() == "TW91";
+
+                // faktor1 der Zeile ändern wie ein Benutzer: Zelle bearbeiten, dann eine andere Zeile wählen
+                grid.CurrentCell = rohr.Cells["faktor1"];
+                grid.BeginEdit(true);
+                grid.EditingControl.Text = "0,85";
+                grid.CurrentCell = Zeile(grid, "TAG92").Cells["faktor1"];
+                faktorNachAenderung = Wert("ZenlaTo", "SELECT faktor1 FROM Preisvereinbarung WHERE IDFirma = 91901 AND IDProjekt = 91901 AND artikelgruppe = 'TAG91'");
+
+                Feld<Button>(f, "button_PreiseLoeschen").PerformClick();
+                basisNachLoeschen = Convert.ToInt64(Wert("ZenlaTo", "SELECT COUNT(*) FROM KonzeptBasis WHERE IDFirma = 91901"));
+                Feld<Button>(f, "button_Delete").PerformClick();
+                vereinbarungenNachLoeschen = Convert.ToInt64(Wert("ZenlaTo", "SELECT COUNT(*) FROM Preisvereinbarung WHERE IDFirma = 91901"));
+            });
+            UI(() =>
+            {
+                Waehle(hf, "F-91901", "P-91901");
+                Feld<ToolStripMenuItem>(hf, "projektvereinbarungenToolStripMenuItem").PerformClick();
+            });
+            PruefeDialog();
+
+            Assert.Equal("Projektvereinbarungen [Projekt]", titel);
+            Assert.True(gelistet);
+            Assert.Equal(0.85m, Convert.ToDecimal(faktorNachAenderung));
+            Assert.Equal(0, basisNachLoeschen);
+            Assert.Equal(0, vereinbarungenNachLoeschen);
+        }
+
+        [Fact]
+        public void ProjektrabatteKommenInDieRabattfelderDesRechnungskonzepts()
+        {
+            Testdaten.Firma(91902, "Testfirma Rabatte");
+            Testdaten.Projekt(91902, 91902, "Rabattprojekt");
+            Testdaten.Auftrag(91902, 91902, 91902, "7902", "Rabattauftrag");
+            hf = Hauptfenster();
+
+            Bediene("Projektrabatte", f =>
+            {
+                Feld<TextBox>(f, "txt_mrlohn").Text = "5";
+                Feld<TextBox>(f, "txt_rl1").Text = "2,5";
+                Feld<TextBox>(f, "txt_rl2").Text = "1";
+                Feld<TextBox>(f, "txt_mrsonst").Text = "7";
+                Feld<TextBox>(f, "txt_rs1").Text = "3";
+                Feld<TextBox>(f, "txt_rs2").Text = "150";
+                Feld<Button>(f, "button_speichern").PerformClick();
+            });
+            UI(() =>
+            {
+                Waehle(hf, "F-91902", "P-91902");
+                // der Menüpunkt ist im Designer ausgeblendet, sein Handler arbeitet weiter
+                Aufruf(hf, "projektrabatteToolStripMenuItem_Click", null, EventArgs.Empty);
+            });
+            PruefeDialog();
+
+            string[] rabatte = null;
+            Bediene("Rechnungskonzept", f =>
+            {
+                rabatte = new[] { "txt_mrlohn", "txt_rl1", "txt_rl2", "txt_mrsonst", "txt_rs1", "txt_rs2" }
+                    .Select(n => Feld<TextBox>(f, n).Text).ToArray();
+            });
+            UI(() =>
+            {
+                Waehle(hf, "F-91902", "A-91902");
+                Feld<ToolStripMenuItem>(hf, "rechnungskonzeptToolStripMenuItem").PerformClick();
+            });
+            PruefeDialog();
+
+            // über 100 % wird beim Eingeben auf 100 begrenzt
+            Assert.Equal(new[] { "5", "2,5", "1", "7", "3", "100" }, rabatte);
+        }
+    }
+}

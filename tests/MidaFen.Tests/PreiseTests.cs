@@ -155,5 +155,71 @@ namespace MidaFen.Tests
             // über 100 % wird beim Eingeben auf 100 begrenzt
             Assert.Equal(new[] { "5", "2,5", "1", "7", "3", "100" }, rabatte);
         }
+
+        /// <summary>Der Dateidialog (unter Mono ein eigenes Formular): Dateiname eintragen, Öffnen drücken.</summary>
+        private static void WaehleDatei(string datei)
+        {
+            BeantworteDialog("DialogForm", f =>
+            {
+                List<Control> alle = new List<Control>();
+                Sammle(f, alle);
+                alle.OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = datei;
+                alle.OfType<Button>().First(b => b.Text.Replace("&", "") == "Öffnen" || b.Text.Replace("&", "") == "Open").PerformClick();
+            });
+        }
+
+        private static void Sammle(Control c, List<Control> alle)
+        {
+            foreach (Control k in c.Controls) { alle.Add(k); Sammle(k, alle); }
+        }
+
+        private static void Zeile(ISheet blatt, int nr, params object[] werte)
+        {
+            IRow zeile = blatt.CreateRow(nr);
+            for (int i = 0; i < werte.Length; i++)
+            {
+                if (werte[i] is double) zeile.CreateCell(i).SetCellValue((double)werte[i]);
+                else if (werte[i] != null) zeile.CreateCell(i).SetCellValue((string)werte[i]);
+            }
+        }
+
+        [Fact]
+        public void KatalogblattWirdMitSeinenPreisenEingelesen()
+        {
+            string datei = Path.Combine(Arbeitsordner, "katalog-test.xls");
+            HSSFWorkbook mappe = new HSSFWorkbook();
+            ISheet blatt1 = mappe.CreateSheet("Rohre");
+            Zeile(blatt1, 0, "wg", "typ", "mknr", "bezeichnung");
+            Zeile(blatt1, 1, "TW95", "R", "100", "Rohr", 200.0, 0.0, null, null, null, null, null, null, null, 1000.0, 12.5, 15.75, "CV-100", "Wickelfalzrohr", "WERK-NORD", " DN200 ", "AG95R");
+            Zeile(blatt1, 2, "TW95", "R", "101", "Rohr", 250.0, null, null, null, null, null, null, null, null, 1000.0, 14.0, 17.0, "CV-101", "Wickelfalzrohr", "WERK-NORD", "DN250", "AG95R");
+            ISheet blatt2 = mappe.CreateSheet("Formteile");
+            Zeile(blatt2, 0, "wg");
+            Zeile(blatt2, 1, "TW95", "E", "200", "Bogen", 200.0, null, null, null, null, null, null, 90.0, null, null, 30.0, 36.0, "CV-200", "Bogen 90", "WERK-NORD", "DN200", "AG95E");
+            using (FileStream s = File.Create(datei)) mappe.Write(s);
+            hf = Hauptfenster();
+
+            int gezeigt = -1;
+            Bediene("Katalog", f =>
+            {
+                Feld<TextBox>(f, "txt_warengruppe").Text = "TW95";
+                WaehleDatei(datei);
+                Feld<Button>(f, "button_einlesen").PerformClick();
+                gezeigt = Feld<DataGridView>(f, "dataGridView_Katalog").Rows.Cast<DataGridViewRow>().Count(r => !r.IsNewRow);
+            });
+            UI(() => Feld<ToolStripMenuItem>(hf, "nachkalkulationToolStripMenuItem").PerformClick());
+            PruefeDialog();
+
+            Assert.Equal(3, gezeigt);
+            List<string> zeilen = new List<string>();
+            using (var v = Verbindung("ZenlaTo"))
+            using (var c = new MySqlConnector.MySqlCommand("SELECT typ, mknr, a, b, r1, l, kpreis, netto, calvevik, dimtext, artikelgruppe FROM Katalog WHERE wg = 'TW95' ORDER BY mknr", v))
+            using (var r = c.ExecuteReader())
+                while (r.Read())
+                    zeilen.Add(string.Join("|", Enumerable.Range(0, r.FieldCount).Select(i => Convert.ToString(r.GetValue(i), System.Globalization.CultureInfo.InvariantCulture))));
+            Assert.Equal(new[] {
+                "R|100|200|0|0|1000|12.50|15.75|CV-100|DN200|AG95R",
+                "R|101|250|0|0|1000|14.00|17.00|CV-101|DN250|AG95R",
+                "E|200|200|0|90|0|30.00|36.00|CV-200|DN200|AG95E" }, zeilen);
+        }
     }
 }

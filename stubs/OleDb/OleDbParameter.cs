@@ -248,6 +248,10 @@ namespace System.Data.OleDb
         internal object BindValue(int position, string columnType, bool jet)
         {
             object value = _value;
+            // A null value goes as DBSTATUS_S_DEFAULT: SQL Server puts the column's default (NULL
+            // where it has none), Jet has no default for a parameter.
+            if (value == null && !jet)
+                return DBNull.Value;
             if (value == null)
                 throw new InvalidOperationException("Parameter ?_" + (position + 1) + " has no default value.");
             if (value is DBNull)

@@ -1,0 +1,106 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+using static MidaFen.Tests.Testumgebung;
+
+namespace MidaFen.Tests
+{
+    /// <summary>J17 Rechnungskonzept (Berechnen, Preise, Rabatte, Excel-Export), J18 Übertragung ins CalveVik.</summary>
+    public class RechnungskonzeptTests : IDisposable
+    {
+        private Hauptfenster hf;
+        private Exception dialogFehler;
+
+        public void Dispose()
+        {
+            if (hf != null) UI(() => hf.Close());
+            foreach (int id in new[] { 91931, 91932 })
+            {
+                Sql("ZenlaTo", "DELETE FROM KonzeptBasis WHERE IDFirma = @p0", id);
+                Sql("ZenlaTo", "DELETE FROM Rechnungskonzept WHERE IDAuftrag = @p0", id);
+                Testdaten.Loesche(id);
+            }
+        }
+
+        private void Bediene(string typName, Action<Form> aktion)
+        {
+            BeantworteDialog(typName, f =>
+            {
+                try { aktion(f); }
+                catch (Exception e) { dialogFehler = e; }
+                finally { f.Close(); }
+            });
+        }
+
+        private void OeffneRechnungskonzept(string firma, string auftrag)
+        {
+            UI(() =>
+            {
+                TreeNode[] f = hf.treeView_Hauptfenster.Nodes.Find(firma, true);
+                f[0].Expand();
+                hf.treeView_Hauptfenster.SelectedNode = hf.treeView_Hauptfenster.Nodes.Find(auftrag, true)[0];
+                Feld<ToolStripMenuItem>(hf, "rechnungskonzeptToolStripMenuItem").PerformClick();
+            });
+            if (dialogFehler != null) throw new Exception("im Dialog: " + dialogFehler.Message, dialogFehler);
+        }
+
+        private static void Auftrag(int id)
+        {
+            Testdaten.Firma(id, "Testfirma Konzept");
+            Testdaten.Projekt(id, id, "Konzeptprojekt");
+            Testdaten.Auftrag(id, id, id, "79" + (id % 100), "Konzeptauftrag");
+            Artikel(id, 1, 500, 300, 1000, 2);
+            Artikel(id, 2, 400, 200, 1500, 1);
+        }
+
+        private static void Artikel(int auftrag, int zaehler, int a, int b, int l, int anzahl)
+        {
+            Sql("ZenlaTo", "INSERT INTO Artikel (IDAuftrag, artikelNr, zaehler, subzaehler, anzahl, a, b, a1, b1, e, f, n, r1, r2, l, isolierung, bemerkung, m2ges, m2Isol, lfmIsol, lfmRohr, m2gesOENORM6015_2006_07, m2gesDIN18379_2010_04, m2gesM7615, m2IsolOENORM6015_2006_07, m2IsolDIN18379_2010_04, m2IsolM7615, typOEN6015, typDIN18379, typM7615, Flanscha1b1, Flanscha2b2, Flanscha3b3, material, blechstaerke, status, typ, fertigungauftrag, einkaufauftrag, einkauflager, anlegdatum, einheit) " +
+                "VALUES (@p0, '1', @p1, 0, @p5, @p2, @p3, 0, 0, 0, 0, 0, 0, 0, @p4, 0, '', 1.5, 0, 0, 0, 1.5, 1.5, 1.5, 0, 0, 0, '1', '1', '1', 'AGL-20', 'AGL-20', '', 'verzinkt', '0,70', 'offen', 'Auftrag', 1, 0, 0, NOW(), 'Stk')",
+                auftrag, zaehler, a, b, l, anzahl);
+        }
+
+        private static List<RechnungsKonzeptRow> Zeilen(Form f)
+        {
+            return Feld<Panel>(f, "panel_rows").Controls.OfType<RechnungsKonzeptRow>().ToList();
+        }
+
+        [Fact]
+        public void BerechnenPreiseUndRabattErgebenDieSummen()
+        {
+            Auftrag(91931);
+            hf = Hauptfenster();
+
+            string[] zeilen = null, summen = null, rabattSummen = null;
+            Bediene("Rechnungskonzept", f =>
+            {
+                Feld<Button>(f, "button_berechnen").PerformClick();
+                List<RechnungsKonzeptRow> rows = Zeilen(f);
+                zeilen = rows.Select(r => r.txt_artikelbezeichnung.Text + "|" + r.txt_Menge.Text + "|" + r.txt_Einheit.Text.Trim()).ToArray();
+
+                // Preise von Hand in der Blechzeile: Lohn und Sonstiges je Einheit, Feld verlassen
+                RechnungsKonzeptRow blech = rows[0];
+                blech.txt_lohn1.Text = "12,5";
+                Aufruf(blech, "txt_lohn1_Leave", blech.txt_lohn1, EventArgs.Empty);
+                blech.txt_sonstiges1.Text = "4";
+                Aufruf(blech, "txt_sonstiges1_Leave", blech.txt_sonstiges1, EventArgs.Empty);
+                summen = new[] { blech.txt_lohn2.Text, blech.txt_sonstiges2.Text, Feld<TextBox>(f, "txt_LohnGesamt").Text, Feld<TextBox>(f, "txt_SonstigesGesamt").Text, Feld<TextBox>(f, "txt_Gesamt").Text };
+
+                // Rabatt 1 Lohn 10 % im Kopf, "Projektrabatte übernehmen" mit Ja
+                Feld<TextBox>(f, "txt_rl1").Text = "10";
+                BeantworteMeldung(DialogResult.Yes);
+                Feld<Button>(f, "button_refreshRabatt").PerformClick();
+                rabattSummen = new[] { blech.txt_lohn2.Text, Feld<TextBox>(f, "txt_LohnGesamt").Text, Feld<TextBox>(f, "txt_Gesamt").Text };
+            });
+            OeffneRechnungskonzept("F-91931", "A-91931");
+
+            Assert.Equal(new[] { "Formstücke  0,70 mm|3,00|m2", "|1|Stk", "|2|Stk" }, zeilen);
+            Assert.Equal(new[] { "37,50", "12,00", "37,50", "12,00", "49,50" }, summen);
+            Assert.Equal(new[] { "33,75", "33,75", "45,75" }, rabattSummen);
+            Assert.Equal("10", Wert("ZenlaTo", "SELECT RL1 FROM Projekt WHERE ID = 91931"));
+        }
+    }
+}

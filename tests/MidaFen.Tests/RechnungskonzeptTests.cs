@@ -102,5 +102,35 @@ namespace MidaFen.Tests
             Assert.Equal(new[] { "33,75", "33,75", "45,75" }, rabattSummen);
             Assert.Equal("10", Wert("ZenlaTo", "SELECT RL1 FROM Projekt WHERE ID = 91931"));
         }
+
+        [Fact]
+        public void UebertragungLegtDieRechnungImCalveVikAnUndSchreibtDieNummerZurueck()
+        {
+            Auftrag(91932);
+            // noch nicht übertragen: keine ERP-Nummer am Auftrag
+            Sql("ZenlaTo", "UPDATE Auftrag SET applusnummer = '' WHERE ID = 91932");
+            hf = Hauptfenster();
+
+            Bediene("Rechnungskonzept", f =>
+            {
+                Feld<Button>(f, "button_berechnen").PerformClick();
+                RechnungsKonzeptRow blech = Zeilen(f)[0];
+                blech.txt_lohn1.Text = "12,5";
+                Aufruf(blech, "txt_lohn1_Leave", blech.txt_lohn1, EventArgs.Empty);
+                blech.txt_sonstiges1.Text = "4";
+                Aufruf(blech, "txt_sonstiges1_Leave", blech.txt_sonstiges1, EventArgs.Empty);
+
+                BeantworteDialog("CalveVikRechnung", d => Feld<Button>(d, "button_neueRechnung").PerformClick());
+                BeantworteMeldung(DialogResult.OK);
+                Feld<Button>(f, "button_CalveVikRechnung").PerformClick();
+            });
+            OeffneRechnungskonzept("F-91932", "A-91932");
+
+            string nummer = (string)Wert("ZenlaTo", "SELECT applusnummer FROM Auftrag WHERE ID = 91932");
+            Assert.Matches("^[0-9]{8}$", nummer);
+            Assert.Equal(1L, Convert.ToInt64(Wert("CalveVikProd6", "SELECT COUNT(*) FROM RECHNUNG WHERE RECHNUNG = @p0", nummer)));
+            // Lohn (.1) und Sonstiges (.2) der bepreisten Zeile unter derselben Benutzerposition 1
+            Assert.Equal("1.1,1.2", Wert("CalveVikProd6", "SELECT GROUP_CONCAT(USERPOS ORDER BY POSITION) FROM RECHNUNGPOS WHERE RECHNUNG = @p0", nummer));
+        }
     }
 }

@@ -17,7 +17,7 @@ namespace MidaFen.Tests
         public void Dispose()
         {
             if (hf != null) UI(() => hf.Close());
-            foreach (int id in new[] { 91931, 91932 })
+            foreach (int id in new[] { 91931, 91932, 91933 })
             {
                 Sql("ZenlaTo", "DELETE FROM KonzeptBasis WHERE IDFirma = @p0", id);
                 Sql("ZenlaTo", "DELETE FROM Rechnungskonzept WHERE IDAuftrag = @p0", id);
@@ -131,6 +131,50 @@ namespace MidaFen.Tests
             Assert.Equal(1L, Convert.ToInt64(Wert("CalveVikProd6", "SELECT COUNT(*) FROM RECHNUNG WHERE RECHNUNG = @p0", nummer)));
             // Lohn (.1) und Sonstiges (.2) der bepreisten Zeile unter derselben Benutzerposition 1
             Assert.Equal("1.1,1.2", Wert("CalveVikProd6", "SELECT GROUP_CONCAT(USERPOS ORDER BY POSITION) FROM RECHNUNGPOS WHERE RECHNUNG = @p0", nummer));
+        }
+
+        [Fact]
+        public void ExcelExportSchreibtDieZeilenInDieGespeicherteMappe()
+        {
+            Auftrag(91933);
+            hf = Hauptfenster();
+            string datei = Path.Combine(Arbeitsordner, "rechnungskonzept-91933.xlsx");
+            File.Delete(datei);
+
+            Bediene("Rechnungskonzept", f =>
+            {
+                Feld<Button>(f, "button_berechnen").PerformClick();
+                RechnungsKonzeptRow blech = Zeilen(f)[0];
+                blech.txt_lohn1.Text = "12,5";
+                Aufruf(blech, "txt_lohn1_Leave", blech.txt_lohn1, EventArgs.Empty);
+
+                // Speichern-Dialog (unter Mono ein eigenes Formular): Dateiname, dann Speichern
+                BeantworteDialog("DialogForm", d =>
+                {
+                    List<Control> alle = new List<Control>();
+                    Sammle(d, alle);
+                    alle.OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = datei;
+                    alle.OfType<Button>().First(k => k.Text.Replace("&", "") == "Save" || k.Text.Replace("&", "") == "Speichern").PerformClick();
+                });
+                Feld<Button>(f, "button_excelExport").PerformClick();
+            });
+            OeffneRechnungskonzept("F-91933", "A-91933");
+
+            NPOI.SS.UserModel.ISheet blatt;
+            using (FileStream s = File.OpenRead(datei))
+                blatt = NPOI.SS.UserModel.WorkbookFactory.Create(s).GetSheetAt(0);
+            Func<int, int, string> zelle = (z, sp) => blatt.GetRow(z - 1)?.GetCell(sp - 1)?.ToString();
+            Assert.StartsWith("7933  -  ", zelle(1, 1));
+            Assert.Equal(new[] { "LVZ", "MKV2-Nr", "Bezeichnung", "Menge", "Preis", "Gesamt" }, new[] { zelle(3, 1), zelle(3, 2), zelle(3, 3), zelle(3, 5), zelle(3, 8), zelle(3, 10) });
+            // Zeile 4: Trenner; 5: Blechzeile mit Preis; 6: Trenner; 7 und 8: die Positionen
+            Assert.Equal(new[] { "Formstücke  0,70 mm", "3,00", "m2", "L-    ", "12,50", "37,50" }, new[] { zelle(5, 3), zelle(5, 5), zelle(5, 6), zelle(5, 7), zelle(5, 8), zelle(5, 10) });
+            Assert.Equal(new[] { "1", "1", "Stk" }, new[] { zelle(7, 2), zelle(7, 5), zelle(7, 6) });
+            Assert.Equal("2", zelle(8, 5));
+        }
+
+        private static void Sammle(Control c, List<Control> alle)
+        {
+            foreach (Control k in c.Controls) { alle.Add(k); Sammle(k, alle); }
         }
     }
 }

@@ -17,7 +17,7 @@ namespace MidaFen.Tests
         public void Dispose()
         {
             if (hf != null) UI(() => hf.Close());
-            foreach (int id in new[] { 91931, 91932, 91933 })
+            foreach (int id in new[] { 91931, 91932, 91933, 91934 })
             {
                 Sql("ZenlaTo", "DELETE FROM KonzeptBasis WHERE IDFirma = @p0", id);
                 Sql("ZenlaTo", "DELETE FROM Rechnungskonzept WHERE IDAuftrag = @p0", id);
@@ -175,6 +175,45 @@ namespace MidaFen.Tests
         private static void Sammle(Control c, List<Control> alle)
         {
             foreach (Control k in c.Controls) { alle.Add(k); Sammle(k, alle); }
+        }
+
+        [Fact]
+        public void ZweiPositionenWerdenZusammengefasst()
+        {
+            Auftrag(91934);
+            hf = Hauptfenster();
+
+            string mengeImDialog = null;
+            string[] nachher = null;
+            Bediene("Rechnungskonzept", f =>
+            {
+                Feld<Button>(f, "button_berechnen").PerformClick();
+                List<RechnungsKonzeptRow> rows = Zeilen(f);
+                rows[1].checkRow.Checked = true;
+                rows[2].checkRow.Checked = true;
+                BeantworteDialog("PositionZusammenfassen", d =>
+                {
+                    mengeImDialog = Feld<TextBox>(d, "txt_menge").Text;
+                    Feld<TextBox>(d, "txt_nummer").Text = "M1";
+                    Feld<TextBox>(d, "txt_text").Text = "Kanäle zusammen";
+                    Feld<Button>(d, "button_OK").PerformClick();
+                });
+                Feld<Button>(f, "button_aggregieren").PerformClick();
+                nachher = Zeilen(f).Select(r => r.txt_artikelNr.Text + "|" + r.txt_artikelbezeichnung.Text + "|" + r.txt_Menge.Text + "|" + r.Enabled).ToArray();
+            });
+            OeffneRechnungskonzept("F-91934", "A-91934");
+
+            List<string> gespeichert = new List<string>();
+            using (var v = Verbindung("ZenlaTo"))
+            using (var c = new MySqlConnector.MySqlCommand("SELECT r.artikelnummer, r.artikelbezeichnung, r.menge, TRIM(r.einheit), COALESCE(z.artikelnummer, '') FROM Rechnungskonzept r LEFT JOIN Rechnungskonzept z ON z.ID = r.zusammengefasst WHERE r.IDAuftrag = 91934 ORDER BY r.ID", v))
+            using (var r = c.ExecuteReader())
+                while (r.Read())
+                    gespeichert.Add(string.Join("|", Enumerable.Range(0, r.FieldCount).Select(i => Convert.ToString(r.GetValue(i), System.Globalization.CultureInfo.InvariantCulture))));
+            Assert.Equal("3,00", mengeImDialog);
+            // die Zusammenfassung mit der Summe der Mengen, beide Positionen zeigen auf sie
+            Assert.Equal(new[] { "M1|Kanäle zusammen|3.00|Stk|", "1||1.00|Stk|M1", "1||2.00|Stk|M1" }, gespeichert);
+            // nach dem Neuberechnen stehen die Zeilen wie vorher im Panel: nichts liest die Zusammenfassung zurück
+            Assert.Equal(new[] { "|Formstücke  0,70 mm|3,00|True", "1||1|True", "1||2|True" }, nachher);
         }
     }
 }

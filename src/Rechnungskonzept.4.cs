@@ -107,10 +107,10 @@ namespace MidaFen
             string xml = "";
             string newline = "\n";
             string Mandant = "";
-            // Takes everything after the first '|' and skips the two characters that follow it.
+            // Takes everything after the first '|' and skips the space that follows it.
             // For "Kunde | 12345 " this gives "12345". A missing '|' makes IndexOf return -1, so
-            // the start becomes 2 and the first two characters are dropped instead of failing.
-            string adresse = this.Auftrag.Adresse.Substring(this.Auftrag.Adresse.IndexOf('|') + 3, this.Auftrag.Adresse.Length - this.Auftrag.Adresse.IndexOf('|') - 3).TrimEnd();
+            // the start becomes 1 and the first character is dropped instead of failing.
+            string adresse = this.Auftrag.Adresse.Substring(this.Auftrag.Adresse.IndexOf('|') + 2, this.Auftrag.Adresse.Length - this.Auftrag.Adresse.IndexOf('|') - 2).TrimEnd();
             // Needs a profit center with at least two characters; a shorter one throws here,
             // before anything is sent.
             string profitcenter = this.Auftrag.Profitcenter.Substring(0, 2);

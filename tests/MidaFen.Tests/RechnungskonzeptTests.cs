@@ -108,7 +108,8 @@ namespace MidaFen.Tests
         {
             Auftrag(91932);
             // noch nicht übertragen: keine ERP-Nummer am Auftrag
-            Sql("ZenlaTo", "UPDATE Auftrag SET applusnummer = '' WHERE ID = 91932");
+            // Lieferadresse, wie Adresssuche sie schreibt: "Strasse, Plz Ort | ERP-Adresse"
+            Sql("ZenlaTo", "UPDATE Auftrag SET applusnummer = '', adresse = 'Hauptstraße 1, 4020 Linz | 12345.002' WHERE ID = 91932");
             hf = Hauptfenster();
 
             Bediene("Rechnungskonzept", f =>
@@ -128,7 +129,8 @@ namespace MidaFen.Tests
 
             string nummer = (string)Wert("ZenlaTo", "SELECT applusnummer FROM Auftrag WHERE ID = 91932");
             Assert.Matches("^[0-9]{8}$", nummer);
-            Assert.Equal(1L, Convert.ToInt64(Wert("CalveVikProd6", "SELECT COUNT(*) FROM RECHNUNG WHERE RECHNUNG = @p0", nummer)));
+            // die Firma der Rechnung ist die ERP-Adresse nach dem '|' bis zum Punkt
+            Assert.Equal("12345", Wert("CalveVikProd6", "SELECT FIRMA FROM RECHNUNG WHERE RECHNUNG = @p0", nummer));
             // Lohn (.1) und Sonstiges (.2) der bepreisten Zeile unter derselben Benutzerposition 1
             Assert.Equal("1.1,1.2", Wert("CalveVikProd6", "SELECT GROUP_CONCAT(USERPOS ORDER BY POSITION) FROM RECHNUNGPOS WHERE RECHNUNG = @p0", nummer));
         }

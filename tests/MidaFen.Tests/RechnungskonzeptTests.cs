@@ -17,7 +17,7 @@ namespace MidaFen.Tests
         public void Dispose()
         {
             if (hf != null) UI(() => hf.Close());
-            foreach (int id in new[] { 91931, 91932, 91933, 91934 })
+            foreach (int id in new[] { 91931, 91932, 91933, 91934, 91935 })
             {
                 Sql("ZenlaTo", "DELETE FROM KonzeptBasis WHERE IDFirma = @p0", id);
                 Sql("ZenlaTo", "DELETE FROM Rechnungskonzept WHERE IDAuftrag = @p0", id);
@@ -216,6 +216,31 @@ namespace MidaFen.Tests
             Assert.Equal(new[] { "M1|Kanäle zusammen|3.00|Stk|", "1||1.00|Stk|M1", "1||2.00|Stk|M1" }, gespeichert);
             // nach dem Neuberechnen stehen die Zeilen wie vorher im Panel: nichts liest die Zusammenfassung zurück
             Assert.Equal(new[] { "|Formstücke  0,70 mm|3,00|True", "1||1|True", "1||2|True" }, nachher);
+        }
+
+        [Fact]
+        public void LVAuspreisenNimmtDiePreisbasisDesProjektsUndSeineRabatte()
+        {
+            Auftrag(91935);
+            Sql("ZenlaTo", "UPDATE Projekt SET RL1 = '10' WHERE ID = 91935");
+            // Preisbasis des Projekts für Formstücke 0,70 mm, Niederdruck
+            Sql("ZenlaTo", "INSERT INTO KonzeptBasis (IDFirma, IDProjekt, artikelnr, bezeichnung, dim1, einheit, LVZNummer, lohnPreis1, sonstigesPreis1, basisLohn, basisSonstiges, MRLohn, RL1, RL2, MRSonst, RS1, RS2, INSDATE, UPDDATE) " +
+                "VALUES (91935, 91935, '101', 'LV Formstücke', '7  630', 'm2', 'LV-01.01', 10, 2, '', '', '', '', '', '', '', '', 'LV', '')");
+            hf = Hauptfenster();
+
+            string[] blechzeile = null;
+            Bediene("Rechnungskonzept", f =>
+            {
+                Feld<Button>(f, "button_berechnen").PerformClick();
+                BeantworteMeldung(DialogResult.Yes);
+                Feld<Button>(f, "button_LVAuspreisung").PerformClick();
+                RechnungsKonzeptRow blech = Zeilen(f)[0];
+                blechzeile = new[] { blech.txt_LVz.Text, blech.txt_lohn1.Text, blech.txt_rl1.Text, blech.txt_lohn2.Text, blech.txt_sonstiges1.Text, blech.txt_sonstiges2.Text };
+            });
+            OeffneRechnungskonzept("F-91935", "A-91935");
+
+            // 3 m² × 10,00 × 0,9 (Rabatt 1 des Projekts) und 3 m² × 2,00
+            Assert.Equal(new[] { "LV-01.01", "10,00", "10", "27,00", "2,00", "6,00" }, blechzeile);
         }
     }
 }

@@ -7,12 +7,18 @@
 -- (Char -> VARCHAR, Integer -> INT, Numeric(18,2) -> DECIMAL(18,2), DBTimeStamp/Date -> DATETIME,
 -- bit -> BOOLEAN). Each table names the classes that use it.
 
--- ADRESSE: RechnungsKonzeptRow_DB
+-- ADRESSE: RechnungsKonzeptRow_DB, Adresssuche_DB
 CREATE TABLE IF NOT EXISTS ADRESSE (
   la_preisl_var INT,
   LA_Rabatt_hg VARCHAR(255),
   LA_Rabatt_ug VARCHAR(255),
-  adresse VARCHAR(255)
+  adresse VARCHAR(255),
+  FIRMA VARCHAR(15),
+  MANDANT VARCHAR(15),
+  NAME VARCHAR(255),
+  PLZ VARCHAR(255),
+  ORT VARCHAR(255),
+  STRASSE VARCHAR(255)
 );
 
 -- AGZEIT: Plan_uebersicht

@@ -438,7 +438,7 @@ namespace MidaFen
             {
 
                 //prüft es ein Auftrag mit Projekt angelegt werden soll
-                if (AktAuftrag.Adresse != null && AktAuftrag.Auftragsnummer != null &&
+                if (txt_Adresse.Text != "" && AktAuftrag.Auftragsnummer != null &&
                     AktAuftrag.Ihrtext != null && AktAuftrag.La_profitcenter != null && AktAuftrag.Lieferdatum != null && AktAuftrag.IDProjekt != 0 &&
                     txt_Projekt.Text != "" && AktAuftrag.Dichtheitsklasse != null && combo_blechnorm_eckig.Text != "" && combo_flanschnorm_eckig.Text != ""
                     && combo_blechnorm_rund.Text != "" && combo_flanschnorm_rund.Text != "")
@@ -446,7 +446,7 @@ namespace MidaFen
                     istAuftragMitProjekt = true;
                 }
                 //prüft es ein Auftrag ohne Projekt angelegt werden soll
-                if (AktAuftrag.Adresse != null && AktAuftrag.Auftragsnummer != null &&
+                if (txt_Adresse.Text != "" && AktAuftrag.Auftragsnummer != null &&
                     AktAuftrag.Ihrtext != null && AktAuftrag.La_profitcenter != null && AktAuftrag.Lieferdatum != null &&
                     txt_Projekt.Text == "" && AktAuftrag.Dichtheitsklasse != null && combo_blechnorm_eckig.Text != "" && combo_flanschnorm_eckig.Text != "" &&
                      combo_blechnorm_rund.Text != "" && combo_flanschnorm_rund.Text != "")

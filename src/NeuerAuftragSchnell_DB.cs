@@ -69,9 +69,9 @@ namespace MidaFen
                 oleDbCommand_InsertNeuenAuftrag.Parameters["blechnormrund"].Value = a.BlechnormRund;
                 oleDbCommand_InsertNeuenAuftrag.Parameters["flanschnormrund"].Value = a.FlanschnormRund;
                 oleDbCommand_InsertNeuenAuftrag.Parameters["mandant"].Value = a.Mandant;
-                oleDbCommand_InsertNeuenAuftrag.Parameters["mrabatt"].Value = a.Mrabatt;
-                oleDbCommand_InsertNeuenAuftrag.Parameters["rabatt"].Value = a.Rabatt;
-                oleDbCommand_InsertNeuenAuftrag.Parameters["rabatt2"].Value = a.Rabatt2;
+                oleDbCommand_InsertNeuenAuftrag.Parameters["mrabatt"].Value = a.Mrabatt ?? "";
+                oleDbCommand_InsertNeuenAuftrag.Parameters["rabatt"].Value = a.Rabatt ?? "";
+                oleDbCommand_InsertNeuenAuftrag.Parameters["rabatt2"].Value = a.Rabatt2 ?? "";
                 oleDbCommand_InsertNeuenAuftrag.Parameters["material"].Value = a.Material;
                 oleDbCommand_InsertNeuenAuftrag.Parameters["bearbeiter"].Value = a.Bearbeiter;
                 

@@ -203,7 +203,7 @@ namespace MidaFen
                     oleDbCommand_InsertFirma.Parameters["firmennummer"].Value = f.Firmennummer;
                     oleDbCommand_InsertFirma.Parameters["name"].Value = f.Name;
                     oleDbCommand_InsertFirma.Parameters["hauptadresse"].Value = f.Hauptadresse;
-                    oleDbCommand_InsertFirma.Parameters["bemerkung"].Value = f.Bemerkung;
+                    oleDbCommand_InsertFirma.Parameters["bemerkung"].Value = f.Bemerkung ?? "";
                     oleDbCommand_InsertFirma.Parameters["mandant"].Value = f.Mandant;
 
                     oleDbCommand_InsertFirma.ExecuteNonQuery();

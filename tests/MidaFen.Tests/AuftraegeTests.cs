@@ -166,6 +166,8 @@ namespace MidaFen.Tests
             BeantworteDialog("NeuerAuftrag", f =>
             {
                 NeuerAuftrag na = (NeuerAuftrag)f;
+                // die Adresssuche verlangt zuerst eine Firma
+                Aufruf(na, "button_sucheAdresse_Click", null, EventArgs.Empty);
                 WaehleErpFirmaProjektAdresse(na);
                 Feld<TextBox>(na, "txt_Ihrtext").Text = "Ohne Nummer";
                 Aufruf(na, "button_anlegenAuftrag_Click", null, EventArgs.Empty);
@@ -174,7 +176,8 @@ namespace MidaFen.Tests
             });
             UI(() => Aufruf(hf, "toolStrip_splitbutton_Neu_ButtonClick", null, EventArgs.Empty));
 
-            Assert.Single(meldungen);
+            Assert.Equal(2, meldungen.Count);
+            Assert.Contains("Firmenobjekt", meldungen[0]);
             Assert.Null(Wert("ZenlaTo", "SELECT ID FROM Firma WHERE firmennummer = 'T92001'"));
         }
 

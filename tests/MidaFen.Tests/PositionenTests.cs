@@ -219,5 +219,38 @@ namespace MidaFen.Tests
             Assert.Equal("3 2 4.80,7 1 1.25", Wert("ZenlaTo", "SELECT GROUP_CONCAT(CONCAT_WS(' ', zaehler, anzahl, m2ges) ORDER BY zaehler) FROM Artikel WHERE IDAuftrag = 93011"));
             UI(() => Assert.NotNull(Knoten(hf, "A-" + neu)));
         }
+            [Fact]
+        public void KopieAlsRechnungskonzeptNummeriertDiePositionenDurch()
+        {
+            Testdaten.Firma(93011, "Testfirma Kopie");
+            Testdaten.Auftrag(93011, 93011, 0, "7501", "Quelle 1");
+            Testdaten.Auftrag(93012, 93011, 0, "7502", "Quelle 2");
+            Position(93011, 3, "10", 500, 300, 1500, 2, 4.8m);
+            Position(93011, 7, "20", 400, 300, 90, 1, 1.25m);
+            Position(93012, 2, "10", 500, 300, 1500, 4, 9.6m);
+            FangeMeldungen(DialogResult.OK);
+            hf = Hauptfenster();
+            UI(() => { Knoten(hf, "F-93011").Expand(); hf.treeView_Hauptfenster.SelectedNode = Knoten(hf, "A-93011"); });
+
+            BeantworteDialog("Konfigurator", f =>
+            {
+                try
+                {
+                    foreach (ListViewItem item in Feld<ListView>(f, "listView_Auftraege").Items)
+                        item.Checked = ((Auftrag)item.Tag).IDFirma == 93011;
+                    Feld<TextBox>(f, "txt_Auftragsnummer").Text = "7503";
+                    Feld<TextBox>(f, "txt_Bezeichnung").Text = "Konzept";
+                    Feld<ComboBox>(f, "combo_Typ").SelectedItem = "Rechnungskonzept";
+                    Aufruf(f, "button_Kopieren_Click", null, EventArgs.Empty);
+                }
+                finally { if (f.DialogResult == DialogResult.None) f.DialogResult = DialogResult.Cancel; }
+            });
+            UI(() => Feld<ToolStripMenuItem>(hf, "auftragAggregierenToolStripMenuItem").PerformClick());
+
+            Assert.Empty(meldungen);
+            object neu = Wert("ZenlaTo", "SELECT ID FROM Auftrag WHERE IDFirma = 93011 AND auftragsnummer = '7503' AND typ = 'Rechnungskonzept' AND herkunft = '7501, 7502' AND m2gesamt = 15.65");
+            Assert.NotNull(neu);
+            Assert.Equal("1 0 2,2 0 1,3 0 4", Wert("ZenlaTo", "SELECT GROUP_CONCAT(CONCAT_WS(' ', zaehler, subzaehler, anzahl) ORDER BY zaehler) FROM Artikel WHERE IDAuftrag = @p0", neu));
+        }
     }
 }

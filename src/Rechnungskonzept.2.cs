@@ -16,6 +16,7 @@ namespace MidaFen
         /// </summary>
         private void printDoc_PrintPage(object sender, PrintPageEventArgs e)
         {
+            Drucker.SeiteEinrichten(e.Graphics);
             StringFormat format = new StringFormat();
             RectangleF rectDraw, rectMeasure;
             String s = "";

@@ -1246,17 +1246,17 @@ namespace MidaFen
 			Einheit = "Stk";
 
 			// Overrides the designer font of all ten lists with the main window's font.
-			listView_KW1_1.Font = new Font(Hf.ff_mkv2.Name, 8, FontStyle.Regular);
-			listView_KW1_2.Font = new Font(Hf.ff_mkv2.Name, 8, FontStyle.Regular);
-			listView_KW1_3.Font = new Font(Hf.ff_mkv2.Name, 8, FontStyle.Regular);
-			listView_KW1_4.Font = new Font(Hf.ff_mkv2.Name, 8, FontStyle.Regular);
-			listView_KW1_5.Font = new Font(Hf.ff_mkv2.Name, 8, FontStyle.Regular);
+			listView_KW1_1.Font = new Font(Hf.ff_mkv2, 8, FontStyle.Regular);
+			listView_KW1_2.Font = new Font(Hf.ff_mkv2, 8, FontStyle.Regular);
+			listView_KW1_3.Font = new Font(Hf.ff_mkv2, 8, FontStyle.Regular);
+			listView_KW1_4.Font = new Font(Hf.ff_mkv2, 8, FontStyle.Regular);
+			listView_KW1_5.Font = new Font(Hf.ff_mkv2, 8, FontStyle.Regular);
 
-			listView_KW2_1.Font = new Font(Hf.ff_mkv2.Name, 8, FontStyle.Regular);
-			listView_KW2_2.Font = new Font(Hf.ff_mkv2.Name, 8, FontStyle.Regular);
-			listView_KW2_3.Font = new Font(Hf.ff_mkv2.Name, 8, FontStyle.Regular);
-			listView_KW2_4.Font = new Font(Hf.ff_mkv2.Name, 8, FontStyle.Regular);
-			listView_KW2_5.Font = new Font(Hf.ff_mkv2.Name, 8, FontStyle.Regular);
+			listView_KW2_1.Font = new Font(Hf.ff_mkv2, 8, FontStyle.Regular);
+			listView_KW2_2.Font = new Font(Hf.ff_mkv2, 8, FontStyle.Regular);
+			listView_KW2_3.Font = new Font(Hf.ff_mkv2, 8, FontStyle.Regular);
+			listView_KW2_4.Font = new Font(Hf.ff_mkv2, 8, FontStyle.Regular);
+			listView_KW2_5.Font = new Font(Hf.ff_mkv2, 8, FontStyle.Regular);
 
 			// Must run before createWochenansicht, because the mode checks there read the button
 			// texts set in this call.

@@ -78,9 +78,10 @@ namespace MidaFen.Tests
             if (hf == null) hf = Hauptfenster();
             Exception fehler = null;
             // jede Meldung, die das Formular zeigt, wird festgehalten und mit OK bestätigt
+            Timer timer = null;
             UI(() =>
             {
-                Timer timer = new Timer { Interval = 100 };
+                timer = new Timer { Interval = 100 };
                 timer.Tick += delegate
                 {
                     foreach (Form m in Application.OpenForms)
@@ -104,6 +105,7 @@ namespace MidaFen.Tests
                 hf.treeView_Hauptfenster.Nodes.Find("F-" + Id, true)[0].Expand();
                 hf.treeView_Hauptfenster.SelectedNode = hf.treeView_Hauptfenster.Nodes.Find("A-" + Id, true)[0];
                 Feld<ToolStripMenuItem>(hf, menuepunkt).PerformClick();
+                timer.Stop();
             });
             if (fehler != null) throw new Exception(fehler.Message, fehler);
         }

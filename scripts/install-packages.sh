@@ -2,7 +2,7 @@
 # Installs the Debian packages the program, its stand-ins and its tests need (DESIGN.md), and the
 # de_AT.UTF-8 locale. Idempotent: installs only what is missing. Runs as root.
 set -e
-PAKETE="mono-complete libgdiplus xvfb mariadb-server locales cups cups-client cups-bsd printer-driver-cups-pdf fonts-dejavu-core xauth gcc"
+PAKETE="mono-complete libgdiplus xvfb mariadb-server locales cups cups-client cups-bsd printer-driver-cups-pdf fonts-dejavu-core xauth gcc fontconfig poppler-utils"
 FEHLT=""
 for p in $PAKETE; do
     dpkg-query -W -f='${Status}' "$p" 2>/dev/null | grep -q "install ok installed" || FEHLT="$FEHLT $p"

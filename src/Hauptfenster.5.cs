@@ -338,7 +338,7 @@ namespace MidaFen
             check.oleDbConnection_CalveVikCheck_CalveVik.ConnectionString = Sql.oleDbConnection_Hauptfenster_CalveVik.ConnectionString;
 
             System.Collections.ArrayList positionen = check.selectArtikelZuAuftrag(new System.Collections.ArrayList(), a);
-            string adresse = a.Adresse.Substring(a.Adresse.IndexOf('|') + 3, a.Adresse.Length - a.Adresse.IndexOf('|') - 3).TrimEnd();
+            string adresse = a.Adresse.Substring(a.Adresse.IndexOf('|') + 2, a.Adresse.Length - a.Adresse.IndexOf('|') - 2).TrimEnd();
             string profitcenter = a.Profitcenter.Length < 2 ? a.Profitcenter : a.Profitcenter.Substring(0, 2);
             string projektnr = check.selectProjektNrZuProjektID(a);
             string[] arrLoginName = System.Security.Principal.WindowsIdentity.GetCurrent().Name.Split('\\');

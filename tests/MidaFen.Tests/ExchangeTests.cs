@@ -21,7 +21,6 @@ namespace MidaFen.Tests
         private Hauptfenster hf;
         private readonly string ordner = Path.Combine(Path.GetTempPath(), "zenlato-exchange-" + Guid.NewGuid().ToString("N"));
         private readonly List<string> meldungen = new List<string>();
-        private System.Windows.Forms.Timer meldungsTimer;
 
         public ExchangeTests()
         {
@@ -33,7 +32,6 @@ namespace MidaFen.Tests
         {
             UI(() =>
             {
-                if (meldungsTimer != null) meldungsTimer.Stop();
                 if (hf != null) hf.Close();
             });
             foreach (int id in new[] { 91501, 91502, 91503, 91504, 91505 }) Testdaten.Loesche(id);
@@ -45,24 +43,7 @@ namespace MidaFen.Tests
         /// <summary>Schließt jede Meldung mit OK und merkt sich ihren Text.</summary>
         private void MeldungenBestaetigen()
         {
-            UI(() =>
-            {
-                meldungsTimer = new System.Windows.Forms.Timer();
-                meldungsTimer.Interval = 100;
-                meldungsTimer.Tick += delegate
-                {
-                    foreach (Form f in Application.OpenForms)
-                    {
-                        if (f.GetType().Name == "MessageBoxForm" && f.Visible)
-                        {
-                            meldungen.Add((string)f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f));
-                            f.DialogResult = DialogResult.OK;
-                            return;
-                        }
-                    }
-                };
-                meldungsTimer.Start();
-            });
+            FangeMeldungen(meldungen);
         }
 
         /// <summary>Wählt im nächsten Datei-Dialog (Öffnen oder Speichern) die Datei und bestätigt.</summary>

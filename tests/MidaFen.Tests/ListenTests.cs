@@ -78,22 +78,7 @@ namespace MidaFen.Tests
             if (hf == null) hf = Hauptfenster();
             Exception fehler = null;
             // jede Meldung, die das Formular zeigt, wird festgehalten und mit OK bestätigt
-            Timer timer = null;
-            UI(() =>
-            {
-                timer = new Timer { Interval = 100 };
-                timer.Tick += delegate
-                {
-                    foreach (Form m in Application.OpenForms)
-                        if (m.GetType().Name == "MessageBoxForm" && m.Visible)
-                        {
-                            meldungen.Add(Feld<string>(m, "msgbox_text"));
-                            m.DialogResult = DialogResult.OK;
-                            return;
-                        }
-                };
-                timer.Start();
-            });
+            FangeMeldungen(meldungen);
             BeantworteDialog(formular, f =>
             {
                 try { bedienung(f); }
@@ -105,7 +90,6 @@ namespace MidaFen.Tests
                 hf.treeView_Hauptfenster.Nodes.Find("F-" + Id, true)[0].Expand();
                 hf.treeView_Hauptfenster.SelectedNode = hf.treeView_Hauptfenster.Nodes.Find("A-" + Id, true)[0];
                 Feld<ToolStripMenuItem>(hf, menuepunkt).PerformClick();
-                timer.Stop();
             });
             if (fehler != null) throw new Exception(fehler.Message, fehler);
         }

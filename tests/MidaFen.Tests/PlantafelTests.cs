@@ -16,7 +16,6 @@ namespace MidaFen.Tests
         private const string Mandant = "WERK-NORD";
         private Hauptfenster hf;
         private readonly List<string> meldungen = new List<string>();
-        private Timer meldungsTimer;
         private DialogResult antwort = DialogResult.OK;
 
         static PlantafelTests()
@@ -32,35 +31,13 @@ namespace MidaFen.Tests
         {
             Aufraeumen();
             // jede Meldung der Tafel wird mitgeschrieben und beantwortet (OK, bei Rückfragen wie eingestellt)
-            UI(() =>
-            {
-                meldungsTimer = new Timer { Interval = 100 };
-                meldungsTimer.Tick += delegate
-                {
-                    foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
-                        if (f.GetType().Name == "MessageBoxForm" && f.Visible)
-                        {
-                            meldungen.Add(MeldungsText(f));
-                            f.DialogResult = antwort;
-                        }
-                };
-                meldungsTimer.Start();
-            });
-        }
-
-        private static string MeldungsText(Form f)
-        {
-            foreach (FieldInfo fi in f.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic))
-                if (fi.FieldType == typeof(string) && fi.GetValue(f) != null && fi.Name.Contains("text"))
-                    return (string)fi.GetValue(f);
-            return f.Text;
+            FangeMeldungen(meldungen, () => antwort);
         }
 
         public void Dispose()
         {
             UI(() =>
             {
-                meldungsTimer.Stop();
                 foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f is Plantafel).ToList()) f.Close();
                 if (hf != null) hf.Close();
             });

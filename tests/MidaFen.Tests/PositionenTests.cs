@@ -11,12 +11,10 @@ namespace MidaFen.Tests
     public class PositionenTests : IDisposable
     {
         private Hauptfenster hf;
-        private Timer meldungsTimer;
         private readonly List<string> meldungen = new List<string>();
 
         public void Dispose()
         {
-            if (meldungsTimer != null) UI(() => meldungsTimer.Stop());
             if (hf != null) UI(() => hf.Close());
             foreach (int id in new[] { 93001, 93011 }) Testdaten.Loesche(id);
             Sql("ZenlaTo", "DELETE FROM Formteil WHERE ID IN (93001, 93002)");
@@ -25,24 +23,7 @@ namespace MidaFen.Tests
         /// <summary>Schließt jede Meldung mit der Antwort und merkt sich ihren Text.</summary>
         private void FangeMeldungen(DialogResult antwort)
         {
-            UI(() =>
-            {
-                meldungsTimer = new Timer { Interval = 100 };
-                meldungsTimer.Tick += delegate
-                {
-                    foreach (Form f in Application.OpenForms)
-                    {
-                        if (f.GetType().Name == "MessageBoxForm" && f.Visible && f.DialogResult == DialogResult.None)
-                        {
-                            FieldInfo text = f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
-                            meldungen.Add(text == null ? f.Text : (string)text.GetValue(f));
-                            f.DialogResult = antwort;
-                            return;
-                        }
-                    }
-                };
-                meldungsTimer.Start();
-            });
+            Testumgebung.FangeMeldungen(meldungen, antwort);
         }
 
         private static TreeNode Knoten(Hauptfenster hf, string name)

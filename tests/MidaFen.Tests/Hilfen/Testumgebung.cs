@@ -132,6 +132,39 @@ namespace MidaFen.Tests
             });
         }
 
+        /// <summary>
+        /// Answers every message box (Mono's MessageBoxForm) until the test ends, as a user would,
+        /// and notes its text: a timer on the UI thread, stopped after the test like the others.
+        /// </summary>
+        public static void FangeMeldungen(System.Collections.Generic.List<string> meldungen, Func<DialogResult> antwort)
+        {
+            UI(() =>
+            {
+                System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer();
+                timer.Interval = 100;
+                timer.Tick += delegate
+                {
+                    foreach (Form f in Application.OpenForms)
+                    {
+                        if (f.GetType().Name == "MessageBoxForm" && f.Visible && f.DialogResult == DialogResult.None)
+                        {
+                            FieldInfo text = f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+                            meldungen.Add(text == null ? f.Text : (string)text.GetValue(f));
+                            f.DialogResult = antwort();
+                            return;
+                        }
+                    }
+                };
+                antworten.Add(timer);
+                timer.Start();
+            });
+        }
+
+        public static void FangeMeldungen(System.Collections.Generic.List<string> meldungen, DialogResult antwort = DialogResult.OK)
+        {
+            FangeMeldungen(meldungen, () => antwort);
+        }
+
         public static void BeantworteMeldung(DialogResult antwort)
         {
             BeantworteDialog("MessageBoxForm", f => f.DialogResult = antwort);

@@ -111,6 +111,7 @@ namespace MidaFen.Tests
             // Lieferadresse, wie Adresssuche sie schreibt: "Strasse, Plz Ort | ERP-Adresse"
             Sql("ZenlaTo", "UPDATE Auftrag SET applusnummer = '', adresse = 'Hauptstraße 1, 4020 Linz | 12345.002' WHERE ID = 91932");
             hf = Hauptfenster();
+            string zeile = null;
 
             Bediene("Rechnungskonzept", f =>
             {
@@ -121,6 +122,7 @@ namespace MidaFen.Tests
                 blech.txt_sonstiges1.Text = "4";
                 Aufruf(blech, "txt_sonstiges1_Leave", blech.txt_sonstiges1, EventArgs.Empty);
 
+                zeile = "LVZ-Dummy|" + decimal.Parse(blech.txt_Menge.Text).ToString("0.0000", System.Globalization.CultureInfo.InvariantCulture) + "|" + decimal.Parse(blech.txt_lohn1.Text).ToString("0.0000", System.Globalization.CultureInfo.InvariantCulture);
                 BeantworteDialog("CalveVikRechnung", d => Feld<Button>(d, "button_neueRechnung").PerformClick());
                 BeantworteMeldung(DialogResult.OK);
                 Feld<Button>(f, "button_CalveVikRechnung").PerformClick();
@@ -133,6 +135,8 @@ namespace MidaFen.Tests
             Assert.Equal("12345", Wert("CalveVikProd6", "SELECT FIRMA FROM RECHNUNG WHERE RECHNUNG = @p0", nummer));
             // Lohn (.1) und Sonstiges (.2) der bepreisten Zeile unter derselben Benutzerposition 1
             Assert.Equal("1.1,1.2", Wert("CalveVikProd6", "SELECT GROUP_CONCAT(USERPOS ORDER BY POSITION) FROM RECHNUNGPOS WHERE RECHNUNG = @p0", nummer));
+            // Artikel, Menge und Lohn der Zeile stehen in ihrer Position
+            Assert.Equal(zeile, Wert("CalveVikProd6", "SELECT CONCAT_WS('|', ARTIKEL, MENGE, NETTO) FROM RECHNUNGPOS WHERE RECHNUNG = @p0 AND USERPOS = '1.1'", nummer));
         }
 
         [Fact]

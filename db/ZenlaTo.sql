@@ -212,7 +212,12 @@ INSERT IGNORE INTO Kapazitaet (ID, nummer, bezeichnung, typ, einheit, mandant, z
   (2, 2, 'Stanze', 'Stanze', 'h', 'DRALAREN-SRO', 'STANZE'),
   (3, 3, 'Kanten', 'Kanten', 'h', 'DRALAREN-SRO', 'KANTEN'),
   (4, 4, 'Fertigung', 'Fertigung', 'h', 'DRALAREN-SRO', 'FERTIG;MONTAGE'),
-  (5, 5, 'Sonstiges', 'Sonstiges', 'h', 'DRALAREN-SRO', 'SONST');
+  (5, 5, 'Sonstiges', 'Sonstiges', 'h', 'DRALAREN-SRO', 'SONST'),
+  (1, 1, 'Laser', 'Laser', 'h', 'PELBELIO', 'LASER'),
+  (2, 2, 'Stanze', 'Stanze', 'h', 'PELBELIO', 'STANZE'),
+  (3, 3, 'Kanten', 'Kanten', 'h', 'PELBELIO', 'KANTEN'),
+  (4, 4, 'Fertigung', 'Fertigung', 'h', 'PELBELIO', 'FERTIG;MONTAGE'),
+  (5, 5, 'Sonstiges', 'Sonstiges', 'h', 'PELBELIO', 'SONST');
 
 -- KapazitaetEintrag: Plan_uebersicht, s
 CREATE TABLE IF NOT EXISTS KapazitaetEintrag (

@@ -50,7 +50,6 @@ namespace MidaFen.Tests
             Sql(MK, "DELETE FROM PlanEintrag WHERE calvevik LIKE '9129%'");
             Sql(MK, "DELETE FROM KapazitaetEintrag WHERE IDPlanEintrag IN (SELECT ID FROM PlanEintrag WHERE calvevik LIKE 'P12901%')");
             Sql(MK, "DELETE FROM PlanEintrag WHERE calvevik LIKE 'P12901%'");
-            Sql(MK, "DELETE FROM Kapazitaet WHERE mandant = 'PELBELIO'");
             Sql("Trumpf3030Log", "DELETE FROM LogFiles WHERE auftrag LIKE '12901%'");
             Sql(MK, "DELETE FROM TagesKapazitaet WHERE mandant IN (@p0, 'TELVALIA-STEYREGG') AND datum BETWEEN @p1 AND @p2", Mandant, Montag().AddDays(-7), Montag().AddDays(14));
             foreach (string t in new[] { "WAUFTRAG", "WAUFTRAGPOS", "BAUFTRAG", "AGZEIT" })
@@ -427,9 +426,7 @@ namespace MidaFen.Tests
         [Fact]
         public void LaserauftraegeSindFertigWennDasMaschinenprotokollIhreTafelnummerHat()
         {
-            // ein Standort mit Maschinenprotokoll (Mandant PELBELIO in MK2.ini), seine fünf Gruppen als Testdaten
-            foreach (string g in new[] { "1,Laser", "2,Stanze", "3,Kanten", "4,Fertigung", "5,Sonstiges" })
-                Sql(MK, "INSERT INTO Kapazitaet (ID, nummer, bezeichnung, typ, einheit, mandant, zuordnungapplus) VALUES (@p0, @p0, @p1, @p1, 'h', 'PELBELIO', 'LASER')", int.Parse(g.Split(',')[0]), g.Split(',')[1]);
+            // der Standort mit Maschinenprotokoll (Mandant PELBELIO in MK2.ini) und seinen mitgelieferten fünf Gruppen
             DateTime mo = Montag();
             Planeintrag("PELBELIO", 912911, "P129015", 1, mo, 2m);
             Planeintrag("PELBELIO", 912912, "P129016", 1, mo, 1m);

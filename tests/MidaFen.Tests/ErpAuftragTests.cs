@@ -49,13 +49,12 @@ namespace MidaFen.Tests
                 "VALUES ('ZT-95001-K', 'WERK-NORD', 'Kanal verzinkt', 'Stk', '1', '1', '0', '0', '0', 1)");
         }
 
-        private void Menue(string handler)
+        private void Menue(string menuepunkt)
         {
             UI(() =>
             {
                 hf.treeView_Hauptfenster.Nodes.Find("F-95001", true)[0].ExpandAll();
-                hf.treeView_Hauptfenster.SelectedNode = hf.treeView_Hauptfenster.Nodes.Find("A-95001", true)[0];
-                Aufruf(hf, handler, null, EventArgs.Empty);
+                Kontextmenue(hf, "A-95001", menuepunkt);
             });
         }
 
@@ -81,15 +80,15 @@ namespace MidaFen.Tests
             hf = Hauptfenster();
 
             var meldungen = BestaetigeMeldungen(2);
-            Menue("exportNachCalveVikToolStripMenuItem_Click");
+            Menue("exportNachCalveVikToolStripMenuItem");
 
             string nummer = (string)Wert("ZenlaTo", "SELECT applusnummer FROM Auftrag WHERE ID = 95001");
             Assert.Matches("^[0-9]{8}$", nummer);
             Assert.Equal("", Wert("ZenlaTo", "SELECT disponiert FROM Auftrag WHERE ID = 95001"));
             Assert.Contains("<AUFTRAG>" + nummer + "</AUFTRAG>", (string)Wert("ZenlaTo", "SELECT applusreturncode FROM Auftrag WHERE ID = 95001"));
-            Assert.Equal("WERK-NORD|P95001|ERP-Test 9501|1", Wert("CalveVikProd6", "SELECT CONCAT_WS('|', MANDANT, PROJEKT, ihrtext, STATUS) FROM AUFTRAG WHERE AUFTRAG = @p0", nummer));
+            Assert.Equal("WERK-NORD|P95001|ERP-Test 9501|1|10001.001", Wert("CalveVikProd6", "SELECT CONCAT_WS('|', MANDANT, PROJEKT, ihrtext, STATUS, ADRESSE) FROM AUFTRAG WHERE AUFTRAG = @p0", nummer));
             // nur Position 1: Position 2 kennt CalveVik nicht, Position 3 hat keine CalveVik-Nummer
-            Assert.Equal("1|ZT-95001-K|2.0000|Kanal verzinkt|1.0", Wert("CalveVikProd6", "SELECT GROUP_CONCAT(CONCAT_WS('|', POSITION, ARTIKEL, MENGE, NAME, USERPOS)) FROM AUFTRAGPOS WHERE AUFTRAG = @p0", nummer));
+            Assert.Equal("1|ZT-95001-K|2.0000|Kanal verzinkt|1.0|Stk", Wert("CalveVikProd6", "SELECT GROUP_CONCAT(CONCAT_WS('|', POSITION, ARTIKEL, MENGE, NAME, USERPOS, VKME)) FROM AUFTRAGPOS WHERE AUFTRAG = @p0", nummer));
             Assert.Contains("ZT-95001-X", meldungen[0]);
             Assert.Contains("Neuer Auftrag mit " + nummer, meldungen[1]);
         }
@@ -102,7 +101,7 @@ namespace MidaFen.Tests
             hf = Hauptfenster();
 
             BestaetigeMeldungen(2);
-            Menue("auftragDisponierenToolStripMenuItem_Click");
+            Menue("auftragDisponierenToolStripMenuItem");
 
             Assert.Equal(DateTime.Now.ToString("dd.MM.yyyy"), Wert("ZenlaTo", "SELECT disponiert FROM Auftrag WHERE ID = 95001"));
             string nummer = (string)Wert("ZenlaTo", "SELECT applusnummer FROM Auftrag WHERE ID = 95001");
@@ -115,14 +114,15 @@ namespace MidaFen.Tests
             Auftrag();
             hf = Hauptfenster();
 
+            // ohne Webportal-Zugang kein Menüpunkt; mit ihm (wie User.ini ihn in der Live-Variante gibt) füllt er das Formular
+            Assert.Throws<Exception>(() => Menue("auftragÜbertragenToolStripMenuItem"));
+            UI(() => { hf.MKV2Firma = "Testfirma ERP"; hf.MKV2User = "kunde"; });
             BeantworteDialog("WebTransfer", f =>
             {
                 Feld<TextBox>(f, "txt_bestellnummer").Text = "WT95001";
-                Feld<TextBox>(f, "txt_firma").Text = "Testfirma ERP";
-                Feld<TextBox>(f, "txt_kunde").Text = "kunde";
                 Feld<Button>(f, "button_uebertragen").PerformClick();
             });
-            Menue("auftragÜbertragenToolStripMenuItem_Click");
+            Menue("auftragÜbertragenToolStripMenuItem");
 
             object id = Wert("MKV2Live", "SELECT ID FROM Auftrag WHERE bestellnummer = 'WT95001' AND status = 'neue Bestellung' AND auftragsnummer = '9501' AND bezeichnung = 'ERP-Test 9501' AND firma = 'Testfirma ERP' AND bearbeiter = 'kunde'");
             Assert.NotNull(id);

@@ -104,12 +104,18 @@ namespace MidaFen.Tests
             {
                 System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer();
                 timer.Interval = 100;
+                DateTime gesehen = DateTime.MaxValue;
                 timer.Tick += delegate
                 {
                     foreach (Form f in Application.OpenForms)
                     {
                         if (f.GetType().Name == typName && f.Visible)
                         {
+                            // Mono's file dialog (DialogForm) makes thumbnails of the folder's
+                            // pictures on a thread of its own; closed before that thread is done,
+                            // it deadlocks. A user looks at the dialog first, and so does the test.
+                            if (gesehen == DateTime.MaxValue) gesehen = DateTime.Now;
+                            if (typName == "DialogForm" && DateTime.Now < gesehen.AddSeconds(1)) return;
                             timer.Stop();
                             antworten.Remove(timer);
                             antwort(f);
@@ -206,6 +212,21 @@ namespace MidaFen.Tests
         }
 
         // ---- private Teile der Formulare, wie der Benutzer sie erreicht
+
+        /// <summary>
+        /// Right-clicks a tree node as a user does (the tree's MouseUp opens the node's menu), then
+        /// clicks the menu item, which must be offered there. Runs on the UI thread.
+        /// </summary>
+        public static void Kontextmenue(Hauptfenster hf, string knoten, string menuepunkt)
+        {
+            TreeNode k = hf.treeView_Hauptfenster.Nodes.Find(knoten, true)[0];
+            k.EnsureVisible();
+            Aufruf(hf, "treeView_Hauptfenster_MouseUp", hf.treeView_Hauptfenster, new MouseEventArgs(MouseButtons.Right, 1, k.Bounds.X + 5, k.Bounds.Y + 3, 0));
+            ToolStripMenuItem punkt = Feld<ToolStripMenuItem>(hf, menuepunkt);
+            if (!punkt.Available || !punkt.Enabled)
+                throw new Exception(menuepunkt + " wird im Menü von " + knoten + " nicht angeboten");
+            punkt.PerformClick();
+        }
 
         public static T Feld<T>(object objekt, string name)
         {

@@ -79,11 +79,24 @@ namespace MidaFen
             treeView_Hauptfenster.SelectedNode = knoten;
             string typ = ordnerTyp(knoten);
             if (knoten.Tag is Auftrag)
+            {
+                // Produktion und Disposition gibt es nur mit SQL, die Übertragung ins Webportal mit
+                // dessen Zugang aus User.ini ("Live").
+                produktionsaufbereitungToolStripMenuItem.Visible = DatenbankTyp == "SQL";
+                auftragDisponierenToolStripMenuItem.Visible = DatenbankTyp == "SQL";
+                auftragÜbertragenToolStripMenuItem.Visible = MKV2User != null;
                 contextMenuStrip_BaumAuftrag.Show(treeView_Hauptfenster, e.Location);
+            }
             else if (knoten.Tag is Projekt)
+            {
+                projektrabatteToolStripMenuItem.Visible = true;
                 contextMenuStrip_BaumProjekt.Show(treeView_Hauptfenster, e.Location);
+            }
             else if (knoten.Tag is Firma)
+            {
+                toolStripMenuItem_FirmaLöschen.Enabled = true;
                 contextMenuStrip_BaumFirma.Show(treeView_Hauptfenster, e.Location);
+            }
             else if (typ == "Auftrag" || typ == "Angebot" || typ == "Abrechnung")
                 contextMenuStrip_ImportExport.Show(treeView_Hauptfenster, e.Location);
         }
@@ -161,9 +174,8 @@ namespace MidaFen
 
         private void toolStripButton_terminplanung_Click(object sender, EventArgs e)
         {
-            // Nicht modal, damit Aufträge aus dem Baum in den Kalender gezogen werden können.
             Terminplanung terminplanung = new Terminplanung(this);
-            terminplanung.Show();
+            terminplanung.ShowDialog();
         }
 
         private void toolStripButton1_Click(object sender, EventArgs e)
@@ -280,10 +292,7 @@ namespace MidaFen
             LastSelectedAuftrag = gewaehlterAuftrag();
             printDialog.Document = printDoc;
             if (DialogResult.OK == printDialog.ShowDialog())
-            {
-                printPreviewDialog.Document = printDoc;
-                printPreviewDialog.ShowDialog();
-            }
+                printDoc.Print();
         }
 
         private void auftragAggregierenToolStripMenuItem_Click(object sender, EventArgs e)

@@ -318,14 +318,8 @@ namespace MidaFen.Tests
             Assert.Equal(0L, Wert("ZenlaTo", "SELECT COUNT(*) FROM Artikel WHERE IDAuftrag = 92031"));
             Assert.Equal(1L, Wert("ZenlaTo", "SELECT COUNT(*) FROM Auftrag WHERE IDFirma = 92031"));
 
-            // Der Designer sperrt "Firma löschen"; der Handler selbst löscht wie geschrieben.
-            UI(() =>
-            {
-                Assert.False(Feld<ToolStripMenuItem>(hf, "toolStripMenuItem_FirmaLöschen").Enabled);
-                Waehle(hf, Knoten(hf, "F-92031"));
-            });
             BeantworteMeldung(DialogResult.Yes);
-            UI(() => Aufruf(hf, "toolStripMenuItem_FirmaLöschen_Click", null, EventArgs.Empty));
+            UI(() => Kontextmenue(hf, "F-92031", "toolStripMenuItem_FirmaLöschen"));
             Assert.Equal(0L, Wert("ZenlaTo", "SELECT COUNT(*) FROM Firma WHERE ID = 92031"));
             Assert.Equal(0L, Wert("ZenlaTo", "SELECT COUNT(*) FROM Auftrag WHERE IDFirma = 92031"));
             Assert.Equal(0L, Wert("ZenlaTo", "SELECT COUNT(*) FROM Artikel WHERE IDAuftrag = 92032"));

@@ -133,9 +133,8 @@ namespace MidaFen.Tests
             });
             UI(() =>
             {
-                Waehle(hf, "F-91902", "P-91902");
-                // der Menüpunkt ist im Designer ausgeblendet, sein Handler arbeitet weiter
-                Aufruf(hf, "projektrabatteToolStripMenuItem_Click", null, EventArgs.Empty);
+                Knoten(hf, "F-91902").Expand();
+                Kontextmenue(hf, "P-91902", "projektrabatteToolStripMenuItem");
             });
             PruefeDialog();
 

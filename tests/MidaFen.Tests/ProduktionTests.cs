@@ -38,8 +38,7 @@ namespace MidaFen.Tests
             UI(() =>
             {
                 hf.treeView_Hauptfenster.Nodes.Find("F-" + idFirma, true)[0].Expand();
-                hf.treeView_Hauptfenster.SelectedNode = hf.treeView_Hauptfenster.Nodes.Find("A-" + idAuftrag, true)[0];
-                Aufruf(hf, "produktionsaufbereitungToolStripMenuItem_Click", null, EventArgs.Empty);
+                Kontextmenue(hf, "A-" + idAuftrag, "produktionsaufbereitungToolStripMenuItem");
             });
             return gezeigt;
         }

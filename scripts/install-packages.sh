@@ -17,7 +17,7 @@ if ! locale -a 2>/dev/null | grep -qi '^de_AT\.utf8$'; then
     locale-gen
 fi
 # The stand-in fonts the lists print with, as system fonts, as they are installed on the
-# workstations: MKV2 (DejaVu Sans with the line spacing of 1.5 the list layouts count on) and the
+# workstations: MKV2 (DejaVu Sans Mono with the line spacing of 1.5 the list layouts count on) and the
 # barcode font Libre Barcode 39 (src/Resources). libgdiplus draws text with Pango, which does not see
 # a font the program registers at run time (gdi32 stand-in), only those fontconfig knows at start.
 SCHRIFTEN=/usr/local/share/fonts/zenlato

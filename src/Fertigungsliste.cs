@@ -953,13 +953,13 @@ namespace MidaFen
             // TmpString gets the calculated list without the blank header lines. PrintPage adds
             // them in front on every page.
             this.TmpString = this.txt_Ausgabe.Text;
-            if (check_AumCZ.Checked)
-                printDoc.PrinterSettings.PrinterName = hf.drucker.aumCZ;
-            else
-                printDoc.PrinterSettings.PrinterName = hf.drucker.fertigungsliste;
             
             try
             {
+                if (check_AumCZ.Checked)
+                    printDoc.PrinterSettings.PrinterName = hf.drucker.aumCZ;
+                else
+                    printDoc.PrinterSettings.PrinterName = hf.drucker.fertigungsliste;
                 // The "bypass" setting always takes the last paper source the printer reports, so
                 // no tray index from the settings is needed.
                 if (hf.drucker.bypass == "bypass")

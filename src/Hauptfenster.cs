@@ -776,6 +776,10 @@ namespace MidaFen
 			Hauptfenster.MeinStartThread meinStartThread = new Hauptfenster.MeinStartThread();
 			meinStartThread.showLogo();
 			this.InitializeComponent();
+			// Mono sizes a ToolStripTextBox by its hosted TextBox: it keeps the designer's width as minimum.
+			this.toolStrip_txtJahr.TextBox.MinimumSize = new Size(30, 0);
+			this.toolStrip_txtFilter.TextBox.MinimumSize = new Size(100, 0);
+			this.toolStrip_txtAPPSuche.TextBox.MinimumSize = new Size(60, 0);
 			string text = null;
 			this.AktAuftrag = null;
 			this.AuftragLink = "";

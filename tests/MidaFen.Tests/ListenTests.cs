@@ -162,10 +162,9 @@ namespace MidaFen.Tests
         [Fact]
         public void VersandlisteDrucktDieErpNummerAlsCode39()
         {
-            // Druckdialog: OK; Vorschau: drucken (wie ihr Drucken-Knopf) und schließen
+            // Druckdialog: OK druckt
             DateTime ab = DateTime.Now;
-            BeantworteDialog("DialogForm", f => f.AcceptButton.PerformClick());
-            Oeffne("versandtToolStripMenuItem", "PrintPreviewDialog", f => ((PrintPreviewDialog)f).Document.Print());
+            Oeffne("versandtToolStripMenuItem", "DialogForm", f => f.AcceptButton.PerformClick());
             string pdf = NeuePdf(ab, "Versandliste");
             Assert.Contains("*991300*", Ausfuehren("pdftotext", "-raw " + pdf + " -"));
             Assert.Contains("LibreBarcode39", Ausfuehren("pdffonts", pdf));
@@ -183,6 +182,8 @@ namespace MidaFen.Tests
                 Oeffne("fertigungslisteToolStripMenuItem", "Fertigungsliste", f =>
                 {
                     davor = Feld<Label>(f, "lbl_aktdrucker").Text;
+                    // den alten Drucker gibt es nicht mehr: die Liste meldet es
+                    Aufruf(f, "button_drucken_Click", null, EventArgs.Empty);
                     // Drucker wählen → Druckereinstellungen → Fertigungsliste >> (Druckdialog: OK) → Übernehmen
                     BeantworteDialog("Druckereinstellungen", d =>
                     {
@@ -194,6 +195,7 @@ namespace MidaFen.Tests
                     danach = Feld<Label>(f, "lbl_aktdrucker").Text;
                 });
                 Assert.Equal("ALT", davor);
+                Assert.Equal(new[] { "gewählter Druckschacht nicht vorhanden!" }, meldungen);
                 Assert.Equal("PDF", danach);
                 Assert.Equal("PDF;0;0;0;0", System.IO.File.ReadAllLines(ini)[1]);
             }

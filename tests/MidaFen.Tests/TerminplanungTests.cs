@@ -59,11 +59,24 @@ namespace MidaFen.Tests
         private Terminplanung Oeffnen()
         {
             hf = Hauptfenster();
-            return UI(() =>
+            // modal: der Klick kehrt erst zurück, wenn der Kalender geschlossen ist
+            UI(() => hf.BeginInvoke((MethodInvoker)(() => Feld<ToolStripButton>(hf, "toolStripButton_terminplanung").PerformClick())));
+            for (int i = 0; i < 300; i++)
             {
-                Feld<ToolStripButton>(hf, "toolStripButton_terminplanung").PerformClick();
-                return Application.OpenForms.OfType<Terminplanung>().Last();
-            });
+                Terminplanung tp = UI(() => Application.OpenForms.OfType<Terminplanung>().LastOrDefault(f => f.Visible));
+                if (tp != null) return tp;
+                System.Threading.Thread.Sleep(100);
+            }
+            throw new Exception("Terminplanung nicht geöffnet");
+        }
+
+        [Fact]
+        public void BeendenSchliesstDenKalender()
+        {
+            Terminplanung tp = Oeffnen();
+            UI(() => Feld<Button>(tp, "button_beenden").PerformClick());
+            System.Threading.Thread.Sleep(500);
+            Assert.False(UI(() => tp.Visible));
         }
 
         private static ListViewItem Zeile(Terminplanung tp, string liste, string bezeichnung)

@@ -14,3 +14,9 @@ CREATE TABLE IF NOT EXISTS Formteil (
   calvevikNr VARCHAR(50),
   PRIMARY KEY (ID)
 );
+
+-- The standard parts, copied from ZenlaTo.sql (which scripts/start-db.sh loads first); the
+-- customer's own parts are 9000-9999.
+INSERT IGNORE INTO Formteil (ID, formteilNr, bezeichnung, dimensionen, einheit, calvevikNr)
+  SELECT ID, formteilNr, bezeichnung, dimensionen, einheit, calvevikNr FROM ZenlaTo.Formteil
+  WHERE ID BETWEEN 1 AND 36 AND mandant IS NULL;

@@ -182,6 +182,54 @@ CREATE TABLE IF NOT EXISTS Formteil (
   PRIMARY KEY (ID)
 );
 
+-- The standard parts that positions are entered with (Artikeleingabe refuses other numbers with
+-- "Artikelnummer unbekannt!", Formteile admits only 8000-8999): the rectangular parts that
+-- Berechnungen, Detailansicht and Produktion handle by number, and the round parts (pipes 115 and
+-- 5112, spiral fittings) that the lists handle by number. dimensionen is the mask that
+-- Artikeleingabe.setzeDimensionsmaske and the lists read (characters 0-9 for a, b, a1, b1, e, f, n,
+-- r1, r2, l; '1' = used), set to the fields the part's computation reads (bends: l is the angle;
+-- round parts: diameters a and b, length l). Names as the order imports give them, else as the
+-- lists, the profile list or Produktion call the part; pipes in Lfm, as the lists sum them.
+-- mandant NULL: every query reads (mandant IS NULL OR mandant = ?), and the invoice concept's
+-- (SELECT orderNr FROM formteil WHERE formteilnr = artikelnr) needs one row per number.
+INSERT IGNORE INTO Formteil (ID, formteilNr, bezeichnung, dimensionen, einheit, calvevikNr) VALUES
+  (1, '1', 'Deckel', '1100000000', 'Stk', ''),
+  (2, '2', 'Flachflansch', '1100000001', 'Stk', ''),
+  (3, '3', 'Deckel innen', '1100000000', 'Stk', ''),
+  (4, '10', 'Kanal', '1100000001', 'Stk', ''),
+  (5, '11', 'Kanal', '1100000001', 'Stk', ''),
+  (6, '20', 'Bogen sym.', '1100110101', 'Stk', ''),
+  (7, '21', 'Übergangsbogen', '1110110101', 'Stk', ''),
+  (8, '22', 'Kniestück', '1110110101', 'Stk', ''),
+  (9, '23', 'T-Stück Sonderform', '1100000001', 'Stk', ''),
+  (10, '40', 'Übergang sym.', '1111000001', 'Stk', ''),
+  (11, '41', 'Übergang asym.', '1111110001', 'Stk', ''),
+  (12, '43', 'Übergang', '1111110001', 'Stk', ''),
+  (13, '50', 'Spiro-Übergang sym.', '1110000001', 'Stk', ''),
+  (14, '51', 'Spiro-Übergang asym.', '1110110001', 'Stk', ''),
+  (15, '60', 'Etage sym.', '1100100001', 'Stk', ''),
+  (16, '61', 'Etage asym.', '1110100001', 'Stk', ''),
+  (17, '70', 'T-Stück gerade', '1111110111', 'Stk', ''),
+  (18, '71', 'T-Stück schräg', '1111111111', 'Stk', ''),
+  (19, '115', 'Spiro-Rohr', '1100000001', 'Lfm', ''),
+  (20, '125', 'SP-Formteil', '1100000001', 'Stk', ''),
+  (21, '126', 'SP-Formteil', '1100000001', 'Stk', ''),
+  (22, '130', 'Anschlussstutzen rund', '1100000001', 'Stk', ''),
+  (23, '131', 'Ansaugstutzen rund', '1100000001', 'Stk', ''),
+  (24, '5112', 'Rohr', '1100000001', 'Lfm', ''),
+  (25, '7000', 'Gerades T-Stück', '1100000001', 'Stk', ''),
+  (26, '7001', 'Gerades T-Stück', '1100000001', 'Stk', ''),
+  (27, '7002', 'Gerades T-Stück', '1100000001', 'Stk', ''),
+  (28, '7003', 'SP-Formteil', '1100000001', 'Stk', ''),
+  (29, '7004', 'SP-Formteil', '1100000001', 'Stk', ''),
+  (30, '7005', 'SP-Muffe innen', '1100000001', 'Stk', ''),
+  (31, '7006', 'SP-Muffe außen', '1100000001', 'Stk', ''),
+  (32, '7007', 'Gerades T-Stück', '1100000001', 'Stk', ''),
+  (33, '7012', 'Gerades T-Stück', '1100000001', 'Stk', ''),
+  (34, '7015', 'SP-Formteil', '1100000001', 'Stk', ''),
+  (35, '7021', 'Angepasstes T-Stück', '1100000001', 'Stk', ''),
+  (36, '7022', 'Angepasstes T-Stück', '1100000001', 'Stk', '');
+
 -- Kapazitaet: s (each site has its own five machine groups with ID/nummer 1-5, which the board
 -- addresses by number; zuordnungapplus lists the ERP machine groups (MAGR) of each, separated by ';')
 CREATE TABLE IF NOT EXISTS Kapazitaet (

@@ -17,7 +17,6 @@ namespace MidaFen.Tests
         {
             if (hf != null) UI(() => hf.Close());
             foreach (int id in new[] { 93001, 93011 }) Testdaten.Loesche(id);
-            Sql("ZenlaTo", "DELETE FROM Formteil WHERE ID IN (93001, 93002)");
         }
 
         /// <summary>Schließt jede Meldung mit der Antwort und merkt sich ihren Text.</summary>
@@ -32,11 +31,10 @@ namespace MidaFen.Tests
             return gefunden.Length == 0 ? null : gefunden[0];
         }
 
-        private static void Formteile()
+        /// <summary>Die Nummern der freigegebenen Maßfelder (txt_dim1 bis txt_dim10 = a, b, a1, b1, e, f, n, r1, r2, l).</summary>
+        private static string FreieFelder(Artikeleingabe ae)
         {
-            Sql("ZenlaTo", "DELETE FROM Formteil WHERE ID IN (93001, 93002)");
-            Sql("ZenlaTo", "INSERT INTO Formteil (ID, formteilNr, bezeichnung, dimensionen, einheit, calvevikNr, mandant, benutzer, datum, orderNr) VALUES " +
-                "(93001, '10', 'Kanal', '1100000001', 'Stk', '', @p0, '', '', 10), (93002, '20', 'Bogen', '1100110101', 'Stk', '', @p0, '', '', 20)", Testdaten.Mandant);
+            return string.Join(" ", System.Linq.Enumerable.Where(System.Linq.Enumerable.Range(1, 10), i => Feld<TextBox>(ae, "txt_dim" + i).Enabled));
         }
 
         private static void Position(int idAuftrag, int zaehler, string artikelNr, int a, int b, int l, int anzahl, decimal m2)
@@ -84,7 +82,6 @@ namespace MidaFen.Tests
         [Fact]
         public void PositionenEingebenAendernLoeschen()
         {
-            Formteile();
             Testdaten.Firma(93001, "Testfirma Positionen");
             Testdaten.Auftrag(93001, 93001, 0, "7401", "Positionsauftrag");
             FangeMeldungen(DialogResult.Yes);
@@ -99,11 +96,13 @@ namespace MidaFen.Tests
                 {
                     Assert.Equal("1", Feld<TextBox>(ae, "txt_Position").Text);
                     Eingabe(ae, "10", "2", "txt_dim1", "500", "txt_dim2", "300", "txt_dim10", "1500");
+                    // mitgelieferte Formteile: Kanal a, b, l; Bogen a, b, e, f, r1 und der Winkel l
                     Assert.Equal("Kanal", ae.combo_Bezeichnung.Text);
-                    Assert.False(ae.txt_dim5.Enabled);
+                    Assert.Equal("1 2 10", FreieFelder(ae));
                     Aufruf(ae, "button_Speichern_Click", null, EventArgs.Empty);
                     Assert.Equal("2", Feld<TextBox>(ae, "txt_Position").Text);
                     Eingabe(ae, "20", "1", "txt_dim1", "400", "txt_dim2", "300", "txt_dim5", "1000", "txt_dim6", "1000", "txt_dim8", "2000", "txt_dim10", "90");
+                    Assert.Equal("1 2 5 6 8 10", FreieFelder(ae));
                     Aufruf(ae, "button_Speichern_Click", null, EventArgs.Empty);
                     kanal = Flaeche(hf, ae, "10", 2, 500, 300, l: 1500);
                     kanal3 = Flaeche(hf, ae, "10", 3, 500, 300, l: 1500);
@@ -132,7 +131,6 @@ namespace MidaFen.Tests
         [Fact]
         public void NeuePositionFolgtDerHoechstenUndDoppeltePositionWirdAbgewiesen()
         {
-            Formteile();
             Testdaten.Firma(93001, "Testfirma Positionen");
             Testdaten.Auftrag(93001, 93001, 0, "7401", "Positionsauftrag");
             Position(93001, 1, "10", 500, 300, 1500, 1, 2.4m);

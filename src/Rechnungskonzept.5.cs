@@ -609,6 +609,7 @@ namespace MidaFen
                     rowRK.Sql.insertRow();
                 }                                
             }
+            calulateSum();
         }
 
         /// <summary>

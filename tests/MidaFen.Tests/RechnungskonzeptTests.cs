@@ -228,7 +228,7 @@ namespace MidaFen.Tests
                 "VALUES (91935, 91935, '101', 'LV Formstücke', '7  630', 'm2', 'LV-01.01', 10, 2, '', '', '', '', '', '', '', '', 'LV', '')");
             hf = Hauptfenster();
 
-            string[] blechzeile = null;
+            string[] blechzeile = null, summen = null;
             Bediene("Rechnungskonzept", f =>
             {
                 Feld<Button>(f, "button_berechnen").PerformClick();
@@ -236,11 +236,14 @@ namespace MidaFen.Tests
                 Feld<Button>(f, "button_LVAuspreisung").PerformClick();
                 RechnungsKonzeptRow blech = Zeilen(f)[0];
                 blechzeile = new[] { blech.txt_LVz.Text, blech.txt_lohn1.Text, blech.txt_rl1.Text, blech.txt_lohn2.Text, blech.txt_sonstiges1.Text, blech.txt_sonstiges2.Text };
+                summen = new[] { Feld<TextBox>(f, "txt_LohnGesamt").Text, Feld<TextBox>(f, "txt_SonstigesGesamt").Text, Feld<TextBox>(f, "txt_Gesamt").Text };
             });
             OeffneRechnungskonzept("F-91935", "A-91935");
 
             // 3 m² × 10,00 × 0,9 (Rabatt 1 des Projekts) und 3 m² × 2,00
             Assert.Equal(new[] { "LV-01.01", "10,00", "10", "27,00", "2,00", "6,00" }, blechzeile);
+            // die Summen im Kopf zählen die ausgepreiste Zeile
+            Assert.Equal(new[] { "27,00", "6,00", "33,00" }, summen);
         }
     }
 }

@@ -75,8 +75,7 @@ namespace MidaFen
             //Die aktuelle Kalenderwoche
             CalendarWeek week = GetGermanCalendarWeek(ShowDate);
             KW1 = week.Week;
-            // KW2 is simply KW1 + 1 and is not wrapped at the end of the year.
-            KW2 = KW1 + 1;
+            KW2 = GetGermanCalendarWeek(ShowDate.AddDays(7)).Week;
             lbl_KW1_nummer.Text = KW1.ToString();
 
             // The second week number and its caption are shown only for this tenant. For all

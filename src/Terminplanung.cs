@@ -316,7 +316,7 @@ namespace MidaFen
 			// Wochenansicht
 			CalendarWeek week = GetGermanCalendarWeek(ShowDate);
 			KW1 = week.Week;
-			KW2 = KW1 + 1;
+			KW2 = GetGermanCalendarWeek(ShowDate.AddDays(7)).Week;
 			lbl_KW1_nummer.Text = KW1.ToString();
 			lbl_KW2_nummer.Text = KW2.ToString();
 

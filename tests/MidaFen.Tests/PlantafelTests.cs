@@ -448,6 +448,13 @@ namespace MidaFen.Tests
             });
             Assert.Equal("fertig", Wert(MK, "SELECT status FROM KapazitaetEintrag WHERE ID = 9129110"));
             Assert.Equal("offen", Wert(MK, "SELECT status FROM KapazitaetEintrag WHERE ID = 9129120"));
+            // nur dieser Standort beschriftet die zweite Woche: nach der letzten des Jahres (der mit dem 28. Dezember) KW 1
+            UI(() =>
+            {
+                for (DateTime tag = DateTime.Parse(Feld<Label>(pu, "lbl_KW1_1_1").Text); tag.Month != 12 || tag.Day < 22 || tag.Day > 28; tag = tag.AddDays(7))
+                    Feld<Button>(pu, "button_plusKW").PerformClick();
+                Assert.Equal("1", Feld<Label>(pu, "lbl_KW2_nummer").Text);
+            });
             Assert.Empty(meldungen);
         }
 

@@ -50,10 +50,8 @@ namespace MidaFen
                     // Dates are passed as short date strings, so they follow the current culture's
                     // date format.
                     SetzeParameter(Plan.Sql.oleDbCommand_helpCommandMKV2, item.ID, von.ToShortDateString(), bis.ToShortDateString(), Plan.Mandant);
-                    // If no rows match, SUM returns DBNull and this cast throws. The empty catch
-                    // then swallows it, and the row is still added with only the columns filled so
-                    // far.
-                    helpDezWertKap = (decimal)Plan.Sql.oleDbCommand_helpCommandMKV2.ExecuteScalar();
+                    // If no rows match, SUM returns DBNull, which counts as 0.
+                    helpDezWertKap = Plan.Sql.oleDbCommand_helpCommandMKV2.ExecuteScalar() as decimal? ?? 0;
                     lvi.SubItems.Add(helpDezWertKap.ToString("0.00") + " h");
 
                     Plan.Sql.oleDbConnection_Plantafel_MK.Close();

@@ -334,7 +334,7 @@ namespace MidaFen.Tests
             ErpAuftrag("91290009", 1, "LASER", 10800);
             Planeintrag(912908, "91290009001", 1, mo, 3m);
             Sql(MK, "INSERT INTO TagesKapazitaet (ID, IDKapazitaet, datum, maxwert, mandant) VALUES (912908, 1, @p0, 8, @p1)", mo, Mandant);
-            Sql(ERP, "INSERT INTO AGZEIT (zeit, MANDANT, buchungstag, BAUFTRAG, POSITION, MAGR) VALUES (5400, @p0, @p1, '91290009', 1, 'LASER'), (1800, @p0, @p2, '91290010', 1, 'LASER')", Mandant, mo.AddDays(1), mo.AddDays(5));
+            Sql(ERP, "INSERT INTO AGZEIT (zeit, MANDANT, buchungstag, BAUFTRAG, POSITION, MAGR) VALUES (5400, @p0, @p1, '91290009', 1, 'LASER'), (1800, @p0, @p2, '91290010', 1, 'LASER'), (3600, @p0, @p3, '91290010', 1, 'LASER')", Mandant, mo.AddDays(1), mo.AddDays(5), mo.AddDays(8));
             Plan_uebersicht pu = Tafel();
             ListView kw = UI(() => Feld<ListView>(pu, "listView_KWoben"));
             // KW+ und KW- bauen die Wochenübersicht neu
@@ -345,19 +345,32 @@ namespace MidaFen.Tests
                 Assert.Equal("Laser|8,00 h|3,00 h|2,00 h", string.Join("|", kw.Items[0].SubItems.Cast<ListViewItem.ListViewSubItem>().Select(s => s.Text)));
             });
             List<string> details = new List<string>();
-            BeantworteDialog("AZEDetails", f =>
+            Action<Form> liesDetails = f =>
             {
                 foreach (ListViewItem i in Feld<ListView>(f, "listView_AZE").Items)
                     details.Add(string.Join("|", i.SubItems.Cast<ListViewItem.ListViewSubItem>().Select(s => s.Text)));
                 details.Add(Feld<Label>(f, "lbl_Summe").Text);
                 f.Close();
-            });
+            };
+            BeantworteDialog("AZEDetails", liesDetails);
             UI(() =>
             {
                 kw.Items[0].Selected = true;
                 Aufruf(pu, "listView_KWoben_DoubleClick", kw, EventArgs.Empty);
             });
             Assert.Equal(new[] { "91290009|1|    1,00 Stk.    Lüftungskanal|1,50 h|eingeplant", "91290010|1||0,50 h|nicht eingeplant", "Summe 2,00 h" }, details);
+
+            // die nächste Woche hat keine Tageskapazitäten: 0 h, und die Zeile öffnet ihre Buchungen
+            details.Clear();
+            BeantworteDialog("AZEDetails", liesDetails);
+            UI(() =>
+            {
+                Feld<Button>(pu, "button_plusKW").PerformClick();
+                Assert.Equal("Laser|0,00 h|0,00 h|1,00 h", string.Join("|", kw.Items[0].SubItems.Cast<ListViewItem.ListViewSubItem>().Select(s => s.Text)));
+                kw.Items[0].Selected = true;
+                Aufruf(pu, "listView_KWoben_DoubleClick", kw, EventArgs.Empty);
+            });
+            Assert.Equal(new[] { "91290010|1||1,00 h|nicht eingeplant", "Summe 1,00 h" }, details);
             Assert.Empty(meldungen);
         }
 

@@ -266,7 +266,7 @@ namespace MidaFen
                 this.txt_bezeichnung.Text = "";                                                     
                 this.txt_applusnr.Text = "";                                                        
                 this.combo_einheit.Text = "Stk";                                                    
-                this.txt_dimensionen.Text = "";                                                     
+                this.txt_dimensionen.Text = "11111110010";                                          
             }
             else
             {

@@ -101,7 +101,7 @@ namespace MidaFen.Tests
             Feld<TextBox>(f, "txt_bezeichnung").Text = bezeichnung;
             Feld<TextBox>(f, "txt_applusnr").Text = calvevik;
             Feld<ComboBox>(f, "combo_einheit").SelectedItem = "Stk";
-            Feld<TextBox>(f, "txt_dimensionen").Text = "11111110010";
+            // das Maßfeld nimmt keine Eingabe an: es bleibt, wie das Formular es setzt
             Feld<Button>(f, "button_AddChange").PerformClick();
         }
 

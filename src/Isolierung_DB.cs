@@ -80,8 +80,10 @@ namespace MidaFen
 
         /// <summary>
         /// Sets isolierung of all items of the job whose zaehler lies between von and bis, both
-        /// bounds included. The texts are converted when the command runs; text that is not a
-        /// number fails there and is shown by the catch.
+        /// bounds included, and their insulation areas as Berechnungen does when an item is
+        /// entered: each area and the pipe length where the insulation is not 0, else 0. The
+        /// texts are converted when the command runs; text that is not a number fails there and
+        /// is shown by the catch.
         /// </summary>
         public void updateArtikelIsolierung(Auftrag a, string isolierstaerke, string von, string bis)
         {
@@ -89,8 +91,11 @@ namespace MidaFen
             {
                 oleDbConnection_Isolierung_MK.Open();
                 // The order of these parameters must match the placeholders in the resource
-                // CommandText: isolierung, lower zaehler, upper zaehler, IDAuftrag.
+                // CommandText: isolierung, isolierung again for each of the five insulation
+                // columns, lower zaehler, upper zaehler, IDAuftrag.
                 oleDbCommand_UpdateIsolierung.Parameters["isolierung"].Value = isolierstaerke;
+                for (int i = 1; i <= 5; i++)
+                    oleDbCommand_UpdateIsolierung.Parameters["isolierung" + i].Value = isolierstaerke;
                 oleDbCommand_UpdateIsolierung.Parameters["Original_zaehler"].Value = von;
                 oleDbCommand_UpdateIsolierung.Parameters["Original_zaehler1"].Value = bis;
                 oleDbCommand_UpdateIsolierung.Parameters["Original_IDAuftrag"].Value = a.ID;
@@ -151,6 +156,11 @@ WHERE        (IDAuftrag = ?)";
             this.oleDbCommand_UpdateIsolierung.Connection = this.oleDbConnection_Isolierung_MK;
             this.oleDbCommand_UpdateIsolierung.Parameters.AddRange(new System.Data.OleDb.OleDbParameter[] {
             new System.Data.OleDb.OleDbParameter("isolierung", System.Data.OleDb.OleDbType.Numeric, 9, System.Data.ParameterDirection.Input, false, ((byte)(18)), ((byte)(2)), "isolierung", System.Data.DataRowVersion.Current, null),
+            new System.Data.OleDb.OleDbParameter("isolierung1", System.Data.OleDb.OleDbType.Numeric, 9, System.Data.ParameterDirection.Input, false, ((byte)(18)), ((byte)(2)), "isolierung", System.Data.DataRowVersion.Current, null),
+            new System.Data.OleDb.OleDbParameter("isolierung2", System.Data.OleDb.OleDbType.Numeric, 9, System.Data.ParameterDirection.Input, false, ((byte)(18)), ((byte)(2)), "isolierung", System.Data.DataRowVersion.Current, null),
+            new System.Data.OleDb.OleDbParameter("isolierung3", System.Data.OleDb.OleDbType.Numeric, 9, System.Data.ParameterDirection.Input, false, ((byte)(18)), ((byte)(2)), "isolierung", System.Data.DataRowVersion.Current, null),
+            new System.Data.OleDb.OleDbParameter("isolierung4", System.Data.OleDb.OleDbType.Numeric, 9, System.Data.ParameterDirection.Input, false, ((byte)(18)), ((byte)(2)), "isolierung", System.Data.DataRowVersion.Current, null),
+            new System.Data.OleDb.OleDbParameter("isolierung5", System.Data.OleDb.OleDbType.Numeric, 9, System.Data.ParameterDirection.Input, false, ((byte)(18)), ((byte)(2)), "isolierung", System.Data.DataRowVersion.Current, null),
             new System.Data.OleDb.OleDbParameter("Original_zaehler", System.Data.OleDb.OleDbType.Integer, 4, System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "zaehler", System.Data.DataRowVersion.Original, null),
             new System.Data.OleDb.OleDbParameter("Original_zaehler1", System.Data.OleDb.OleDbType.Integer, 4, System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "zaehler", System.Data.DataRowVersion.Original, null),
             new System.Data.OleDb.OleDbParameter("Original_IDAuftrag", System.Data.OleDb.OleDbType.Integer, 4, System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "IDAuftrag", System.Data.DataRowVersion.Original, null)});

@@ -233,6 +233,9 @@ namespace MidaFen.Tests
             Testdaten.Firma(92021, "Testfirma Bereich");
             Testdaten.Auftrag(92021, 92021, 0, "7201", "Bereichsauftrag");
             for (int pos = 1; pos <= 4; pos++) Artikel(92021, pos);
+            // Flächen und Rohrlänge je Norm, wie die Positionserfassung sie ohne Isolierung speichert
+            Sql("ZenlaTo", "UPDATE Artikel SET m2ges = 1.5, m2gesOENORM6015_2006_07 = 1.5, m2gesDIN18379_2010_04 = 1.6, m2gesM7615 = 1.7, lfmRohr = 2, " +
+                "m2Isol = 0, m2IsolOENORM6015_2006_07 = 0, m2IsolDIN18379_2010_04 = 0, m2IsolM7615 = 0, lfmIsol = 0 WHERE IDAuftrag = 92021");
             FangeMeldungen();
             hf = Hauptfenster();
             UI(() => { Knoten(hf, "F-92021").Expand(); Waehle(hf, Knoten(hf, "A-92021")); });
@@ -264,9 +267,10 @@ namespace MidaFen.Tests
 
             Assert.Single(meldungen);
             Assert.Contains("0,70", meldungen[0]);
-            string[] erwartet = { "1: 0.00 0,80", "2: 50.00 0,80", "3: 50.00 0,70", "4: 0.00 0,70" };
+            // die isolierten Positionen bekommen ihre Flächen und Rohrlänge als Isolierflächen
+            string[] erwartet = { "1: 0.00 0,80 0.00 0.00 0.00 0.00 0.00", "2: 50.00 0,80 1.50 1.50 1.60 1.70 2.00", "3: 50.00 0,70 1.50 1.50 1.60 1.70 2.00", "4: 0.00 0,70 0.00 0.00 0.00 0.00 0.00" };
             for (int pos = 1; pos <= 4; pos++)
-                Assert.Equal(erwartet[pos - 1], Wert("ZenlaTo", "SELECT CONCAT(zaehler, ': ', isolierung, ' ', blechstaerke) FROM Artikel WHERE IDAuftrag = 92021 AND zaehler = @p0", pos));
+                Assert.Equal(erwartet[pos - 1], Wert("ZenlaTo", "SELECT CONCAT_WS(' ', CONCAT(zaehler, ':'), isolierung, blechstaerke, m2Isol, m2IsolOENORM6015_2006_07, m2IsolDIN18379_2010_04, m2IsolM7615, lfmIsol) FROM Artikel WHERE IDAuftrag = 92021 AND zaehler = @p0", pos));
         }
 
         // ---- J11

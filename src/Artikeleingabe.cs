@@ -126,9 +126,12 @@ namespace MidaFen
             if (Hf.DatenbankTyp == "Access")
             {
                 Access = new Artikeleingabe_Access(this);
-                Access.oleDbConnection_Artikeleingabe_MK.ConnectionString = Hf.Access.oleDbConnection_Hauptfenster_MK.ConnectionString;
+                // Die Formteile und ihre Masken stehen in Formteile.mdb (wie in der Fertigungsliste),
+                // alles andere in MK2-Local.mdb.
+                Access.oleDbConnection_Artikeleingabe_MK.ConnectionString = Hf.Access.oleDbConnection_Hauptfenster_MK.ConnectionString.Replace("MK2-Local.mdb", "Formteile.mdb");
                 Access.macheDataSetMKFormteile();
                 Dimensionen = Access.selectFormteileDimensionen();
+                Access.oleDbConnection_Artikeleingabe_MK.ConnectionString = Hf.Access.oleDbConnection_Hauptfenster_MK.ConnectionString;
                 Firma = Access.selectFirmaZuID(Auftrag.IDFirma);
                 if (Auftrag.IDProjekt != 0)
                     Projekt = Access.selectProjektZuID(Auftrag.IDProjekt);

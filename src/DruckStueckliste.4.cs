@@ -267,6 +267,9 @@ namespace MidaFen
                 check_M7615.Visible = false;
                 label1.Visible = false;
                 button_SpiroOption.Visible = false;
+                // Das Logo wird nur außerhalb der Kundenversion geladen.
+                check_logo.Visible = false;
+                check_logo.Checked = false;
             }
             else
             {

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Management;
@@ -36,7 +37,6 @@ namespace MidaFen.Tests
             Sql(Lokal, "DELETE FROM Projekt WHERE IDFirma IN (SELECT ID FROM Firma WHERE firmennummer LIKE '932%')");
             Sql(Lokal, "DELETE FROM Druckdetails WHERE IDFirma IN (SELECT ID FROM Firma WHERE firmennummer LIKE '932%')");
             Sql(Lokal, "DELETE FROM Firma WHERE firmennummer LIKE '932%'");
-            Sql(Lokal, "DELETE FROM Formteil WHERE ID = 93211");
             Sql("Formteile", "DELETE FROM Formteil WHERE ID BETWEEN 93221 AND 93230");
         }
 
@@ -168,7 +168,10 @@ namespace MidaFen.Tests
         public void AuftragMitPositionenEntstehtInDerLokalenDatenbank()
         {
             LokaleFirma(93211, "Lokal Auftrag");
-            Sql(Lokal, "INSERT INTO Formteil (ID, formteilNr, bezeichnung, dimensionen, einheit, calvevikNr) VALUES (93211, '1', 'Kanal', 'a b l', 'Stk', '')");
+            // ein eigenes Formteil, wie "Formteile" es in Formteile.mdb speichert
+            Sql("Formteile", "INSERT INTO Formteil (ID, formteilNr, bezeichnung, dimensionen, einheit, calvevikNr) VALUES (93230, '9211', 'Kanal Kunde', '11111110010', 'Stk', '')");
+            List<string> meldungen = new List<string>();
+            FangeMeldungen(meldungen);
             AccessHauptfenster();
             UI(() =>
             {
@@ -197,7 +200,7 @@ namespace MidaFen.Tests
                 foreach (string menge in new[] { "3", "5" })
                 {
                     Feld<Button>(ae, "button_Neu").PerformClick();
-                    Feld<TextBox>(ae, "txt_ArtikelNr").Text = "1";
+                    Feld<TextBox>(ae, "txt_ArtikelNr").Text = "9211";
                     Aufruf(ae, "uebernehmeArtikelNr");
                     Feld<TextBox>(ae, "txt_Anzahl").Text = menge;
                     Feld<TextBox>(ae, "txt_dim1").Text = "400";
@@ -212,6 +215,22 @@ namespace MidaFen.Tests
             Assert.Equal(93211, Convert.ToInt32(Wert(Lokal, "SELECT IDProjekt FROM Auftrag WHERE ID = @p0", auftrag)));
             Assert.Equal("Lüftung Keller", Wert(Lokal, "SELECT bezeichnung FROM Auftrag WHERE ID = @p0", auftrag));
             Assert.Equal(8L, Convert.ToInt64(Wert(Lokal, "SELECT SUM(anzahl) FROM Artikel WHERE IDAuftrag = @p0", auftrag)));
+
+            // die Stückliste des Auftrags druckt, wie sie sich öffnet
+            DateTime ab = DateTime.Now;
+            BeantworteDialog("DruckStueckliste", f =>
+            {
+                Feld<Button>(f, "button_berechnen").PerformClick();
+                Feld<Button>(f, "button_drucken").PerformClick();
+                f.Close();
+            });
+            UI(() =>
+            {
+                hf.treeView_Hauptfenster.SelectedNode = hf.treeView_Hauptfenster.Nodes.Find("A-" + auftrag, true)[0];
+                Feld<ToolStripMenuItem>(hf, "stücklisteToolStripMenuItem").PerformClick();
+            });
+            Assert.Empty(meldungen);
+            ListenTests.NeuePdf(ab, " 9211 ");
         }
     
 

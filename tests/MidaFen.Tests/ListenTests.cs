@@ -38,7 +38,7 @@ namespace MidaFen.Tests
         }
 
         /// <summary>Die nach ab geschriebene PDF des Drucks (CUPS-Warteschlange PDF, ~/PDF), die den Text enthält; wartet bis 60 s.</summary>
-        private static string NeuePdf(DateTime ab, string text)
+        internal static string NeuePdf(DateTime ab, string text)
         {
             string ordner = System.IO.Path.Combine(Environment.GetEnvironmentVariable("HOME") ?? "/root", "PDF");
             DateTime bis = DateTime.Now.AddSeconds(60);

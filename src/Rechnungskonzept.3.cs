@@ -254,7 +254,7 @@ namespace MidaFen
                     zeilenZaehler += 2;
 
                     // Posnr numbers the rows 1, 2, 3 … across all sections in the order they are
-                    // added. Posnrsub is always 1 in this method.
+                    // added. Posnrsub is 1 for all but the merged lines added at the end (2).
                     rkr = new RechnungsKonzeptRow(this);
                     rkr.lbl_text.Text = "";
                     rkr.txt_artikelNr.Text = "";
@@ -3855,6 +3855,42 @@ namespace MidaFen
                 reader.Close();
 
             }
+
+            // The merged lines of the order (posnrsub 2) follow the other rows in yellow. A row that
+            // a merge took up (zusammengefasst <> 0) stays in the panel disabled, so the sums, the
+            // print and the Excel export take its merged line instead. Rows are matched on the
+            // article number, designation, text and unit that the merge saved them with.
+            Sql.oleDbCommand_selectAggregationen.Parameters["IDAuftrag"].Value = this.Auftrag.ID;
+            reader = Sql.oleDbCommand_selectAggregationen.ExecuteReader();
+            while (reader.Read())
+            {
+                if (reader["posnrsub"].ToString() == "2")
+                {
+                    rkr = new RechnungsKonzeptRow(this);
+                    rkr.lbl_text.Text = reader["text"].ToString().TrimEnd();
+                    rkr.txt_artikelNr.Text = reader["artikelnummer"].ToString().TrimEnd();
+                    rkr.txt_artikelbezeichnung.Text = reader["artikelbezeichnung"].ToString().TrimEnd();
+                    rkr.txt_Menge.Text = reader["menge"].ToString();
+                    rkr.txt_Einheit.Text = reader["einheit"].ToString().TrimEnd();
+                    rkr.Posnr = int.Parse(reader["posnr"].ToString());
+                    rkr.Posnrsub = 2;
+                    rkr.BackColor = Color.Yellow;
+                    rkr.Location = new System.Drawing.Point(posx, posy);
+                    posy += 45;
+                    this.panel_rows.Controls.Add(rkr);
+                }
+                if (reader["zusammengefasst"].ToString() != "0")
+                {
+                    foreach (Control c in this.panel_rows.Controls)
+                    {
+                        rkr1 = c as RechnungsKonzeptRow;
+                        if (rkr1 != null && rkr1.txt_artikelNr.Text.TrimEnd() == reader["artikelnummer"].ToString().TrimEnd() && rkr1.txt_artikelbezeichnung.Text.TrimEnd() == reader["artikelbezeichnung"].ToString().TrimEnd()
+                            && rkr1.lbl_text.Text.TrimEnd() == reader["text"].ToString().TrimEnd() && rkr1.txt_Einheit.Text.TrimEnd() == reader["einheit"].ToString().TrimEnd())
+                            rkr1.Enabled = false;
+                    }
+                }
+            }
+            reader.Close();
 
             // All readers are already closed. The connection has stayed open across the whole
             // branch until this point.

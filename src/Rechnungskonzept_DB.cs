@@ -65,6 +65,8 @@ namespace MidaFen {
 
         public System.Data.OleDb.OleDbCommand oleDbCommand_UpdateLVGruppierungProjekt;
 
+        public System.Data.OleDb.OleDbCommand oleDbCommand_selectAggregationen;
+
         private Rechnungskonzept rech;
 
         private int tempAggregiertID;
@@ -743,6 +745,7 @@ namespace MidaFen {
             this.oleDbCommand_updateProjekt = new System.Data.OleDb.OleDbCommand();
             this.oleDbCommand_selectRowID = new System.Data.OleDb.OleDbCommand();
             this.oleDbCommand_UpdateLVGruppierungProjekt = new System.Data.OleDb.OleDbCommand();
+            this.oleDbCommand_selectAggregationen = new System.Data.OleDb.OleDbCommand();
             // 
             // oleDbConnection_Rechnungskonzept_MK
             // 
@@ -1005,6 +1008,12 @@ namespace MidaFen {
             new System.Data.OleDb.OleDbParameter("SpiroinklForm", System.Data.OleDb.OleDbType.Char, 2147483647, "SpiroinklForm"),
             new System.Data.OleDb.OleDbParameter("SpiroFormDim1", System.Data.OleDb.OleDbType.Char, 2147483647, "SpiroFormDim1"),
             new System.Data.OleDb.OleDbParameter("Original_ID", System.Data.OleDb.OleDbType.Integer, 4, System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), "ID", System.Data.DataRowVersion.Original, null)});
+            // 
+            // oleDbCommand_selectAggregationen
+            // 
+            this.oleDbCommand_selectAggregationen.CommandText = resources.GetString("oleDbCommand_selectAggregationen.CommandText");
+            this.oleDbCommand_selectAggregationen.Connection = this.oleDbConnection_Rechnungskonzept_MK;
+            this.oleDbCommand_selectAggregationen.Parameters.Add(new System.Data.OleDb.OleDbParameter("IDAuftrag", System.Data.OleDb.OleDbType.Integer, 4, "IDAuftrag"));
         }
     }
 }

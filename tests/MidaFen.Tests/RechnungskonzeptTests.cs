@@ -185,37 +185,53 @@ namespace MidaFen.Tests
             Auftrag(91934);
             hf = Hauptfenster();
 
-            string mengeImDialog = null;
-            string[] nachher = null;
+            string mengeImDialog = null, summe = null;
+            string[] nachher = null, aufgehoben = null;
+            List<string> gespeichert = new List<string>();
             Bediene("Rechnungskonzept", f =>
             {
                 Feld<Button>(f, "button_berechnen").PerformClick();
-                List<RechnungsKonzeptRow> rows = Zeilen(f);
-                rows[1].checkRow.Checked = true;
-                rows[2].checkRow.Checked = true;
+                // beide Positionen zu 10,00 Lohn je Stück bepreist und markiert
+                foreach (RechnungsKonzeptRow row in Zeilen(f).Skip(1))
+                {
+                    row.txt_lohn1.Text = "10";
+                    Aufruf(row, "txt_lohn1_Leave", row.txt_lohn1, EventArgs.Empty);
+                    row.checkRow.Checked = true;
+                }
                 BeantworteDialog("PositionZusammenfassen", d =>
                 {
                     mengeImDialog = Feld<TextBox>(d, "txt_menge").Text;
                     Feld<TextBox>(d, "txt_nummer").Text = "M1";
                     Feld<TextBox>(d, "txt_text").Text = "Kanäle zusammen";
+                    Feld<TextBox>(d, "txt_lohn1").Text = "12";
                     Feld<Button>(d, "button_OK").PerformClick();
                 });
                 Feld<Button>(f, "button_aggregieren").PerformClick();
-                nachher = Zeilen(f).Select(r => r.txt_artikelNr.Text + "|" + r.txt_artikelbezeichnung.Text + "|" + r.txt_Menge.Text + "|" + r.Enabled).ToArray();
+                nachher = Zeilen(f).Select(r => r.txt_artikelNr.Text + "|" + r.txt_artikelbezeichnung.Text + "|" + r.txt_Menge.Text + "|" + r.txt_lohn2.Text + "|" + r.Enabled + "|" + r.BackColor.Name).ToArray();
+                summe = Feld<TextBox>(f, "txt_LohnGesamt").Text;
+
+                using (var v = Verbindung("ZenlaTo"))
+                using (var c = new MySqlConnector.MySqlCommand("SELECT r.artikelnummer, r.artikelbezeichnung, r.menge, TRIM(r.einheit), COALESCE(z.artikelnummer, '') FROM Rechnungskonzept r LEFT JOIN Rechnungskonzept z ON z.ID = r.zusammengefasst WHERE r.IDAuftrag = 91934 ORDER BY r.ID", v))
+                using (var r = c.ExecuteReader())
+                    while (r.Read())
+                        gespeichert.Add(string.Join("|", Enumerable.Range(0, r.FieldCount).Select(i => Convert.ToString(r.GetValue(i), System.Globalization.CultureInfo.InvariantCulture))));
+
+                // "Zusammenfassung aufheben" auf der markierten Zusammenfassung, Frage mit Ja
+                Zeilen(f).Last().checkRow.Checked = true;
+                BeantworteMeldung(DialogResult.Yes);
+                Feld<Button>(f, "button_loescheAggregation").PerformClick();
+                aufgehoben = Zeilen(f).Select(r => r.txt_artikelNr.Text + "|" + r.txt_Menge.Text + "|" + r.Enabled).ToArray();
             });
             OeffneRechnungskonzept("F-91934", "A-91934");
 
-            List<string> gespeichert = new List<string>();
-            using (var v = Verbindung("ZenlaTo"))
-            using (var c = new MySqlConnector.MySqlCommand("SELECT r.artikelnummer, r.artikelbezeichnung, r.menge, TRIM(r.einheit), COALESCE(z.artikelnummer, '') FROM Rechnungskonzept r LEFT JOIN Rechnungskonzept z ON z.ID = r.zusammengefasst WHERE r.IDAuftrag = 91934 ORDER BY r.ID", v))
-            using (var r = c.ExecuteReader())
-                while (r.Read())
-                    gespeichert.Add(string.Join("|", Enumerable.Range(0, r.FieldCount).Select(i => Convert.ToString(r.GetValue(i), System.Globalization.CultureInfo.InvariantCulture))));
             Assert.Equal("3,00", mengeImDialog);
             // die Zusammenfassung mit der Summe der Mengen, beide Positionen zeigen auf sie
-            Assert.Equal(new[] { "M1|Kanäle zusammen|3.00|Stk|", "1||1.00|Stk|M1", "1||2.00|Stk|M1" }, gespeichert);
-            // nach dem Neuberechnen stehen die Zeilen wie vorher im Panel: nichts liest die Zusammenfassung zurück
-            Assert.Equal(new[] { "|Formstücke  0,70 mm|3,00|True", "1||1|True", "1||2|True" }, nachher);
+            Assert.Equal(new[] { "1||1.00|Stk|M1", "1||2.00|Stk|M1", "M1|Kanäle zusammen|3.00|Stk|" }, gespeichert);
+            // nach dem Neuberechnen steht sie gelb unter den Zeilen, die beiden Positionen sind gesperrt
+            Assert.Equal(new[] { "|Formstücke  0,70 mm|3,00||True|Gainsboro", "1||1|10,00|False|Gainsboro", "1||2|20,00|False|Gainsboro", "M1|Kanäle zusammen|3,00|36,00|True|Yellow" }, nachher);
+            // die Summe zählt nur die Zusammenfassung: 3 × 12,00
+            Assert.Equal("36,00", summe);
+            Assert.Equal(new[] { "|3,00|True", "1|1|True", "1|2|True" }, aufgehoben);
         }
 
         [Fact]

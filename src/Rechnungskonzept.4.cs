@@ -200,7 +200,8 @@ namespace MidaFen
             RechnungsKonzeptRow row = null;
             foreach (Control c in panel_rows.Controls)
             {
-                if (c is RechnungsKonzeptRow)
+                // Rows a merge took up are disabled: their merged line is transferred instead.
+                if (c is RechnungsKonzeptRow && c.Enabled)
                 {
                     row = (RechnungsKonzeptRow)c;
                     string exa = "";

@@ -187,6 +187,7 @@ namespace MidaFen.Tests
         public void ZweiPositionenWerdenZusammengefasst()
         {
             Auftrag(91934);
+            Sql("ZenlaTo", "UPDATE Auftrag SET applusnummer = '', adresse = 'Hauptstraße 1, 4020 Linz | 12345.002' WHERE ID = 91934");
             hf = Hauptfenster();
 
             string mengeImDialog = null, summe = null;
@@ -213,6 +214,10 @@ namespace MidaFen.Tests
                 Feld<Button>(f, "button_aggregieren").PerformClick();
                 nachher = Zeilen(f).Select(r => r.txt_artikelNr.Text + "|" + r.txt_artikelbezeichnung.Text + "|" + r.txt_Menge.Text + "|" + r.txt_lohn2.Text + "|" + r.Enabled + "|" + r.BackColor.Name).ToArray();
                 summe = Feld<TextBox>(f, "txt_LohnGesamt").Text;
+                // ins CalveVik übertragen: die Zusammenfassung statt ihrer beiden Positionen
+                BeantworteDialog("CalveVikRechnung", d => Feld<Button>(d, "button_neueRechnung").PerformClick());
+                BeantworteMeldung(DialogResult.OK);
+                Feld<Button>(f, "button_CalveVikRechnung").PerformClick();
 
                 using (var v = Verbindung("ZenlaTo"))
                 using (var c = new MySqlConnector.MySqlCommand("SELECT r.artikelnummer, r.artikelbezeichnung, r.menge, TRIM(r.einheit), COALESCE(z.artikelnummer, '') FROM Rechnungskonzept r LEFT JOIN Rechnungskonzept z ON z.ID = r.zusammengefasst WHERE r.IDAuftrag = 91934 ORDER BY r.ID", v))
@@ -235,6 +240,7 @@ namespace MidaFen.Tests
             Assert.Equal(new[] { "|Formstücke  0,70 mm|3,00||True|Gainsboro", "1||1|10,00|False|Gainsboro", "1||2|20,00|False|Gainsboro", "M1|Kanäle zusammen|3,00|36,00|True|Yellow" }, nachher);
             // die Summe zählt nur die Zusammenfassung: 3 × 12,00
             Assert.Equal("36,00", summe);
+            Assert.Equal("1.1|3.0000|12.0000,1.2|3.0000|0.0000", Wert("CalveVikProd6", "SELECT GROUP_CONCAT(CONCAT_WS('|', USERPOS, MENGE, NETTO) ORDER BY POSITION) FROM RECHNUNGPOS WHERE RECHNUNG = (SELECT applusnummer FROM ZenlaTo.Auftrag WHERE ID = 91934)"));
             Assert.Equal(new[] { "|3,00|True", "1|1|True", "1|2|True" }, aufgehoben);
         }
 

@@ -176,6 +176,8 @@ namespace MidaFen
             // must exist before any user event can reach the row.
             InitializeComponent();
             Rech = rech;
+            // The mark that "Positionen zusammenfassen" and "Zusammenfassung aufheben" read.
+            checkRow.Visible = true;
 
             Sql = new RechnungsKonzeptRow_DB(this);
             // The row works against the same two databases as its container. Rech, Rech.Sql and

@@ -461,8 +461,7 @@ namespace MidaFen.Tests
             // nur dieser Standort beschriftet die zweite Woche: nach der letzten des Jahres (der mit dem 28. Dezember) KW 1
             UI(() =>
             {
-                for (DateTime tag = DateTime.Parse(Feld<Label>(pu, "lbl_KW1_1_1").Text); tag.Month != 12 || tag.Day < 22 || tag.Day > 28; tag = tag.AddDays(7))
-                    Feld<Button>(pu, "button_plusKW").PerformClick();
+                BisZurLetztenWocheDesJahres(pu);
                 Assert.Equal("1", Feld<Label>(pu, "lbl_KW2_nummer").Text);
             });
             Assert.Empty(meldungen);

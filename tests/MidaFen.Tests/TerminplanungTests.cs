@@ -225,9 +225,7 @@ namespace MidaFen.Tests
             Terminplanung tp = Oeffnen();
             UI(() =>
             {
-                // KW+, bis die erste Woche die letzte des Jahres ist (die mit dem 28. Dezember)
-                for (DateTime mo = DateTime.Parse(Feld<Label>(tp, "lbl_KW1_1_1").Text); mo.Month != 12 || mo.Day < 22 || mo.Day > 28; mo = mo.AddDays(7))
-                    Feld<Button>(tp, "button_plusKW").PerformClick();
+                BisZurLetztenWocheDesJahres(tp);
                 Assert.Contains(Feld<Label>(tp, "lbl_KW1_nummer").Text, new[] { "52", "53" });
                 Assert.Equal("1", Feld<Label>(tp, "lbl_KW2_nummer").Text);
             });

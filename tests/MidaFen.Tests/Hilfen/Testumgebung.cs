@@ -228,6 +228,16 @@ namespace MidaFen.Tests
             punkt.PerformClick();
         }
 
+        /// <summary>
+        /// Presses KW+ of the calendar or the planning board until the first week shown (its
+        /// Monday in lbl_KW1_1_1) is the last of the year, the one with 28 December.
+        /// </summary>
+        public static void BisZurLetztenWocheDesJahres(Control f)
+        {
+            for (DateTime mo = DateTime.Parse(Feld<Label>(f, "lbl_KW1_1_1").Text); mo.Month != 12 || mo.Day < 22 || mo.Day > 28; mo = mo.AddDays(7))
+                Feld<Button>(f, "button_plusKW").PerformClick();
+        }
+
         public static T Feld<T>(object objekt, string name)
         {
             return (T)objekt.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(objekt);

@@ -229,7 +229,7 @@ namespace MidaFen
             // The ID is the text before the first " - ". For example, "12   - Name" gives "12  ",
             // which int.TryParse accepts because trailing blanks are allowed. A non-numeric prefix
             // drops the company filter.
-            if (combo_Firma.Text != "")
+            if (combo_Firma.Text.IndexOf(" - ") >= 0)
                 if (int.TryParse(combo_Firma.Text.Substring(0, combo_Firma.Text.IndexOf(" - ")), out number))
                     firma = "auftrag.IDFirma = " + combo_Firma.Text.Substring(0, combo_Firma.Text.IndexOf(" - ")) + " AND ";
                 else
@@ -237,7 +237,7 @@ namespace MidaFen
             else
                 firma = "";
 
-            if (combo_Projekt.Text != "")
+            if (combo_Projekt.Text.IndexOf(" - ") >= 0)
                 if (int.TryParse(combo_Projekt.Text.Substring(0, combo_Projekt.Text.IndexOf(" - ")), out number))
                     projekt = "auftrag.IDProjekt = " + combo_Projekt.Text.Substring(0, combo_Projekt.Text.IndexOf(" - ")) + " AND ";
                 else
@@ -442,7 +442,7 @@ namespace MidaFen
             while (reader.Read())
             {
                 // Column 4 is sum(lfmRohr). Zero sums are skipped.
-                if (decimal.Parse(reader[4].ToString().Trim()) == 0)
+                if (reader[4].ToString().Trim() != "" && decimal.Parse(reader[4].ToString().Trim()) == 0)
                 { }
                 else
                 {
@@ -486,6 +486,8 @@ namespace MidaFen
             setzeParameter(bearbeiter, mandant);
             Sql.oleDbConnection_Auswertung_MK.Open();
             reader = Sql.oleDbCommandHelpCommand.ExecuteReader();
+            try
+            {
 
             while (reader.Read())
             {
@@ -497,7 +499,7 @@ namespace MidaFen
                     // description change. tmp carries over across the remaining sections, so a
                     // change at a section boundary also inserts one. tmp starts empty, so no blank
                     // row comes first.
-                    if (tmp != reader["artikelbezeichnung"].ToString().Trim().Substring(0, 7) && tmp != "")
+                    if (tmp != reader["artikelbezeichnung"].ToString().Trim().PadRight(7).Substring(0, 7) && tmp != "")
                     {
                         leereZeile();
                     }
@@ -511,11 +513,15 @@ namespace MidaFen
                     zeile3.SubItems.Add(reader["einheit"].ToString().Trim());												// Einheit
                     listView_Artikel.Items.Add(zeile3);
 
-                    tmp = reader["artikelbezeichnung"].ToString().Substring(0, 7);
+                    tmp = reader["artikelbezeichnung"].ToString().PadRight(7).Substring(0, 7);
                 }
             }
-            reader.Close();
-            Sql.oleDbConnection_Auswertung_MK.Close();
+            }
+            finally
+            {
+                reader.Close();
+                Sql.oleDbConnection_Auswertung_MK.Close();
+            }
 
             // All remaining articles, counted by pieces. ORDER BY len(artikelnr) lists every
             // two-digit number before any three-digit one, and within the same length the rows are
@@ -534,7 +540,7 @@ namespace MidaFen
                 { }
                 else
                 {
-                    if (tmp != reader["artikelbezeichnung"].ToString().Substring(0, 7) && tmp != "")
+                    if (tmp != reader["artikelbezeichnung"].ToString().PadRight(7).Substring(0, 7) && tmp != "")
                     {
                         leereZeile();
                     }
@@ -568,7 +574,7 @@ namespace MidaFen
                     zeile4.SubItems.Add(reader["einheit"].ToString().Trim());									// Einheit
                     listView_Artikel.Items.Add(zeile4);
 
-                    tmp = reader["artikelbezeichnung"].ToString().Substring(0, 7);
+                    tmp = reader["artikelbezeichnung"].ToString().PadRight(7).Substring(0, 7);
                 }
             }
             reader.Close();
@@ -589,7 +595,7 @@ namespace MidaFen
                 { }
                 else
                 {
-                    if (tmp != reader["artikelbezeichnung"].ToString().Trim().Substring(0, 7) && tmp != "")
+                    if (tmp != reader["artikelbezeichnung"].ToString().Trim().PadRight(7).Substring(0, 7) && tmp != "")
                     {
                         leereZeile();
                         
@@ -621,7 +627,7 @@ namespace MidaFen
                     zeile5.SubItems.Add("Lfm");																				// Einheit
                     listView_Artikel.Items.Add(zeile5);
 
-                    tmp = reader["artikelbezeichnung"].ToString().Trim().Substring(0, 7);
+                    tmp = reader["artikelbezeichnung"].ToString().Trim().PadRight(7).Substring(0, 7);
                 }
             }
             reader.Close();
@@ -641,7 +647,7 @@ namespace MidaFen
                 { }
                 else
                 {
-                    if (tmp != reader["artikelbezeichnung"].ToString().Trim().Substring(0, 7) && tmp != "")
+                    if (tmp != reader["artikelbezeichnung"].ToString().Trim().PadRight(7).Substring(0, 7) && tmp != "")
                     {
                         leereZeile();
                     }
@@ -673,7 +679,7 @@ namespace MidaFen
                     zeile6.SubItems.Add(reader["einheit"].ToString().Trim());								// Einheit
                     listView_Artikel.Items.Add(zeile6);
 
-                    tmp = reader["artikelbezeichnung"].ToString().Trim().Substring(0, 7);
+                    tmp = reader["artikelbezeichnung"].ToString().Trim().PadRight(7).Substring(0, 7);
                 }
             }
             reader.Close();

@@ -115,7 +115,7 @@ namespace MidaFen
         {
             //der zurzeit ausgewählte bestellauftrag
             ListViewItem LVI = this.listView_Bestellungen.GetItemAt(e.X, e.Y);
-            if (LVI != null)
+            if (LVI != null && e.Button == MouseButtons.Left)
             {
                 // Only Copy is offered, so a drop target cannot move the order out of this list.
                 // The payload is the Bestellung object itself, not its displayed text.

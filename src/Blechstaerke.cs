@@ -324,8 +324,8 @@ namespace MidaFen
             {
                 MessageBox.Show(this, "Blechstärke kommt in gewählter Blechnorm nicht vor!!!\n\nBlechstärke wird auf 0,70 gesetzt!", "Meldung", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 // Setting Text raises TextChanged, which re-evaluates whether Confirm is enabled
-                // for "0,70".
-                txt_Blechstärke.Text = "0,70";
+                // for 0.70 written in the current culture.
+                txt_Blechstärke.Text = 0.70m.ToString("0.00");
                 txt_Blechstärke.Focus();
             }
             else

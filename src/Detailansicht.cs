@@ -765,7 +765,7 @@ namespace MidaFen
                     else
                         Winkel2 = 90 - Winkel3;
 
-                    Punkte[6].Y = einW[13] - (int)(System.Math.Abs(System.Math.Tan(Winkel2 / 2 / 180 * PI) * ungleichhalbe) - abstandProfilAB);
+                    Punkte[6].Y = einW[13] - (int)(System.Math.Abs(System.Math.Tan(Winkel2 / 2 / 180 * PI) * ungleichhalbe) + abstandProfilAB);
                     #endregion
 
                     if (einW[4] != einW[6])

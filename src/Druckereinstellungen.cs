@@ -171,7 +171,15 @@ namespace MidaFen
 
 		private void button_OK_Click(object sender, System.EventArgs e)
 		{
-			this.schreibeDruckeinstellungen ();
+			try
+			{
+				this.schreibeDruckeinstellungen ();
+			}
+			catch (Exception ex)
+			{
+				MessageBox.Show("Fehler beim Schreiben der Druckeinstellungen \n\n" + ex.Message);
+				return;
+			}
 			// Must come after the write, because the main window reads the file just written. In
 			// the other order it would pick up the previous settings.
 			Hf.leseDruckeinstellungen ();//Daten in Hf - Eigenschaft aktuallisieren
@@ -244,6 +252,7 @@ namespace MidaFen
 			}
 			catch (Exception ex)
 			{
+				throw;
 			}
 			finally
 			{
@@ -262,9 +271,10 @@ namespace MidaFen
 		{
 			string[] Tokens = null;
 			//Printer.ini einlesen
-			StreamReader meinSR = new StreamReader (Hf.WorkingDir + @"\Printer.ini");
+			StreamReader meinSR = null;
 			try
 			{
+				meinSR = new StreamReader (Hf.WorkingDir + @"\Printer.ini");
 				Tokens = meinSR.ReadLine().Split (';');
 				txt_stueck_druckername.Text = Tokens[0];
 				txt_stueck_allg.Text = Tokens[1];
@@ -304,7 +314,8 @@ namespace MidaFen
 			finally
 			{
 				//am Ende close
-				meinSR.Close();
+				if (meinSR != null)
+					meinSR.Close();
 			}
 		}
 		#endregion

@@ -1692,7 +1692,8 @@ namespace MidaFen
                         // The thickness is formatted with "0.00" like the seeded keys, so a row is
                         // only counted when its thickness matches one of the norm's ranges. Rows
                         // with zero thickness are left out.
-                        if (artikel.Blechstaerke != "0,00")
+                        if (artikel.Blechstaerke != "0,00" &&
+                            ((NormElement_StListe)this.NormElements[aktNorm.Bezeichnung]).HT_Formstuecke[artikel.Blechstaerke] != null)
                         {
                             // Category order: standard ducts first. Then 10/11 with a side under
                             // 200 or a perimeter (a + b) * 2 of at most 800 count as fittings; for

@@ -204,7 +204,8 @@ namespace MidaFen
         {
             Formteil vergleich;
             // The CalveVik field is not part of this check.
-            if (this.txt_FormteilNr.Text != "" && this.txt_dimensionen.Text != "" && this.combo_einheit.Text != "" && this.txt_bezeichnung.Text != "") // erst wenn alle Felder ausgefüllt sind wird der Satz gespeichert bzw. geändert
+            int nummer;
+            if (this.txt_FormteilNr.Text != "" && int.TryParse(this.txt_FormteilNr.Text, out nummer) && this.txt_dimensionen.Text != "" && this.combo_einheit.Text != "" && this.txt_bezeichnung.Text != "") // erst wenn alle Felder ausgefüllt sind wird der Satz gespeichert bzw. geändert
             {
                 vergleich = null;
                 if (this.Hf.DatenbankTyp == "Access") vergleich = this.Access.selectFormteil(this.txt_FormteilNr.Text);

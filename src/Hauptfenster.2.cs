@@ -568,6 +568,7 @@ namespace MidaFen {
 					}
 				}
 			} catch (Exception ex) {
+				if (DatenbankTyp == "SQL") Sql.oleDbConnection_Hauptfenster_MK.Close(); else Access.oleDbConnection_Hauptfenster_MK.Close();
 				MessageBox.Show("Laufzeitfehler bei Datenselektion!!!\n\n" + ex.Message);
 			}
 			// Both markers are cleared after every rebuild, so the next rebuild without a new

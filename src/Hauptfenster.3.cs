@@ -209,9 +209,9 @@ namespace MidaFen
                 TreeNode tnAtPoint = treeViewDest.GetNodeAt(pt);
                 if (tnAtPoint != null)
                 {
-                    // Matching is by displayed text, so only a folder labelled "Aufträge" accepts
-                    // a drop. The tag is not checked.
-                    if (tnAtPoint.Text == "Aufträge")
+                    // Matching is by displayed text, so only a folder labelled "Aufträge" (or
+                    // "Jobs" in English) accepts a drop. The tag is not checked.
+                    if (tnAtPoint.Text == "Aufträge" || tnAtPoint.Text == "Jobs")
                     {
                         e.Effect = DragDropEffects.Copy;
                     }
@@ -610,11 +610,17 @@ namespace MidaFen
                 }
                 else
                     Access.oleDbConnection_Hauptfenster_MK.Open();
-                macheBaumansichtLevel2Firma(f_n);
-                if (DatenbankTyp == "SQL")
-                    Sql.oleDbConnection_Hauptfenster_MK.Close();
-                else
-                    Access.oleDbConnection_Hauptfenster_MK.Close();
+                try
+                {
+                    macheBaumansichtLevel2Firma(f_n);
+                }
+                finally
+                {
+                    if (DatenbankTyp == "SQL")
+                        Sql.oleDbConnection_Hauptfenster_MK.Close();
+                    else
+                        Access.oleDbConnection_Hauptfenster_MK.Close();
+                }
             }
         }
 

@@ -397,7 +397,7 @@ namespace MidaFen
 			{
 				System.Windows.Forms.MessageBox.Show("ACCESS: BaumSelectProjekte(Firma f): \n\n"+Fehler.Message+"\n\n"+Fehler.Source+"\n\n"+Fehler.StackTrace);
 			}
-			aktZeile.Close();
+			if (aktZeile != null) aktZeile.Close();
 
 			return alle;
 		}
@@ -452,7 +452,7 @@ namespace MidaFen
 			{
 				System.Windows.Forms.MessageBox.Show("ACCESS: BaumSelectAuftraegeZuProjekt(Firma f, Projekt p): \n\n"+Fehler.Message+"\n\n"+Fehler.Source+"\n\n"+Fehler.StackTrace);
 			}
-			aktZeile.Close();
+			if (aktZeile != null) aktZeile.Close();
 
 			return alle;
 		}
@@ -564,7 +564,7 @@ namespace MidaFen
 			{
 				System.Windows.Forms.MessageBox.Show("ACCESS: BaumSelectAuftraegeZuProjekt_ZumLöschen(Firma f, Projekt p): \n\n"+Fehler.Message+"\n\n"+Fehler.Source+"\n\n"+Fehler.StackTrace);
 			}
-			aktZeile.Close();
+			if (aktZeile != null) aktZeile.Close();
 			oleDbConnection_Hauptfenster_MK.Close();
 
 			return alle;
@@ -678,7 +678,7 @@ namespace MidaFen
 			{
 				System.Windows.Forms.MessageBox.Show("ACCESS: BaumSelectAngeboteZuProjekt(Firma f, Projekt p): \n\n"+Fehler.Message+"\n\n"+Fehler.Source+"\n\n"+Fehler.StackTrace);
 			}
-			aktZeile.Close();
+			if (aktZeile != null) aktZeile.Close();
 
 			return alle;
 		}
@@ -787,7 +787,7 @@ namespace MidaFen
 			{
 				System.Windows.Forms.MessageBox.Show("ACCESS: BaumSelectAbrechnungenZuProjekt(Firma f, Projekt p): \n\n"+Fehler.Message+"\n\n"+Fehler.Source+"\n\n"+Fehler.StackTrace);
 			}
-			aktZeile.Close();
+			if (aktZeile != null) aktZeile.Close();
 
 			return alle;
 		}
@@ -901,7 +901,7 @@ namespace MidaFen
 			{
 				System.Windows.Forms.MessageBox.Show("ACCESS: BaumSelectRechnungskonzepteZuProjekt(Firma f, Projekt p): \n\n"+Fehler.Message+"\n\n"+Fehler.Source+"\n\n"+Fehler.StackTrace);
 			}
-			aktZeile.Close();
+			if (aktZeile != null) aktZeile.Close();
 
 			return alle;
 		}

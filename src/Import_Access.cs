@@ -112,13 +112,15 @@ namespace MidaFen
                 this.oleDbCommand_InsertAuftrag.Parameters["material"].Value = a.Material;
                 this.oleDbCommand_InsertAuftrag.Parameters["bearbeiter"].Value = a.Bearbeiter;
                 // Any failure, such as a duplicate ID or text longer than the parameter size, is
-                // only shown in a message box and not rethrown, so the caller carries on as if the
-                // row had been written.
+                // shown in a message box and then rethrown, so the caller does not carry on as if
+                // the row had been written.
                 this.oleDbCommand_InsertAuftrag.ExecuteNonQuery();
             }
             catch (Exception e)
             {
                 System.Windows.Forms.MessageBox.Show("ACCESS: insertAuftrag(Auftrag a) \n\n" + e.Message + "\n\n" + e.Source + "\n\n" + e.StackTrace);
+                this.oleDbConnection_Import_MK.Close();
+                throw;
             }
             this.oleDbConnection_Import_MK.Close();
         }//insertAuftrag
@@ -210,6 +212,8 @@ namespace MidaFen
             catch (Exception e)
             {
                 System.Windows.Forms.MessageBox.Show("ACCESS: insertArtikel(Artikel a): \n\n" + e.Message + "\n\n" + e.Source + "\n\n" + e.StackTrace);
+                this.oleDbConnection_Import_MK.Close();
+                throw;
             }
             this.oleDbConnection_Import_MK.Close();
         }//insertArtikel

@@ -76,9 +76,11 @@ namespace MidaFen
             catch (Exception e)
             {
 
-                // The error is shown and swallowed, so the caller cannot tell a failed insert from
-                // a successful one.
+                // The error is shown, the connection is closed and the error is passed on to the
+                // caller, so a failed insert is not mistaken for a successful one.
                 MessageBox.Show("SQL: insertAuftrag(Auftrag a) \n\n" + e.Message + "\n\n" + e.Source + "\n\n" + e.StackTrace);
+                oleDbConnection_Import_MK.Close();
+                throw;
             }
             oleDbConnection_Import_MK.Close();
         }
@@ -223,9 +225,11 @@ namespace MidaFen
             catch (Exception e)
             {
                 MessageBox.Show("SQL: insertArtikel(Artikel a): \n\n" + e.Message + "\n\n" + e.Source + "\n\n" + e.StackTrace);
+                oleDbConnection_Import_MK.Close();
+                throw;
             }
-            // The connection is closed here even after a failed insert, so the next call can open
-            // it again.
+            // The connection is closed here, or in the catch block after a failed insert, so the
+            // next call can open it again.
             oleDbConnection_Import_MK.Close();
         }
 

@@ -61,7 +61,7 @@ namespace MidaFen
 				this.oleDbCommand_insertIntoKatalogMapping.Parameters["typ"].Value             = excel.typ;
 				this.oleDbCommand_insertIntoKatalogMapping.Parameters["mknr"].Value            = excel.mknr;
 				this.oleDbCommand_insertIntoKatalogMapping.Parameters["mkbezeichnung"].Value   = excel.bezeichnung;
-				this.oleDbCommand_insertIntoKatalogMapping.Parameters["typ"].Value             = excel.typ;
+				this.oleDbCommand_insertIntoKatalogMapping.Parameters["faktor"].Value          = DBNull.Value;
 				this.oleDbCommand_insertIntoKatalogMapping.Parameters["a"].Value               = excel.a;
 				this.oleDbCommand_insertIntoKatalogMapping.Parameters["b"].Value               = excel.b;
 				this.oleDbCommand_insertIntoKatalogMapping.Parameters["a1"].Value              = excel.a1;

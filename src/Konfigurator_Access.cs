@@ -441,7 +441,8 @@ namespace MidaFen
                 foreach (Artikel a in alist)
                 {
                     //IDArtikel holen und hochzaehlen
-                    oleDbCommand_InsertArtikel.Parameters["ID"].Value = (int)oleDbCommand_getNextArtikelID.ExecuteScalar();
+                    object nextArtikelID = oleDbCommand_getNextArtikelID.ExecuteScalar();
+                    oleDbCommand_InsertArtikel.Parameters["ID"].Value = (nextArtikelID == null || nextArtikelID is DBNull) ? 1 : (int)nextArtikelID;
                     oleDbCommand_InsertArtikel.Parameters["IDAuftrag"].Value = a.IDAuftrag;
                     oleDbCommand_InsertArtikel.Parameters["artikelNr"].Value = a.ArtikelNr;
                     oleDbCommand_InsertArtikel.Parameters["Flanscha1b1"].Value = a.Flanscha1b1;

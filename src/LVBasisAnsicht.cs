@@ -52,6 +52,15 @@ namespace MidaFen
         
         }
 
+        protected override void OnFormClosing(FormClosingEventArgs e)
+        {
+            dataGridView_LVBasis.EndEdit();
+            if (dataGridView_LVBasis.DataSource != null)
+                dataGridView_LVBasis.BindingContext[dataGridView_LVBasis.DataSource].EndCurrentEdit();
+            Sql.UpdateLVBasis(this.ds);
+            base.OnFormClosing(e);
+        }
+
 
         /// <summary>
         /// Die verwendeten Ressourcen bereinigen.

@@ -74,8 +74,11 @@ namespace MidaFen
 
         private void button_ubernehmen_Click(object sender, EventArgs e)
         {
-            rk.Sql.updateProjektLVGruppierung(rk.Projekt.ID.ToString(), txt_SpiroinklFormlfm.Text.Trim(), txt_SpiroFormDim1.Text.Trim());
-            rk.Projekt = rk.Sql.selectProjektZuID(rk.Projekt.ID);
+            if (rk.Projekt != null)
+            {
+                rk.Sql.updateProjektLVGruppierung(rk.Projekt.ID.ToString(), txt_SpiroinklFormlfm.Text.Trim(), txt_SpiroFormDim1.Text.Trim());
+                rk.Projekt = rk.Sql.selectProjektZuID(rk.Projekt.ID);
+            }
             this.DialogResult = System.Windows.Forms.DialogResult.OK;
         }
 

@@ -528,6 +528,14 @@ namespace MidaFen
         }
 
         /// <summary>
+        /// A shallow copy, so a new order can start from this one's values without changing it.
+        /// </summary>
+        public Auftrag Kopie()
+        {
+            return (Auftrag)this.MemberwiseClone();
+        }
+
+        /// <summary>
         /// The sheet and flange norm parameters run blechnormEckig, flanschnormEckig,
         /// blechnormRund, flanschnormRund, unlike the assignment order below. All four are strings,
         /// so swapping two positional arguments still compiles and silently stores the wrong norm.

@@ -240,12 +240,12 @@ namespace MidaFen
             {
                 Auftrag auftrag = null; // initialisieren mit NULL
 
-                // The template object held by Hf is reused here, not copied, so every field not
+                // A shallow copy of the template object held by Hf is used here, so every field not
                 // overwritten below carries over into the new record. The button is enabled only
                 // while that template is non-null.
-                if (this.Flag == "Auftrag") auftrag = this.Hf.LastSelectedAuftrag;
-                if (this.Flag == "Angebot") auftrag = this.Hf.LastSelectedAngebot;
-                if (this.Flag == "Abrechnung") auftrag = this.Hf.LastSelectedAbrechnung;
+                if (this.Flag == "Auftrag") auftrag = this.Hf.LastSelectedAuftrag.Kopie();
+                if (this.Flag == "Angebot") auftrag = this.Hf.LastSelectedAngebot.Kopie();
+                if (this.Flag == "Abrechnung") auftrag = this.Hf.LastSelectedAbrechnung.Kopie();
 
                 if (Hf.DatenbankTyp == "SQL") auftrag.ID = this.Sql.getNextAuftragID();
                 else auftrag.ID = this.Access.getNextAuftragID();

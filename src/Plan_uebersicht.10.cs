@@ -1135,6 +1135,7 @@ namespace MidaFen
             this.button_KW1_2_LaserFertig.TextAlign = System.Drawing.ContentAlignment.TopCenter;
             this.button_KW1_2_LaserFertig.UseVisualStyleBackColor = false;
             this.button_KW1_2_LaserFertig.Visible = false;
+            this.button_KW1_2_LaserFertig.Click += new System.EventHandler(this.button_KW1_2_Laser_Click);
 
         }
 

@@ -438,7 +438,9 @@ namespace MidaFen
 
                     // The connection is opened and closed for each entry, inside the loop.
                     Plan.Sql.oleDbConnection_Plantafel_CalveVik.Open();
-
+                    rdr_Fertigmeldung = null;
+                    try
+                    {
                     Plan.Sql.oleDbCommand_selectFertigmeldungZuArbeitsgang.CommandText =
                         "SELECT MAGR, T_SOLL, STATUS FROM wauftragpos " +
                         " WHERE bauftrag = ? " +
@@ -472,9 +474,12 @@ namespace MidaFen
 
                         }
                     }
-                    rdr_Fertigmeldung.Close();
-
-                    Plan.Sql.oleDbConnection_Plantafel_CalveVik.Close();
+                    }
+                    finally
+                    {
+                        if (rdr_Fertigmeldung != null) rdr_Fertigmeldung.Close();
+                        Plan.Sql.oleDbConnection_Plantafel_CalveVik.Close();
+                    }
                     if (ok && _status != -1)
                     {
 

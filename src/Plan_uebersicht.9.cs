@@ -173,7 +173,9 @@ namespace MidaFen
             decimal stunden = 0;
             // The typed value is in the displayed time format and is converted back into the
             // stored decimal hours before it is compared with l.Wert.
-            stunden = zeitToDecimal(decimal.Parse(txt_stunden.Text));
+            if (!decimal.TryParse(txt_stunden.Text, out stunden))
+                return;
+            stunden = zeitToDecimal(stunden);
             // Exactly one checked order is required; a zero value never splits anything.
             if (listView_Auftraege.CheckedItems.Count == 1 && stunden != 0)
             {
@@ -538,10 +540,15 @@ namespace MidaFen
                     // workbook stays open for editing.
                     excelApplication.Visible = true;
                 }
+                else
+                {
+                    excelApplication.Quit();
+                }
 
             }
             catch (Exception ex)
             {
+                excelApplication.Quit();
                 System.Windows.Forms.MessageBox.Show("Fehler beim Export ins Excel!!! \n\n " + ex.Message + "\n\n" + ex.StackTrace);
             }
             #endregion
@@ -820,6 +827,12 @@ namespace MidaFen
                     // The message names the row reached and the last order number read, so the
                     // import can be resumed from there; rows before it are already inserted.
                     MessageBox.Show("Fehler beim automatischen Import\n\nZeile: " + i + "\nWA-Nr: " + waiNr.ToString());
+                }
+                finally
+                {
+                    if (excelWorkbook != null)
+                        excelWorkbook.Close(false, System.Type.Missing, System.Type.Missing);
+                    excelappclass.Quit();
                 }
             }
         }

@@ -380,8 +380,8 @@ namespace MidaFen
                             // lkSatzXP is reused for every row. All arrays and seam fields are
                             // cleared here so the previous article leaves nothing behind, and
                             // cleared fields are then dropped from the record by stringUebergabe.
-                            // Index 0 is never used in this format. FittingNumber, Gauge and the
-                            // comment are not cleared; every case that lets a row be written sets
+                            // Index 0 is never used in this format. FittingNumber and Gauge are
+                            // not cleared; every case that lets a row be written sets
                             // them again.
                             lkSatzXP.Offset[i] = "";
                             lkSatzXP.DimensionD[i] = "";
@@ -402,6 +402,7 @@ namespace MidaFen
                             lkSatzXP.Joint[i] = "";
 
                         lkSatzXP.FirmacKanal = false;
+                        lkSatzXP.Commenttext = "";
 
                         // The remark is cut or padded to exactly 35 characters. The text tests in
                         // the cases below see only these 35 characters, and articles 60/61
@@ -523,7 +524,7 @@ namespace MidaFen
                                 {
                                     lkSatzXP.DimensionS[1] = getProfilabhebungXP(artikel.Flanscha1b1);
                                 }
-                                if (decimal.Parse(lkSatzXP.DimensionS[1]) / 1000 < artikel.L)
+                                if (decimal.Parse(lkSatzXP.DimensionS[1]) < artikel.L)
                                     lkSatzXP.DimensionS[1] = artikel.L.ToString();
                                 lkSatzXP.LSeam = "SNAPFALZ";
                                 lkSatzXP.TSeam = "SNAPFALZ";
@@ -819,7 +820,7 @@ namespace MidaFen
                                             // decides. 108-m shortens D by 1 mm and 110-m by 2 mm.
                                             if (((artikel.A + artikel.B) * 2 > (bereich * 2) || artikel.L > (1477 - changesizebigger) || bbb)
                                                 && ((artikel.A + artikel.B) * 2 > 2876 || artikel.L > (2977 - changesizebigger) || bbb))
-                                                passt108 = (artikel.A + artikel.B) * 2 <= (bereich * 2) && artikel.A <= (2970 - changesizebigger) && bbb;
+                                                passt108 = (artikel.A + artikel.B) * 2 <= (bereich * 2) && artikel.L <= (2970 - changesizebigger) && bbb;
                                             else
                                                 passt108 = true;
 
@@ -1523,14 +1524,14 @@ namespace MidaFen
                         // The gauge is written with a dot ("   0.80"), so the dot is turned back
                         // into a comma before decimal.Parse, which assumes a comma decimal
                         // culture. The test matches only the exact names from getProfilzuordnungXP
-                        // on joints 1 to 3. A failed test skips the row and shows the position as
+                        // on joints 1 to 4. A failed test skips the row and shows the position as
                         // Zaehler.SubZaehler.
-                        if ((lkSatzXP.Joint[1] == "AGL--P20" || lkSatzXP.Joint[2] == "AGL--P20" || lkSatzXP.Joint[3] == "AGL--P20") && decimal.Parse(lkSatzXP.Gauge.Replace('.', ',')) > 0.9m)
+                        if ((lkSatzXP.Joint[1] == "AGL--P20" || lkSatzXP.Joint[2] == "AGL--P20" || lkSatzXP.Joint[3] == "AGL--P20" || lkSatzXP.Joint[4] == "AGL--P20") && decimal.Parse(lkSatzXP.Gauge.Replace('.', ',')) > 0.9m)
                         {
                             doAssignZettelFann = false;
                             System.Windows.Forms.MessageBox.Show("Fehler bei Pos.Nr.: " + artikel.Zaehler + "." + artikel.SubZaehler + "\n\nAGL-20 Profil bei Materialstärke größer 0.90 mm nicht möglich - \nProfil muss auf P20 geändert werden !!");
                         }
-                        if ((lkSatzXP.Joint[1] == "AGL--P30" || lkSatzXP.Joint[2] == "AGL--P30" || lkSatzXP.Joint[3] == "AGL--P30") && decimal.Parse(lkSatzXP.Gauge.Replace('.', ',')) > 1.1m)
+                        if ((lkSatzXP.Joint[1] == "AGL--P30" || lkSatzXP.Joint[2] == "AGL--P30" || lkSatzXP.Joint[3] == "AGL--P30" || lkSatzXP.Joint[4] == "AGL--P30") && decimal.Parse(lkSatzXP.Gauge.Replace('.', ',')) > 1.1m)
                         {
                             doAssignZettelFann = false;
                             System.Windows.Forms.MessageBox.Show("Fehler bei Pos.Nr.: " + artikel.Zaehler + "." + artikel.SubZaehler + "\n\nAGL-30 Profil bei Materialstärke größer 1.10 mm nicht möglich - \nProfil muss auf P30 geändert werden !!");
@@ -1568,7 +1569,6 @@ namespace MidaFen
                                 // The quantity is right-aligned to 3 characters ("  5"); a
                                 // four-digit quantity widens the line.
                                 lkSatzXP.Quantitiy = artikel.Anzahl.ToString().PadLeft(3, ' ');
-                                lkSatzXP.Commenttext = bemerkung;
 
                                 // Only rows that are not standard ducts use the key=value record.
                                 // Standard ducts are written in the fixed five-line layout below

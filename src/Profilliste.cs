@@ -1061,7 +1061,8 @@ namespace MidaFen
                                     if (checkFlansch(aktArtikel.Flanscha2b2) || checkSonderflansch(Auftrag.FlanschnormEckig, aktArtikel.Flanscha2b2, true))
                                     {
                                         sLTmp = aktArtikel.Flanscha2b2.PadRight(10, '#')
-                                            + aktArtikel.A.ToString().PadLeft(5, ' ');
+                                            + aktArtikel.A.ToString().PadLeft(5, ' ')
+                                            + aktArtikel.B.ToString().PadLeft(5, ' ');
 
                                         if (SL_Gesamt[sLTmp] == null)
                                             SL_Gesamt.Add(sLTmp, aktArtikel.Anzahl);
@@ -1433,7 +1434,7 @@ namespace MidaFen
                                 {
                                     if (aktArtikel.B == 0) // nicht anzeigen wenn T-Stück
                                     {
-                                        sLTmp = aktArtikel.Flanscha1b1.PadRight(10, '#') + aktArtikel.B.ToString().PadLeft(5, ' ');
+                                        sLTmp = aktArtikel.Flanscha1b1.PadRight(10, '#') + aktArtikel.A.ToString().PadLeft(5, ' ');
 
                                         if (SL_Rund[sLTmp] == null)
                                             SL_Rund.Add(sLTmp, aktArtikel.Anzahl);
@@ -1464,10 +1465,10 @@ namespace MidaFen
                                             SL_Rund[sLTmp] = (int)SL_Rund[sLTmp] + aktArtikel.Anzahl;
 
                                         if (SL_Flanschlaenge[aktArtikel.Flanscha2b2] == null)
-                                            SL_Flanschlaenge.Add(aktArtikel.Flanscha2b2, ((decimal)aktArtikel.B * decimal.Parse(Math.PI.ToString()) / 1000 * aktArtikel.Anzahl));
+                                            SL_Flanschlaenge.Add(aktArtikel.Flanscha2b2, ((decimal)aktArtikel.A * decimal.Parse(Math.PI.ToString()) / 1000 * aktArtikel.Anzahl));
                                         else
                                             SL_Flanschlaenge[aktArtikel.Flanscha2b2] = (decimal)SL_Flanschlaenge[aktArtikel.Flanscha2b2]
-                                                                                     + (decimal)aktArtikel.B * decimal.Parse(Math.PI.ToString()) / 1000 * aktArtikel.Anzahl;
+                                                                                     + (decimal)aktArtikel.A * decimal.Parse(Math.PI.ToString()) / 1000 * aktArtikel.Anzahl;
                                     }
                                 }
                                 #endregion flansch 1

@@ -89,6 +89,11 @@ namespace MidaFen
                 // rethrown.
                 MessageBox.Show(eSqlDb.Message + "\n\n" + eSqlDb.Source + "\n\n" + eSqlDb.StackTrace);
             }
+            finally
+            {
+                // DB-Verbindung schliessen
+                oleDbConnection_Projektsuche_CalveVik.Close();
+            }
 
             // After an error this holds the rows read before it, possibly none; it is never null.
             return Liste;

@@ -115,23 +115,23 @@ namespace MidaFen
                 // Empty price fields are stored as NULL. Others are rounded to two decimals before
                 // binding, matching the numeric(18,2) parameters.
                 if (Rech_row.txt_lohn1.Text == "")
-                    oleDbCommand_insertRechnungskonzeptRow.Parameters["lohn1"].Value = null;
+                    oleDbCommand_insertRechnungskonzeptRow.Parameters["lohn1"].Value = DBNull.Value;
                 else
                     oleDbCommand_insertRechnungskonzeptRow.Parameters["lohn1"].Value = decimal.Parse(Rech_row.txt_lohn1.Text).ToString("0.00");
 
 
                 if (Rech_row.txt_lohn2.Text == "")
-                    oleDbCommand_insertRechnungskonzeptRow.Parameters["lohn2"].Value = null;
+                    oleDbCommand_insertRechnungskonzeptRow.Parameters["lohn2"].Value = DBNull.Value;
                 else
                     oleDbCommand_insertRechnungskonzeptRow.Parameters["lohn2"].Value = decimal.Parse(Rech_row.txt_lohn2.Text).ToString("0.00");
 
                 if (Rech_row.txt_sonstiges1.Text == "")
-                    oleDbCommand_insertRechnungskonzeptRow.Parameters["sonstiges1"].Value = null;
+                    oleDbCommand_insertRechnungskonzeptRow.Parameters["sonstiges1"].Value = DBNull.Value;
                 else
                     oleDbCommand_insertRechnungskonzeptRow.Parameters["sonstiges1"].Value = decimal.Parse(Rech_row.txt_sonstiges1.Text).ToString("0.00");
 
                 if (Rech_row.txt_sonstiges2.Text == "")
-                    oleDbCommand_insertRechnungskonzeptRow.Parameters["sonstiges2"].Value = null;
+                    oleDbCommand_insertRechnungskonzeptRow.Parameters["sonstiges2"].Value = DBNull.Value;
                 else
                     oleDbCommand_insertRechnungskonzeptRow.Parameters["sonstiges2"].Value = decimal.Parse(Rech_row.txt_sonstiges2.Text).ToString("0.00");
 
@@ -193,23 +193,23 @@ namespace MidaFen
 
                 //convert mit 2 Nachkommastellen, ggf. NULL falls leer!!!
                 if (Rech_row.txt_lohn1.Text == "")
-                    oleDbCommand_updateRechnungskonzeptRow.Parameters["lohn1"].Value = null;
+                    oleDbCommand_updateRechnungskonzeptRow.Parameters["lohn1"].Value = DBNull.Value;
                 else
                     oleDbCommand_updateRechnungskonzeptRow.Parameters["lohn1"].Value = decimal.Parse(Rech_row.txt_lohn1.Text).ToString("0.00");
 
 
                 if (Rech_row.txt_lohn2.Text == "")
-                    oleDbCommand_updateRechnungskonzeptRow.Parameters["lohn2"].Value = null;
+                    oleDbCommand_updateRechnungskonzeptRow.Parameters["lohn2"].Value = DBNull.Value;
                 else
                     oleDbCommand_updateRechnungskonzeptRow.Parameters["lohn2"].Value = decimal.Parse(Rech_row.txt_lohn2.Text).ToString("0.00");
 
                 if (Rech_row.txt_sonstiges1.Text == "")
-                    oleDbCommand_updateRechnungskonzeptRow.Parameters["sonstiges1"].Value = null;
+                    oleDbCommand_updateRechnungskonzeptRow.Parameters["sonstiges1"].Value = DBNull.Value;
                 else
                     oleDbCommand_updateRechnungskonzeptRow.Parameters["sonstiges1"].Value = decimal.Parse(Rech_row.txt_sonstiges1.Text).ToString("0.00");
 
                 if (Rech_row.txt_sonstiges2.Text == "")
-                    oleDbCommand_updateRechnungskonzeptRow.Parameters["sonstiges2"].Value = null;
+                    oleDbCommand_updateRechnungskonzeptRow.Parameters["sonstiges2"].Value = DBNull.Value;
                 else
                     oleDbCommand_updateRechnungskonzeptRow.Parameters["sonstiges2"].Value = decimal.Parse(Rech_row.txt_sonstiges2.Text).ToString("0.00");
 
@@ -718,10 +718,12 @@ namespace MidaFen
                     sqlLVPreise.sonstiges1 = rdr["sonstigesPreis1"].ToString().Trim();
                     sqlLVPreise.basisLohn = rdr["basisLohn"].ToString().Trim();
                     sqlLVPreise.basisSonstiges = rdr["basisSonstiges"].ToString().Trim();
-                    // decimal.Parse throws on a NULL or empty Nachkalk value. The whole lookup
-                    // then reports an error and returns null, even if the row exists.
-                    sqlLVPreise.sonstNachkalk1 = decimal.Parse(rdr["sonstNachkalk1"].ToString().Trim());
-                    sqlLVPreise.lohnNachkalk1 = decimal.Parse(rdr["lohnNachkalk1"].ToString().Trim());
+                    // A NULL or empty Nachkalk value leaves the field at its default.
+                    decimal nachkalk;
+                    if (decimal.TryParse(rdr["sonstNachkalk1"].ToString().Trim(), out nachkalk))
+                        sqlLVPreise.sonstNachkalk1 = nachkalk;
+                    if (decimal.TryParse(rdr["lohnNachkalk1"].ToString().Trim(), out nachkalk))
+                        sqlLVPreise.lohnNachkalk1 = nachkalk;
                     sqlLVPreise.basisSonstNachkalk = rdr["basisSonstNachkalk"].ToString().Trim();
                     sqlLVPreise.basisLohnNachkalk = rdr["basisLohnNachkalk"].ToString().Trim();
                     sqlLVPreise.warengruppe = rdr["warengruppe"].ToString().Trim();
@@ -940,22 +942,22 @@ namespace MidaFen
                 // The emptiness check reads Rech_row, while the value is parsed from row. Both
                 // must be the same row, or a non-empty field could be parsed from an empty one.
                 if(Rech_row.txt_lohn1.Text=="")
-                    oleDbCommand_insertKonzeptBasisEintrag.Parameters["lohnPreis1"].Value = null;
+                    oleDbCommand_insertKonzeptBasisEintrag.Parameters["lohnPreis1"].Value = DBNull.Value;
                 else
                     oleDbCommand_insertKonzeptBasisEintrag.Parameters["lohnPreis1"].Value = decimal.Parse(row.txt_lohn1.Text);
 
                 if (Rech_row.txt_lohn2.Text == "")
-                    oleDbCommand_insertKonzeptBasisEintrag.Parameters["lohnPreis2"].Value = null;
+                    oleDbCommand_insertKonzeptBasisEintrag.Parameters["lohnPreis2"].Value = DBNull.Value;
                 else
                     oleDbCommand_insertKonzeptBasisEintrag.Parameters["lohnPreis2"].Value = decimal.Parse(row.txt_lohn2.Text);
 
                 if (Rech_row.txt_sonstiges1.Text == "")
-                    oleDbCommand_insertKonzeptBasisEintrag.Parameters["sonstigesPreis1"].Value = null;
+                    oleDbCommand_insertKonzeptBasisEintrag.Parameters["sonstigesPreis1"].Value = DBNull.Value;
                 else
                     oleDbCommand_insertKonzeptBasisEintrag.Parameters["sonstigesPreis1"].Value = decimal.Parse(row.txt_sonstiges1.Text);
 
                 if (Rech_row.txt_sonstiges2.Text == "")
-                    oleDbCommand_insertKonzeptBasisEintrag.Parameters["sonstigesPreis2"].Value = null;
+                    oleDbCommand_insertKonzeptBasisEintrag.Parameters["sonstigesPreis2"].Value = DBNull.Value;
                 else
                     oleDbCommand_insertKonzeptBasisEintrag.Parameters["sonstigesPreis2"].Value = decimal.Parse(row.txt_sonstiges2.Text);
 
@@ -1018,22 +1020,22 @@ namespace MidaFen
                     oleDbCommand_updateKonzeptBasisEintrag.Parameters["UPDDATE"].Value = "LV-BASIS-UPDATE " + DateTime.Now.ToString();
 
                 if(Rech_row.txt_lohn1.Text=="")
-                    oleDbCommand_updateKonzeptBasisEintrag.Parameters["lohnPreis1"].Value = null;
+                    oleDbCommand_updateKonzeptBasisEintrag.Parameters["lohnPreis1"].Value = DBNull.Value;
                 else
                     oleDbCommand_updateKonzeptBasisEintrag.Parameters["lohnPreis1"].Value = decimal.Parse(row.txt_lohn1.Text);
 
                 if (Rech_row.txt_lohn2.Text == "")
-                    oleDbCommand_updateKonzeptBasisEintrag.Parameters["lohnPreis2"].Value = null;
+                    oleDbCommand_updateKonzeptBasisEintrag.Parameters["lohnPreis2"].Value = DBNull.Value;
                 else
                     oleDbCommand_updateKonzeptBasisEintrag.Parameters["lohnPreis2"].Value = decimal.Parse(row.txt_lohn2.Text);
 
                 if (Rech_row.txt_sonstiges1.Text == "")
-                    oleDbCommand_updateKonzeptBasisEintrag.Parameters["sonstigesPreis1"].Value = null;
+                    oleDbCommand_updateKonzeptBasisEintrag.Parameters["sonstigesPreis1"].Value = DBNull.Value;
                 else
                     oleDbCommand_updateKonzeptBasisEintrag.Parameters["sonstigesPreis1"].Value = decimal.Parse(row.txt_sonstiges1.Text);
 
                 if (Rech_row.txt_sonstiges2.Text == "")
-                    oleDbCommand_updateKonzeptBasisEintrag.Parameters["sonstigesPreis2"].Value = null;
+                    oleDbCommand_updateKonzeptBasisEintrag.Parameters["sonstigesPreis2"].Value = DBNull.Value;
                 else
                     oleDbCommand_updateKonzeptBasisEintrag.Parameters["sonstigesPreis2"].Value = decimal.Parse(row.txt_sonstiges2.Text);
 

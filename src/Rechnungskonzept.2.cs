@@ -43,7 +43,7 @@ namespace MidaFen
             {
                 // Find out number of chars that can be printed on the page
                 e.Graphics.MeasureString(tmpLeer + tmpString, new Font(Hf.ff_mkv2, 8), rectMeasure.Size, format, out charactersOnPage, out linesPerPage);
-                tmpString = tmpString.Substring(charactersOnPage);
+                tmpString = (tmpLeer + tmpString).Substring(charactersOnPage);
                 Seitennummer++;                
             }
 
@@ -76,8 +76,17 @@ namespace MidaFen
                     i = s.IndexOf("Seitenwechsel");
                     s2 = s.Substring(0,i);
                     e.Graphics.DrawString(tmpLeer + s2, new Font(Hf.ff_mkv2, 8), Brushes.Black, rectMeasure, format);
-                    // The marker itself is dropped, so it never appears on paper.
-                    tmpString = tmpString.Substring(i+13); // 13 Zeichen für "Seitenwechsel"
+                    e.Graphics.MeasureString(tmpLeer + s2, new Font(Hf.ff_mkv2, 8), rectMeasure.Size, format, out charactersOnPage, out linesPerPage);
+                    if (charactersOnPage < (tmpLeer + s2).Length)
+                    {
+                        // Text before the marker that does not fit moves on to the next page.
+                        tmpString = (tmpLeer + tmpString).Substring(charactersOnPage);
+                    }
+                    else
+                    {
+                        // The marker itself is dropped, so it never appears on paper.
+                        tmpString = tmpString.Substring(i+13); // 13 Zeichen für "Seitenwechsel"
+                    }
                 }
                 else
                 {                    

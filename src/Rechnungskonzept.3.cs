@@ -1235,11 +1235,12 @@ namespace MidaFen
                         rkr.lbl_text.Text = Ausgabe;
                         rkr.txt_artikelNr.Text = reader["artikelnr"].ToString().TrimEnd();
                         rkr.txt_artikelbezeichnung.Text = reader["artikelbezeichnung"].ToString().TrimEnd();
-                        // typ 0 rows show lm in the editable row, and all other types show m2
-                        // without the "0.00" format.
+                        // typ 0 rows show the printed quantity in the editable row (lm × m2 for
+                        // length units, otherwise lm), and all other types show m2 without the
+                        // "0.00" format.
                         if (reader[13].ToString().Trim() == "0")
                         {
-                            rkr.txt_Menge.Text = lm.ToString("0.00");
+                            rkr.txt_Menge.Text = (reader[12].ToString().Trim() == "Lfm" || reader[12].ToString().Trim() == "mm") ? (lm * m2).ToString("0.00") : lm.ToString("0.00");
                             
                         }
                         else
@@ -1836,14 +1837,14 @@ namespace MidaFen
                 reader.Close();
 
 
-                // Excludes what this view has already listed: the tmpwhere articles, 115, 105 and
-                // the length-priced set. Unlike the standard view it does not exclude the fixed
+                // Excludes what this view has already listed: the tmpwhere articles, 115, 5112,
+                // 105 and the length-priced set. Unlike the standard view it does not exclude the fixed
                 // fitting list, so fittings not named in tmpwhere appear here, each under its own
                 // number.
                 Sql.oleDbCommandHelpCommand.CommandText = "SELECT artikelnr, artikelbezeichnung, a, b, a1, b1, e, f, r1, l, SUM(anzahl),SUM(anzahl * m2ges), einheit, typ, " +
                                                             "isnull((SELECT orderNr FROM formteil WHERE formteilnr = artikelnr),9999) as orderNr FROM artikel " +
                                                             "WHERE typ <> 1 AND typ <> 2 AND typ <> 3 AND artikelnr <> 8 AND artikelnr <> 10 AND artikelnr <> 11 AND artikelnr <> 90 AND " +
-                                                            "artikelnr not in (" + tmpwhere + ") AND artikelnr <> 115 AND artikelnr <> 105 AND " +
+                                                            "artikelnr not in (" + tmpwhere + ") AND artikelnr <> 115 AND artikelnr <> 5112 AND artikelnr <> 105 AND " +
                                                             "NOT ((einheit = 'Lfm' OR einheit = 'mm') AND typ <> 8 AND typ <> 0) AND " +
                                                             "NOT (artikelnr BETWEEN 8000 AND 9999) AND NOT (artikelnr BETWEEN 80000 AND 99999) AND " +
                                                             "(" + GlobalWhere + ") ";

@@ -2279,8 +2279,8 @@ namespace MidaFen
 		{
 			// Status der markierten Einträge umschalten
 			string msg = "";
-			// submit is declared outside the loop and never set back to true. Once one release
-			// dialog is declined, no later entry in the same batch is saved.
+			// submit is declared outside the loop and set back to true for each entry. A declined
+			// release dialog only keeps that entry from being saved.
 			bool submit = true;
 			if (SelectedItems.Count != 0)
 			{
@@ -2294,6 +2294,7 @@ namespace MidaFen
 					foreach(ListViewItem lvItem in SelectedItems)
 					{
 						Planungseintrag pe = (Planungseintrag)lvItem.Tag;
+						submit = true;
 						// This is a toggle. Any status other than "offen" becomes "offen", and
 						// "offen" becomes "erledigt".
 						if (pe.Status == "offen")
@@ -2412,10 +2413,17 @@ namespace MidaFen
 							// name is already in the target directory.
 							if (File.Exists(zielpfad) && Directory.Exists(quellpfad_xyz))
 							{
-								File.Move(zielpfad, zielpfad_xyz);
-								if (File.Exists(zielpfad_xyz))
+								try
 								{
-									erfolg ++;
+									File.Move(zielpfad, zielpfad_xyz);
+									if (File.Exists(zielpfad_xyz))
+									{
+										erfolg ++;
+									}
+								}
+								catch (IOException)
+								{
+									// not counted, so the message below reports this file
 								}
 							}
 

@@ -808,12 +808,12 @@ namespace MidaFen
 
                     button_calvevik.Enabled = true;
                     button_calvevik2.Enabled = true;
-                    // The Calvevik value is right-aligned to 11 characters. The first 8 are the
-                    // order number and the next 3 are the position. For example, "12345678001"
-                    // gives order "12345678" and position "001". Substring(0, 8) needs at least 8
-                    // characters and Substring(8, 3) needs at least 11, which is what the PadLeft
-                    // calls guarantee.
-                    CalvevikLinkWA = ("http://planserver.example/CalveVikProd6/wp/wauftragRec.aspx?WAUFTRAG.BAUFTRAG=" + eintrag.Calvevik.PadLeft(8, ' ').Substring(0, 8) + "&WAUFTRAG.POSITION=" + eintrag.Calvevik.PadLeft(8+3, ' ').Substring(8, 3));
+                    // The first 8 characters of the Calvevik value are the order number and the
+                    // next 3 are the position. For example, "12345678001" gives order "12345678"
+                    // and position "001". Substring(0, 8) needs at least 8 characters and
+                    // Substring(8, 3) needs at least 11, which is what the padding guarantees; a
+                    // value without a position gets a blank one.
+                    CalvevikLinkWA = ("http://planserver.example/CalveVikProd6/wp/wauftragRec.aspx?WAUFTRAG.BAUFTRAG=" + eintrag.Calvevik.PadLeft(8, ' ').Substring(0, 8) + "&WAUFTRAG.POSITION=" + eintrag.Calvevik.PadRight(8+3, ' ').Substring(8, 3));
                     // Only the 8-character order part is used here, padded with leading spaces
                     // when the value is shorter.
                     CalvevikLink = ("http://planserver.example/CalveVikProd6/sales/auftragRec.aspx?AUFTRAG.AUFTRAG=" + eintrag.Calvevik.PadLeft(8, ' ').Substring(0, 8));

@@ -378,10 +378,11 @@ namespace MidaFen
             {
                 this.oleDbConnection_Plantafel_MK.Open();
 
-                this.oleDbCommand_selectTagesbedarfStatus.Parameters["datum"].Value = date;
-                this.oleDbCommand_selectTagesbedarfStatus.Parameters["IDKapazitaet"].Value = IDKapazitaet;
-                this.oleDbCommand_selectTagesbedarfStatus.Parameters["mandant"].Value = this.Plantafel.Mandant;
-                result = (decimal)this.oleDbCommand_selectTagesbedarfStatus.ExecuteScalar();
+                OleDbCommand command = new OleDbCommand("SELECT        ISNULL(SUM(wert), 0) AS Expr1\r\nFROM            KapazitaetEintrag\r\nWHERE        (IDKapazitaet = ?) AND (datum = ?) AND (mandant = ?)", this.oleDbConnection_Plantafel_MK);
+                command.Parameters.AddWithValue("IDKapazitaet", IDKapazitaet);
+                command.Parameters.AddWithValue("datum", date);
+                command.Parameters.AddWithValue("mandant", this.Plantafel.Mandant);
+                result = (decimal)command.ExecuteScalar();
             }
             catch (System.Exception ex)
             {
@@ -678,7 +679,7 @@ namespace MidaFen
             {
                 this.oleDbConnection_Plantafel_CalveVik.Open();
 
-                bauftrag = bauftrag.PadLeft(11, ' ');
+                bauftrag = bauftrag.PadRight(11, ' ');
 
                 this.oleDbCommand_SelectPlanwertZuBauftragMaschinengruppe.Parameters["BAUFTRAG"].Value = bauftrag.Substring(0, 8);
                 if (int.TryParse(bauftrag.Substring(8, 3), out inttmp))

@@ -44,9 +44,11 @@ namespace MidaFen.Tests
             DateTime bis = DateTime.Now.AddSeconds(60);
             while (DateTime.Now < bis)
             {
-                foreach (string datei in System.IO.Directory.GetFiles(ordner, "*.pdf"))
-                    if (System.IO.File.GetLastWriteTime(datei) > ab && Ausfuehren("pdftotext", "-raw " + datei + " -").Contains(text))
-                        return datei;
+                // cups-pdf makes the folder with its first file.
+                if (System.IO.Directory.Exists(ordner))
+                    foreach (string datei in System.IO.Directory.GetFiles(ordner, "*.pdf"))
+                        if (System.IO.File.GetLastWriteTime(datei) > ab && Ausfuehren("pdftotext", "-raw " + datei + " -").Contains(text))
+                            return datei;
                 System.Threading.Thread.Sleep(1000);
             }
             throw new Exception("keine PDF mit " + text + " in " + ordner);

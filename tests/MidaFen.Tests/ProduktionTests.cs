@@ -133,6 +133,31 @@ namespace MidaFen.Tests
         }
 
         [Fact]
+        public void NeueresFormatSchreibtKommentarUndProfilabhebungDerFormteile()
+        {
+            Testdaten.Firma(93001, "Testfirma Produktion");
+            Testdaten.Auftrag(93004, 93001, 0, "8304", "Staukasten");
+            Position(93004, 1, "1", 1, 800, 900, 0, "P20", "0,8");    // 845 × 945 "ueber P20"
+            Position(93004, 2, "2", 1, 400, 200, 20, "P20", "0,8");   // Profilabhebung 30 mm, länger als l = 20
+            hf = Hauptfenster();
+            string import = Path.Combine(Arbeitsordner, "..", "daten", "Lockformer", "F93004-CZ.import");
+            File.Delete(import);
+
+            Exception signatur = null;
+            ProduktionOeffnen(93001, 93004, p =>
+            {
+                Feld<RadioButton>(p, "radio_formstuecke").Checked = true;
+                // Die Signatur scheitert am geschwärzten Schlüssel (README); die Datei steht da schon.
+                try { Feld<Button>(p, "button_Ausführen").PerformClick(); }
+                catch (System.Security.Cryptography.CryptographicException ex) { signatur = ex; }
+            });
+            Assert.NotNull(signatur);
+            string text = File.ReadAllText(import);
+            Assert.Contains("COMM=ueber P20;", text);
+            Assert.Contains("S1=30;", text);
+        }
+
+        [Fact]
         public void OhnePassendePositionenBleibtKeineDateiUndKeinEintrag()
         {
             Testdaten.Firma(93001, "Testfirma Produktion");

@@ -17,7 +17,7 @@ namespace MidaFen.Tests
         public void Dispose()
         {
             if (hf != null) UI(() => hf.Close());
-            foreach (int id in new[] { 91931, 91932, 91933, 91934, 91935 })
+            foreach (int id in new[] { 91931, 91932, 91933, 91934, 91935, 91936 })
             {
                 Sql("ZenlaTo", "DELETE FROM KonzeptBasis WHERE IDFirma = @p0", id);
                 Sql("ZenlaTo", "DELETE FROM Rechnungskonzept WHERE IDAuftrag = @p0", id);
@@ -101,6 +101,26 @@ namespace MidaFen.Tests
             Assert.Equal(new[] { "37,50", "12,00", "37,50", "12,00", "49,50" }, summen);
             Assert.Equal(new[] { "33,75", "33,75", "45,75" }, rabattSummen);
             Assert.Equal("10", Wert("ZenlaTo", "SELECT RL1 FROM Projekt WHERE ID = 91931"));
+        }
+
+        [Fact]
+        public void SpiroAnsichtZaehltDasRohr5112NurBeiDenRohrlaengen()
+        {
+            Auftrag(91936);
+            Artikel(91936, 3, 200, 0, 3000, 2);
+            Sql("ZenlaTo", "UPDATE Artikel SET artikelNr = '5112', typ = '0', einheit = 'Lfm', lfmRohr = 6 WHERE IDAuftrag = 91936 AND zaehler = 3");
+            hf = Hauptfenster();
+
+            string[] nummern = null;
+            Bediene("Rechnungskonzept", f =>
+            {
+                Feld<CheckBox>(f, "check_SpiroInklForm_Stk").Checked = true;
+                Feld<Button>(f, "button_berechnen").PerformClick();
+                nummern = Zeilen(f).Select(r => r.txt_artikelNr.Text.Trim()).ToArray();
+            });
+            OeffneRechnungskonzept("F-91936", "A-91936");
+
+            Assert.Single(nummern, "5112");
         }
 
         [Fact]

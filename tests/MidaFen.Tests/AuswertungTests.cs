@@ -74,6 +74,31 @@ namespace MidaFen.Tests
         }
 
         [Fact]
+        public void StueckartikelMitKurzerBezeichnungWirdGezaehlt()
+        {
+            Testdaten.Firma(93001, "Testfirma Auswertung");
+            Testdaten.Auftrag(93001, 93001, 0, "8101", "Im November", angelegt: new DateTime(2026, 11, 10));
+            Sql("ZenlaTo", "INSERT INTO Artikel (IDAuftrag, artikelNr, artikelbezeichnung, zaehler, subzaehler, a, b, a1, b1, e, f, r1, l, anzahl, m2ges, blechstaerke, einheit, typ, material) " +
+                "VALUES (93001, '50', 'Muffe', 1, 0, 200, 0, 0, 0, 0, 0, 0, 0, 4, 0, '0,88', 'Stk', '4', 'verzinkt')");
+            OeffneAuswertung();
+
+            string[] zeilen = UI(() =>
+            {
+                ComboBox firma = Feld<ComboBox>(ausw, "combo_Firma");
+                firma.SelectedItem = firma.Items.Cast<string>().Single(t => t.EndsWith(" - Testfirma Auswertung"));
+                Feld<ComboBox>(ausw, "combo_Mandant").SelectedItem = "ALLE";
+                Feld<CheckBox>(ausw, "check_CalveVik").Checked = true;
+                Feld<DateTimePicker>(ausw, "dateTime_Von").Value = new DateTime(2026, 11, 1);
+                Feld<DateTimePicker>(ausw, "dateTime_Bis").Value = new DateTime(2026, 11, 30);
+                Feld<Button>(ausw, "button_calc").PerformClick();
+                return Feld<ListView>(ausw, "listView_Artikel").Items.Cast<ListViewItem>()
+                    .Select(z => string.Join("|", z.SubItems.Cast<ListViewItem.ListViewSubItem>().Select(s => s.Text))).ToArray();
+            });
+
+            Assert.Contains("50||Muffe  200||4,00|Stk", zeilen);
+        }
+
+        [Fact]
         public void JahresgraphZeigtMonatssummenDerTerminplanung()
         {
             int jahr = DateTime.Now.Year + 1;

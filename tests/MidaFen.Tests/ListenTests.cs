@@ -147,6 +147,7 @@ namespace MidaFen.Tests
         {
             Artikel("10", 1, 500, 300, 1500, "P20");
             Artikel("60", 2, 400, 200, 0, "P30");
+            Artikel("50", 3, 300, 200, 0, "P20");   // Stutzen: auch der angeschweißte zweite Flansch
             string gesamt = null;
             Oeffne("profillisteToolStripMenuItem", "Profilliste", f =>
             {
@@ -158,6 +159,7 @@ namespace MidaFen.Tests
             // je Artikel zwei Flansche, Anzahl 2: vier Rahmen je Profil und Größe
             Assert.Matches(@"4 Stk\. +Gr\.  500 x  300 +Profilrahmen P20", gesamt);
             Assert.Matches(@"4 Stk\. +Gr\.  400 x  200 +Profilrahmen P30", gesamt);
+            Assert.Matches(@"4 Stk\. +Gr\.  300 x  200 +Profilrahmen P20", gesamt);
             Assert.Empty(meldungen);
         }
 

@@ -17,7 +17,7 @@ namespace MidaFen.Tests
         public void Dispose()
         {
             if (hf != null) UI(() => hf.Close());
-            foreach (int id in new[] { 91931, 91932, 91933, 91934, 91935, 91936 })
+            foreach (int id in new[] { 91931, 91932, 91933, 91934, 91935, 91936, 91937 })
             {
                 Sql("ZenlaTo", "DELETE FROM KonzeptBasis WHERE IDFirma = @p0", id);
                 Sql("ZenlaTo", "DELETE FROM Rechnungskonzept WHERE IDAuftrag = @p0", id);
@@ -121,6 +121,27 @@ namespace MidaFen.Tests
             OeffneRechnungskonzept("F-91936", "A-91936");
 
             Assert.Single(nummern, "5112");
+        }
+
+        [Fact]
+        public void LaengenartikelZeigtInDerZeileDieGedruckteMenge()
+        {
+            Auftrag(91937);
+            Artikel(91937, 3, 200, 0, 2000, 2);
+            Sql("ZenlaTo", "UPDATE Artikel SET artikelNr = '140', typ = '0', einheit = 'Lfm' WHERE IDAuftrag = 91937 AND zaehler = 3");
+            hf = Hauptfenster();
+
+            string zeile = null;
+            Bediene("Rechnungskonzept", f =>
+            {
+                Feld<Button>(f, "button_berechnen").PerformClick();
+                RechnungsKonzeptRow r = Zeilen(f).Single(z => z.txt_artikelNr.Text.Trim() == "140");
+                zeile = r.txt_Menge.Text + "|" + r.txt_Einheit.Text.Trim();
+            });
+            OeffneRechnungskonzept("F-91937", "A-91937");
+
+            // gedruckt: 2,00 m × 3,00 m² = 6,00 Lfm
+            Assert.Equal("6,00|Lfm", zeile);
         }
 
         [Fact]

@@ -17,7 +17,7 @@ namespace MidaFen.Tests
         public void Dispose()
         {
             if (hf != null) UI(() => hf.Close());
-            foreach (int id in new[] { 91931, 91932, 91933, 91934, 91935, 91936, 91937 })
+            foreach (int id in new[] { 91931, 91932, 91933, 91934, 91935, 91936, 91937, 91938 })
             {
                 Sql("ZenlaTo", "DELETE FROM KonzeptBasis WHERE IDFirma = @p0", id);
                 Sql("ZenlaTo", "DELETE FROM Rechnungskonzept WHERE IDAuftrag = @p0", id);
@@ -142,6 +142,24 @@ namespace MidaFen.Tests
 
             // gedruckt: 2,00 m × 3,00 m² = 6,00 Lfm
             Assert.Equal("6,00|Lfm", zeile);
+        }
+
+        [Fact]
+        public void PreisbasisBehaeltDieAenderungDerZeileBeimSchliessen()
+        {
+            Auftrag(91938);
+            Sql("ZenlaTo", "INSERT INTO KonzeptBasis (IDProjekt, IDFirma, artikelnr, bezeichnung, lohnPreis1) VALUES (91938, 91938, '1', 'Kanal', 10)");
+            hf = Hauptfenster();
+
+            Bediene("Rechnungskonzept", f =>
+            {
+                Bediene("LVBasisAnsicht", lv => Feld<DataGridView>(lv, "dataGridView_LVBasis").Rows[0].Cells["lohnPreis1"].Value = 12.5m);
+                // der Knopf ist nur für drei Benutzerkonten sichtbar
+                Aufruf(f, "button_LVBasis_Click", null, EventArgs.Empty);
+            });
+            OeffneRechnungskonzept("F-91938", "A-91938");
+
+            Assert.Equal(12.5m, Wert("ZenlaTo", "SELECT lohnPreis1 FROM KonzeptBasis WHERE IDProjekt = 91938"));
         }
 
         [Fact]

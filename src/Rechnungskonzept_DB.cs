@@ -337,19 +337,19 @@ namespace MidaFen {
                 // would throw on empty text, and non-numeric text in the quantity or any of these
                 // fields still throws and ends up in the message box.
                 if (poszu.txt_lohn1.Text == "")
-                    this.oleDbCommand_InsertAggregierteRow.Parameters["lohn1"].Value = null;
+                    this.oleDbCommand_InsertAggregierteRow.Parameters["lohn1"].Value = DBNull.Value;
                 else
                     this.oleDbCommand_InsertAggregierteRow.Parameters["lohn1"].Value = decimal.Parse(poszu.txt_lohn1.Text);
                 if (poszu.txt_lohn2.Text == "")
-                    this.oleDbCommand_InsertAggregierteRow.Parameters["lohn2"].Value = null;
+                    this.oleDbCommand_InsertAggregierteRow.Parameters["lohn2"].Value = DBNull.Value;
                 else
                     this.oleDbCommand_InsertAggregierteRow.Parameters["lohn2"].Value = decimal.Parse(poszu.txt_lohn2.Text);
                 if (poszu.txt_sonstiges1.Text == "")
-                    this.oleDbCommand_InsertAggregierteRow.Parameters["sonstiges1"].Value = null;
+                    this.oleDbCommand_InsertAggregierteRow.Parameters["sonstiges1"].Value = DBNull.Value;
                 else
                     this.oleDbCommand_InsertAggregierteRow.Parameters["sonstiges1"].Value = decimal.Parse(poszu.txt_sonstiges1.Text);
                 if (poszu.txt_sonstiges2.Text == "")
-                    this.oleDbCommand_InsertAggregierteRow.Parameters["sonstiges2"].Value = null;
+                    this.oleDbCommand_InsertAggregierteRow.Parameters["sonstiges2"].Value = DBNull.Value;
                 else
                     this.oleDbCommand_InsertAggregierteRow.Parameters["sonstiges2"].Value = decimal.Parse(poszu.txt_sonstiges2.Text);
                 this.oleDbCommand_InsertAggregierteRow.Parameters["basislohn"].Value = poszu.txt_basislohn.Text;
@@ -428,19 +428,19 @@ namespace MidaFen {
                         this.oleDbCommand_InsertAggregierteRow.Parameters["menge"].Value = decimal.Parse(r.txt_Menge.Text);
                         this.oleDbCommand_InsertAggregierteRow.Parameters["einheit"].Value = r.txt_Einheit.Text;
                         if (r.txt_lohn1.Text == "")
-                            this.oleDbCommand_InsertAggregierteRow.Parameters["lohn1"].Value = null;
+                            this.oleDbCommand_InsertAggregierteRow.Parameters["lohn1"].Value = DBNull.Value;
                         else
                             this.oleDbCommand_InsertAggregierteRow.Parameters["lohn1"].Value = decimal.Parse(r.txt_lohn1.Text);
                         if (r.txt_lohn2.Text == "")
-                            this.oleDbCommand_InsertAggregierteRow.Parameters["lohn2"].Value = null;
+                            this.oleDbCommand_InsertAggregierteRow.Parameters["lohn2"].Value = DBNull.Value;
                         else
                             this.oleDbCommand_InsertAggregierteRow.Parameters["lohn2"].Value = decimal.Parse(r.txt_lohn2.Text);
                         if (r.txt_sonstiges1.Text == "")
-                            this.oleDbCommand_InsertAggregierteRow.Parameters["sonstiges1"].Value = null;
+                            this.oleDbCommand_InsertAggregierteRow.Parameters["sonstiges1"].Value = DBNull.Value;
                         else
                             this.oleDbCommand_InsertAggregierteRow.Parameters["sonstiges1"].Value = decimal.Parse(r.txt_sonstiges1.Text);
                         if (r.txt_sonstiges2.Text == "")
-                            this.oleDbCommand_InsertAggregierteRow.Parameters["sonstiges2"].Value = null;
+                            this.oleDbCommand_InsertAggregierteRow.Parameters["sonstiges2"].Value = DBNull.Value;
                         else
                             this.oleDbCommand_InsertAggregierteRow.Parameters["sonstiges2"].Value = decimal.Parse(r.txt_sonstiges2.Text);
                         this.oleDbCommand_InsertAggregierteRow.Parameters["basislohn"].Value = r.txt_basislohn.Text;

@@ -157,7 +157,7 @@ CREATE TABLE IF NOT EXISTS RECHNUNG (
   FIRMA VARCHAR(15),
   STATUS INT
 );
--- the fields the invoice transfer (Rechnungskonzept.4.cs) sends in its head
+-- the fields the invoice transfer (Rechnungskonzept.RechnungUndEingaben.cs) sends in its head
 ALTER TABLE RECHNUNG
   ADD COLUMN IF NOT EXISTS ADRESSE VARCHAR(255),
   ADD COLUMN IF NOT EXISTS LA_PROFITCENTER VARCHAR(255),

@@ -1,6 +1,6 @@
 // Part of the ERP web-service stand-in (see Program.cs): the ERP's work for an imported invoice or
 // order. Creates the invoice (table RECHNUNG) and its positions (RECHNUNGPOS) from the request XML
-// that Rechnungskonzept.4.cs builds, or appends the positions to the open invoice named in
+// that Rechnungskonzept.RechnungUndEingaben.cs builds, or appends the positions to the open invoice named in
 // <RECHNUNG>, and returns the receipt with the invoice number at characters 41-48. An order
 // (table="auftrag", from the main window's "Export nach CalveVik" and "Auftrag disponieren") goes
 // the same way into AUFTRAG and AUFTRAGPOS; its receipt names the number in <AUFTRAG>.

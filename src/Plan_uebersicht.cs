@@ -487,7 +487,7 @@ namespace MidaFen
 	        set { plan = value; }
 	    }
 
-	    public s Sql
+	    public Plantafel_DB Sql
 	    {
 	        get { return plan.Sql; }
 	    }

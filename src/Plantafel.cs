@@ -10,7 +10,7 @@ namespace MidaFen
     /// </summary>
     public class Plantafel : Form
     {
-        private s sql;
+        private Plantafel_DB sql;
 
         public string Mandant
         {
@@ -37,7 +37,7 @@ namespace MidaFen
             
             // The connection strings are taken from the main window so both use the same
             // databases. All of this is set before Plan_uebersicht is built with this board.
-            this.Sql = new s(this);
+            this.Sql = new Plantafel_DB(this);
 
             this.Sql.oleDbConnection_Plantafel_MK.ConnectionString = this.Hf.Sql.oleDbConnection_Hauptfenster_MK.ConnectionString;
             this.Sql.oleDbConnection_Plantafel_CalveVik.ConnectionString = this.Hf.Sql.oleDbConnection_Hauptfenster_CalveVik.ConnectionString;
@@ -58,7 +58,7 @@ namespace MidaFen
             set { hf = value; }
         }
 
-        public s Sql
+        public Plantafel_DB Sql
         {
             get { return sql; }
             set { sql = value; }

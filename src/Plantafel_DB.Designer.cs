@@ -3,7 +3,7 @@ namespace MidaFen
     using System.ComponentModel;
     using System.Data.OleDb;
 
-    public class s : System.ComponentModel.Component
+    public class Plantafel_DB : System.ComponentModel.Component
     {
         public Plantafel Plantafel { get; set; }
 
@@ -55,13 +55,13 @@ namespace MidaFen
 
         private IContainer components = null;
 
-        public s(Plantafel plan)
+        public Plantafel_DB(Plantafel plan)
         {
             this.InitializeComponent();
             this.Plantafel = plan;
         }
 
-        public s(IContainer container)
+        public Plantafel_DB(IContainer container)
         {
             container.Add(this);
             this.InitializeComponent();
@@ -1255,7 +1255,7 @@ namespace MidaFen
 
         private void InitializeComponent()
         {
-            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(s));
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Plantafel_DB));
             this.oleDbConnection_Plantafel_MK = new System.Data.OleDb.OleDbConnection();
             this.oleDbCommand_InsertPlanEintrag = new System.Data.OleDb.OleDbCommand();
             this.oleDbCommand_getNextPlanEintragID = new System.Data.OleDb.OleDbCommand();

@@ -625,7 +625,7 @@ namespace MidaFen
                 rd = oleDbCommand_SelectProjektZuProjektNr.ExecuteReader();
                 if (rd.Read())
                 {
-                    p = new Projekt(int.Parse(rd["ID"].ToString().ToString().Trim()),
+                    p = new Projekt(int.Parse(rd["ID"].ToString().Trim()),
                         ProjektNr,
                         int.Parse(rd["IDFirma"].ToString().Trim()),
                         rd["bezeichnung"].ToString().Trim(),

@@ -37,15 +37,15 @@ namespace MidaFen
 					// projects than the query returns.
 					if (myOleDbDataReader["ID"].ToString() != "0")
 						liste_projekte.Add(new Projekt(int.Parse(myOleDbDataReader["ID"].ToString()),		//id
-							(string)myOleDbDataReader["projektnummer"].ToString(),         //projektnummer
+							myOleDbDataReader["projektnummer"].ToString(),         //projektnummer
 							int.Parse(myOleDbDataReader["IDFirma"].ToString()),	            //IDFirma
-							(string)myOleDbDataReader["bezeichnung"].ToString(),           //bezeichnung
-                             (string)myOleDbDataReader["anschrift"].ToString(),           //anschrift
-                             (string)myOleDbDataReader["fertigdatum"].ToString(),           //fertigdatum
-                             (string)myOleDbDataReader["profitcenter"].ToString(),         //profitcenter
-                             (string)myOleDbDataReader["status"].ToString(),         //status
+							myOleDbDataReader["bezeichnung"].ToString(),           //bezeichnung
+                             myOleDbDataReader["anschrift"].ToString(),           //anschrift
+                             myOleDbDataReader["fertigdatum"].ToString(),           //fertigdatum
+                             myOleDbDataReader["profitcenter"].ToString(),         //profitcenter
+                             myOleDbDataReader["status"].ToString(),         //status
                             DateTime.Parse(myOleDbDataReader["anlegdatum"].ToString()),
-							(string)"Kunde"));
+							"Kunde"));
 				}
 
 				myOleDbDataReader.Close();

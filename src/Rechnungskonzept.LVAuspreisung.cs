@@ -547,11 +547,11 @@ namespace MidaFen
                     decimal Rl_2;
                     // Each discount is a percentage p turned into the factor (100-p)/100. An empty
                     // field or "0" means the factor is 1.
-                    if (rowRK.txt_mrlohn.Text.Trim() == "0" || rowRK.txt_mrlohn.Text.Trim() == "") MR_Lohn = (decimal)1;
+                    if (rowRK.txt_mrlohn.Text.Trim() == "0" || rowRK.txt_mrlohn.Text.Trim() == "") MR_Lohn = 1;
                     else MR_Lohn = ((100 - decimal.Parse(rowRK.txt_mrlohn.Text.Trim())) / 100);
-                    if (rowRK.txt_rl1.Text.Trim() == "0" || rowRK.txt_rl1.Text.Trim() == "") RL_1 = (decimal)1;
+                    if (rowRK.txt_rl1.Text.Trim() == "0" || rowRK.txt_rl1.Text.Trim() == "") RL_1 = 1;
                     else RL_1 = ((100 - decimal.Parse(rowRK.txt_rl1.Text.Trim())) / 100);
-                    if (rowRK.txt_rl2.Text.Trim() == "0" || rowRK.txt_rl2.Text.Trim() == "") Rl_2 = (decimal)1;
+                    if (rowRK.txt_rl2.Text.Trim() == "0" || rowRK.txt_rl2.Text.Trim() == "") Rl_2 = 1;
                     else Rl_2 = ((100 - decimal.Parse(rowRK.txt_rl2.Text.Trim())) / 100);
 
                     rowRK.txt_lohn2.TextChanged -= new System.EventHandler(rowRK.txt_lohn2_TextChanged);
@@ -579,11 +579,11 @@ namespace MidaFen
                     decimal MR_Sonstiges;
                     decimal RL_1;
                     decimal Rl_2;
-                    if (rowRK.txt_mrsonst.Text.Trim() == "0" || rowRK.txt_mrsonst.Text.Trim() == "") MR_Sonstiges = (decimal)1;
+                    if (rowRK.txt_mrsonst.Text.Trim() == "0" || rowRK.txt_mrsonst.Text.Trim() == "") MR_Sonstiges = 1;
                     else MR_Sonstiges = ((100 - decimal.Parse(rowRK.txt_mrsonst.Text.Trim())) / 100);
-                    if (rowRK.txt_rs1.Text.Trim() == "0" || rowRK.txt_rs1.Text.Trim() == "") RL_1 = (decimal)1;
+                    if (rowRK.txt_rs1.Text.Trim() == "0" || rowRK.txt_rs1.Text.Trim() == "") RL_1 = 1;
                     else RL_1 = ((100 - decimal.Parse(rowRK.txt_rs1.Text.Trim())) / 100);
-                    if (rowRK.txt_rs2.Text.Trim() == "0" || rowRK.txt_rs2.Text.Trim() == "") Rl_2 = (decimal)1;
+                    if (rowRK.txt_rs2.Text.Trim() == "0" || rowRK.txt_rs2.Text.Trim() == "") Rl_2 = 1;
                     else Rl_2 = ((100 - decimal.Parse(rowRK.txt_rs2.Text.Trim())) / 100);
 
                     rowRK.txt_sonstiges2.TextChanged -= new System.EventHandler(rowRK.txt_sonstiges2_TextChanged);

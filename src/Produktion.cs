@@ -217,7 +217,7 @@ namespace MidaFen
             int flanschenabzug, bloechleAussenbereich, bereich, changesizebigger;
             int lkOffsetAuslesunge, differenceindex, lkOffsetCellSaver;
             int i, j, nummeroffset;
-            bool bbb;
+            bool ohneAGL;
             string artikelSQL, istwertSQL;
             Artikel artikel;
             int offsetDummy;
@@ -749,23 +749,23 @@ namespace MidaFen
 
                                         // bereich is the perimeter limit for the single-part
                                         // fitting: 2030 with an AGL-20 flange, 2530 with AGL-30,
-                                        // otherwise 1400. bbb marks the case without AGL, which
+                                        // otherwise 1400. ohneAGL marks the case without AGL, which
                                         // makes the first two groups of each test below always
                                         // true.
                                         if (artikel.Flanscha1b1 == "AGL-20" || artikel.Flanscha2b2 == "AGL-20")
                                         {
                                             bereich = 2030;
-                                            bbb = false;
+                                            ohneAGL = false;
                                         }
                                         else if (artikel.Flanscha1b1 == "AGL-30" || artikel.Flanscha2b2 == "AGL-30")
                                         {
                                             bereich = 2530;
-                                            bbb = false;
+                                            ohneAGL = false;
                                         }
                                         else
                                         {
                                             bereich = 1400;
-                                            bbb = true;
+                                            ohneAGL = true;
                                         }
 
                                         // changesizebigger is the extra length both flanges need
@@ -782,9 +782,9 @@ namespace MidaFen
                                         // sides ≥ 200. Example: AGL-20 on both ends, 400 × 500, L
                                         // = 1200. The perimeter is 1800 ≤ 2030 and 1200 ≤ 1359, so
                                         // 107-m.
-                                        if (((artikel.A + artikel.B) * 2 > bereich || artikel.L > (1477 - changesizebigger) || artikel.A < 250 || artikel.B < 250 || bbb)
-                                            && ((artikel.A + artikel.B) * 2 > 1438 || artikel.L > 1600 || artikel.A < 250 || artikel.B < 250 || bbb))
-                                            passt107 = (artikel.A + artikel.B) * 2 <= bereich && artikel.L <= (2970 - changesizebigger) && artikel.A >= 200 && artikel.B >= 200 && bbb;
+                                        if (((artikel.A + artikel.B) * 2 > bereich || artikel.L > (1477 - changesizebigger) || artikel.A < 250 || artikel.B < 250 || ohneAGL)
+                                            && ((artikel.A + artikel.B) * 2 > 1438 || artikel.L > 1600 || artikel.A < 250 || artikel.B < 250 || ohneAGL))
+                                            passt107 = (artikel.A + artikel.B) * 2 <= bereich && artikel.L <= (2970 - changesizebigger) && artikel.A >= 200 && artikel.B >= 200 && ohneAGL;
                                         else
                                             passt107 = true;
 
@@ -818,9 +818,9 @@ namespace MidaFen
                                             // or when the perimeter is at most 2876 and L ≤ 2977 −
                                             // changesizebigger. Without AGL the last line alone
                                             // decides. 108-m shortens D by 1 mm and 110-m by 2 mm.
-                                            if (((artikel.A + artikel.B) * 2 > (bereich * 2) || artikel.L > (1477 - changesizebigger) || bbb)
-                                                && ((artikel.A + artikel.B) * 2 > 2876 || artikel.L > (2977 - changesizebigger) || bbb))
-                                                passt108 = (artikel.A + artikel.B) * 2 <= (bereich * 2) && artikel.L <= (2970 - changesizebigger) && bbb;
+                                            if (((artikel.A + artikel.B) * 2 > (bereich * 2) || artikel.L > (1477 - changesizebigger) || ohneAGL)
+                                                && ((artikel.A + artikel.B) * 2 > 2876 || artikel.L > (2977 - changesizebigger) || ohneAGL))
+                                                passt108 = (artikel.A + artikel.B) * 2 <= (bereich * 2) && artikel.L <= (2970 - changesizebigger) && ohneAGL;
                                             else
                                                 passt108 = true;
 

@@ -48,8 +48,8 @@ namespace MidaFen
 				// planeintrag.ID as its parent reference.
 				PlanEintrag planeintrag;
 				planeintrag = new PlanEintrag();
-				decimal lol;
-				lol = 0;
+				decimal stunden;
+				stunden = 0;
 				
 				// The outer check has already required both fields, so this branch always runs at
 				// this point.
@@ -76,7 +76,7 @@ namespace MidaFen
 				// parses as a decimal. The hours of an unticked machine are ignored even if they
 				// were filled in.
 				if (check_LaserAktiv.Checked) {
-					if (decimal.TryParse(txt_Laser.Text, out lol) && (txt_Laser.Text != "" || txt_Laser.Text != "0,00")) {
+					if (decimal.TryParse(txt_Laser.Text, out stunden) && (txt_Laser.Text != "" || txt_Laser.Text != "0,00")) {
 						kapazitaeteintrag = new KapazitaetEintrag();
 						kapazitaeteintrag.ID = Sql.getNextKapazitaetEintragID();
 						// The capacity IDs are 1 Laser, 2 Stanze, 3 Kanten, 4 Fertigung and 5
@@ -97,7 +97,7 @@ namespace MidaFen
 					}
 				}
 				if (check_StanzeAktiv.Checked) {
-					if (decimal.TryParse(txt_Stanze.Text, out lol) && (txt_Stanze.Text != "" || txt_Stanze.Text != "0,00")) {
+					if (decimal.TryParse(txt_Stanze.Text, out stunden) && (txt_Stanze.Text != "" || txt_Stanze.Text != "0,00")) {
 						kapazitaeteintrag = new KapazitaetEintrag();
 						kapazitaeteintrag.ID = Sql.getNextKapazitaetEintragID();
 						kapazitaeteintrag.IDKapazitaet = 2;
@@ -110,7 +110,7 @@ namespace MidaFen
 					}
 				}
 				if (check_KantenAktiv.Checked) {
-					if (decimal.TryParse(txt_Kanten.Text, out lol) && (txt_Kanten.Text != "" || txt_Kanten.Text != "0,00")) {
+					if (decimal.TryParse(txt_Kanten.Text, out stunden) && (txt_Kanten.Text != "" || txt_Kanten.Text != "0,00")) {
 						kapazitaeteintrag = new KapazitaetEintrag();
 						kapazitaeteintrag.ID = Sql.getNextKapazitaetEintragID();
 						kapazitaeteintrag.IDKapazitaet = 3;
@@ -123,7 +123,7 @@ namespace MidaFen
 					}
 				}
 				if (check_FertigungAktiv.Checked) {
-					if (decimal.TryParse(txt_Fertigung.Text, out lol) && (txt_Fertigung.Text != "" || txt_Fertigung.Text != "0,00")) {
+					if (decimal.TryParse(txt_Fertigung.Text, out stunden) && (txt_Fertigung.Text != "" || txt_Fertigung.Text != "0,00")) {
 						kapazitaeteintrag = new KapazitaetEintrag();
 						kapazitaeteintrag.ID = Sql.getNextKapazitaetEintragID();
 						kapazitaeteintrag.IDKapazitaet = 4;
@@ -136,7 +136,7 @@ namespace MidaFen
 					}
 				}
 				if (check_SonstigesAktiv.Checked) {
-					if (decimal.TryParse(txt_sonstiges.Text, out lol) && (txt_sonstiges.Text != "" || txt_sonstiges.Text != "0,00")) {
+					if (decimal.TryParse(txt_sonstiges.Text, out stunden) && (txt_sonstiges.Text != "" || txt_sonstiges.Text != "0,00")) {
 						kapazitaeteintrag = new KapazitaetEintrag();
 						kapazitaeteintrag.ID = Sql.getNextKapazitaetEintragID();
 						kapazitaeteintrag.IDKapazitaet = 5;
@@ -202,9 +202,9 @@ namespace MidaFen
 		/// </summary>
 		void txt_Laser_TextChanged(object sender, System.EventArgs e)
 		{
-			decimal lol;
-			lol = 0;
-			if (decimal.TryParse(txt_Laser.Text, out lol) && (txt_Laser.Text != "")) {
+			decimal stunden;
+			stunden = 0;
+			if (decimal.TryParse(txt_Laser.Text, out stunden) && (txt_Laser.Text != "")) {
 			} else {
 				txt_Laser.Focus();
 				txt_Laser.Text = "";
@@ -219,9 +219,9 @@ namespace MidaFen
 		/// </summary>
 		void txt_Laser_Leave(object sender, System.EventArgs e)
 		{
-			decimal lol;
-			lol = 0;
-			if (decimal.TryParse(txt_Laser.Text, out lol)) {
+			decimal stunden;
+			stunden = 0;
+			if (decimal.TryParse(txt_Laser.Text, out stunden)) {
 				// The TextChanged handler is detached while the text is rewritten, so the
 				// formatting step does not run the validation again. It is then reattached with a
 				// new delegate, which removes and adds the same method.
@@ -235,9 +235,9 @@ namespace MidaFen
 		/// </summary>
 		void txt_Stanze_TextChanged(object sender, System.EventArgs e)
 		{
-			decimal lol;
-			lol = 0;
-			if (decimal.TryParse(txt_Stanze.Text, out lol) && (txt_Stanze.Text != "")) {
+			decimal stunden;
+			stunden = 0;
+			if (decimal.TryParse(txt_Stanze.Text, out stunden) && (txt_Stanze.Text != "")) {
 			} else {
 				txt_Stanze.Focus();
 				txt_Stanze.Text = "";
@@ -250,9 +250,9 @@ namespace MidaFen
 		/// </summary>
 		void txt_Stanze_Leave(object sender, System.EventArgs e)
 		{
-			decimal lol;
-			lol = 0;
-			if (decimal.TryParse(txt_Stanze.Text, out lol)) {
+			decimal stunden;
+			stunden = 0;
+			if (decimal.TryParse(txt_Stanze.Text, out stunden)) {
 				txt_Stanze.TextChanged -= new System.EventHandler(this.txt_Stanze_TextChanged);
 				txt_Stanze.Text = decimal.Parse(txt_Stanze.Text).ToString("0.00");
 				txt_Stanze.TextChanged += new System.EventHandler(this.txt_Stanze_TextChanged);
@@ -263,9 +263,9 @@ namespace MidaFen
 		/// </summary>
 		void txt_Kanten_TextChanged(object sender, System.EventArgs e)
 		{
-			decimal lol;
-			lol = 0;
-			if (decimal.TryParse(txt_Kanten.Text, out lol) && (txt_Kanten.Text != "")) {
+			decimal stunden;
+			stunden = 0;
+			if (decimal.TryParse(txt_Kanten.Text, out stunden) && (txt_Kanten.Text != "")) {
 			} else {
 				txt_Kanten.Focus();
 				txt_Kanten.Text = "";
@@ -278,9 +278,9 @@ namespace MidaFen
 		/// </summary>
 		void txt_Kanten_Leave(object sender, System.EventArgs e)
 		{
-			decimal lol;
-			lol = 0;
-			if (decimal.TryParse(txt_Kanten.Text, out lol)) {
+			decimal stunden;
+			stunden = 0;
+			if (decimal.TryParse(txt_Kanten.Text, out stunden)) {
 				txt_Kanten.TextChanged -= new System.EventHandler(this.txt_Kanten_TextChanged);
 				txt_Kanten.Text = decimal.Parse(txt_Kanten.Text).ToString("0.00");
 				txt_Kanten.TextChanged += new System.EventHandler(this.txt_Kanten_TextChanged);
@@ -291,9 +291,9 @@ namespace MidaFen
 		/// </summary>
 		void txt_Fertigung_TextChanged(object sender, System.EventArgs e)
 		{
-			decimal lol;
-			lol = 0;
-			if (decimal.TryParse(txt_Fertigung.Text, out lol) && (txt_Fertigung.Text != "")) {
+			decimal stunden;
+			stunden = 0;
+			if (decimal.TryParse(txt_Fertigung.Text, out stunden) && (txt_Fertigung.Text != "")) {
 			} else {
 				txt_Fertigung.Focus();
 				txt_Fertigung.Text = "";
@@ -305,9 +305,9 @@ namespace MidaFen
 		/// </summary>
 		void txt_Fertigung_Leave(object sender, System.EventArgs e)
 		{
-			decimal lol;
-			lol = 0;
-			if (decimal.TryParse(txt_Fertigung.Text, out lol)) {
+			decimal stunden;
+			stunden = 0;
+			if (decimal.TryParse(txt_Fertigung.Text, out stunden)) {
 				txt_Fertigung.TextChanged -= new System.EventHandler(this.txt_Fertigung_TextChanged);
 				txt_Fertigung.Text = decimal.Parse(txt_Fertigung.Text).ToString("0.00");
 				txt_Fertigung.TextChanged += new System.EventHandler(this.txt_Fertigung_TextChanged);
@@ -318,9 +318,9 @@ namespace MidaFen
 		/// </summary>
 		void txt_sonstiges_TextChanged(object sender, System.EventArgs e)
 		{
-			decimal lol;
-			lol = 0;
-			if (decimal.TryParse(txt_sonstiges.Text, out lol) && (txt_sonstiges.Text != "")) {
+			decimal stunden;
+			stunden = 0;
+			if (decimal.TryParse(txt_sonstiges.Text, out stunden) && (txt_sonstiges.Text != "")) {
 			} else {
 				txt_sonstiges.Focus();
 				txt_sonstiges.Text = "";
@@ -332,9 +332,9 @@ namespace MidaFen
 		/// </summary>
 		void txt_sonstiges_Leave(object sender, System.EventArgs e)
 		{
-			decimal lol;
-			lol = 0;
-			if (decimal.TryParse(txt_sonstiges.Text, out lol)) {
+			decimal stunden;
+			stunden = 0;
+			if (decimal.TryParse(txt_sonstiges.Text, out stunden)) {
 				txt_sonstiges.TextChanged -= new System.EventHandler(this.txt_sonstiges_TextChanged);
 				txt_sonstiges.Text = decimal.Parse(txt_sonstiges.Text).ToString("0.00");
 				txt_sonstiges.TextChanged += new System.EventHandler(this.txt_sonstiges_TextChanged);

@@ -250,10 +250,6 @@ namespace MidaFen
                 else
                     meinSR.WriteLine(txt_ZalsaRen.Text + ";" + txt_ZalsaRen_allg.Text); 
 			}
-			catch (Exception ex)
-			{
-				throw;
-			}
 			finally
 			{
 				if (meinSR != null)

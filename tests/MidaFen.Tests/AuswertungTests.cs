@@ -37,18 +37,10 @@ namespace MidaFen.Tests
                 idAuftrag, artikelNr, a, b, anzahl, m2ges);
         }
 
-        [Fact]
-        public void MengenEinesZeitraumsZaehlenNurAuftraegeDarin()
+        /// <summary>Berechnet die Mengen der Testfirma im November 2026; die Zeilen ohne leere Randspalten, Leerzeilen weggelassen.</summary>
+        private string[] NovemberDerTestfirma()
         {
-            Testdaten.Firma(93001, "Testfirma Auswertung");
-            Testdaten.Auftrag(93001, 93001, 0, "8101", "Im November", angelegt: new DateTime(2026, 11, 10, 9, 30, 0));
-            Testdaten.Auftrag(93002, 93001, 0, "8102", "Im September", angelegt: new DateTime(2026, 9, 10));
-            Artikel(93001, "10", 300, 300, 2, 4.80m);
-            Artikel(93001, "2", 200, 200, 3, 1.50m);   // Umfang 800: kein Kanal, sondern Formstück
-            Artikel(93002, "10", 300, 300, 5, 9.00m);
-            OeffneAuswertung();
-
-            string[] zeilen = UI(() =>
+            return UI(() =>
             {
                 ComboBox firma = Feld<ComboBox>(ausw, "combo_Firma");
                 firma.SelectedItem = firma.Items.Cast<string>().Single(t => t.EndsWith(" - Testfirma Auswertung"));
@@ -61,6 +53,20 @@ namespace MidaFen.Tests
                     .Select(z => string.Join("|", z.SubItems.Cast<ListViewItem.ListViewSubItem>().Select(s => s.Text)).Trim('|'))
                     .Where(z => z != "").ToArray();
             });
+        }
+
+        [Fact]
+        public void MengenEinesZeitraumsZaehlenNurAuftraegeDarin()
+        {
+            Testdaten.Firma(93001, "Testfirma Auswertung");
+            Testdaten.Auftrag(93001, 93001, 0, "8101", "Im November", angelegt: new DateTime(2026, 11, 10, 9, 30, 0));
+            Testdaten.Auftrag(93002, 93001, 0, "8102", "Im September", angelegt: new DateTime(2026, 9, 10));
+            Artikel(93001, "10", 300, 300, 2, 4.80m);
+            Artikel(93001, "2", 200, 200, 3, 1.50m);   // Umfang 800: kein Kanal, sondern Formstück
+            Artikel(93002, "10", 300, 300, 5, 9.00m);
+            OeffneAuswertung();
+
+            string[] zeilen = NovemberDerTestfirma();
 
             Assert.Equal(new[]
             {
@@ -82,20 +88,7 @@ namespace MidaFen.Tests
                 "VALUES (93001, '50', 'Muffe', 1, 0, 200, 0, 0, 0, 0, 0, 0, 0, 4, 0, '0,88', 'Stk', '4', 'verzinkt')");
             OeffneAuswertung();
 
-            string[] zeilen = UI(() =>
-            {
-                ComboBox firma = Feld<ComboBox>(ausw, "combo_Firma");
-                firma.SelectedItem = firma.Items.Cast<string>().Single(t => t.EndsWith(" - Testfirma Auswertung"));
-                Feld<ComboBox>(ausw, "combo_Mandant").SelectedItem = "ALLE";
-                Feld<CheckBox>(ausw, "check_CalveVik").Checked = true;
-                Feld<DateTimePicker>(ausw, "dateTime_Von").Value = new DateTime(2026, 11, 1);
-                Feld<DateTimePicker>(ausw, "dateTime_Bis").Value = new DateTime(2026, 11, 30);
-                Feld<Button>(ausw, "button_calc").PerformClick();
-                return Feld<ListView>(ausw, "listView_Artikel").Items.Cast<ListViewItem>()
-                    .Select(z => string.Join("|", z.SubItems.Cast<ListViewItem.ListViewSubItem>().Select(s => s.Text))).ToArray();
-            });
-
-            Assert.Contains("50||Muffe  200||4,00|Stk", zeilen);
+            Assert.Contains("50||Muffe  200||4,00|Stk", NovemberDerTestfirma());
         }
 
         [Fact]

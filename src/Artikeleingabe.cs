@@ -937,15 +937,7 @@ namespace MidaFen
             }
             if (Hf.DatenbankTyp != "SQL" || getFormteilZuBezeichnung(text) != null) return;
 
-            // selectCalveVikArtikelZuSuche erwartet die Suchbedingung als SQL-Text; Hochkommas im
-            // Suchtext werden verdoppelt, damit er ein Literal bleibt
-            string suchtext = "";
-            foreach (string wort in text.Split(new char[] { ' ' }, StringSplitOptions.RemoveEmptyEntries))
-            {
-                if (suchtext != "") suchtext += " AND ";
-                suchtext += "(NAME LIKE '%" + wort.Replace("'", "''") + "%')";
-            }
-            ArrayList treffer = Sql.selectCalveVikArtikelZuSuche("(" + suchtext + ")", Hf.Mandant);
+            ArrayList treffer = Sql.selectCalveVikArtikelZuSuche(text, Hf.Mandant);
             if (treffer.Count == 0) return;
             combo_Bezeichnung.Items.Clear();
             foreach (string name in treffer)

@@ -1159,8 +1159,15 @@ this.oleDbCommand_deleteBasisEintrag.CommandText = "DELETE FROM KonzeptBasis\r\n
 
 				oleDbConnection_Artikeleingabe_CalveVik.Open();
 
-				oleDbCommand_SelectCalveVikArtikel.CommandText="SELECT NAME FROM dbo.ARTIKEL_V WHERE " + suchtext +  " AND AKTIV = 1 AND (VERKAUF = '1') AND (LA_TEILEGRUPPE <> 'L')  AND MANDANT = ? AND (ARTIKEL BETWEEN '000000' AND '999999') AND (ARTIKEL LIKE '______') ORDER BY NAME";
+				// Jedes Wort des Suchtexts muss im Namen stehen; die Wörter gehen als Parameter mit
+				string bedingung = "";
 				oleDbCommand_SelectCalveVikArtikel.Parameters.Clear();
+				foreach (string wort in suchtext.Split(new char[] { ' ' }, StringSplitOptions.RemoveEmptyEntries))
+				{
+					bedingung += (bedingung == "" ? "" : " AND ") + "(NAME LIKE ?)";
+					oleDbCommand_SelectCalveVikArtikel.Parameters.Add("NAME", OleDbType.VarWChar).Value = "%" + wort + "%";
+				}
+				oleDbCommand_SelectCalveVikArtikel.CommandText="SELECT NAME FROM dbo.ARTIKEL_V WHERE (" + bedingung + ") AND AKTIV = 1 AND (VERKAUF = '1') AND (LA_TEILEGRUPPE <> 'L')  AND MANDANT = ? AND (ARTIKEL BETWEEN '000000' AND '999999') AND (ARTIKEL LIKE '______') ORDER BY NAME";
 				oleDbCommand_SelectCalveVikArtikel.Parameters.Add("MANDANT", OleDbType.VarWChar).Value=(mandant == null ? "" : mandant);
 
 				OleDbDataReader dr = this.oleDbCommand_SelectCalveVikArtikel.ExecuteReader();

@@ -102,9 +102,9 @@ namespace MidaFen
                 {
                     int excelRow = 2;
                     int excelArbeitsblassttab = 1;
-                    // The whole mapping table is cleared before the workbook is opened, so an
-                    // import always replaces the table and never merges with it.
-                    Sql.DeleteCalveVikMapping();
+                    // The rows are collected first; the table is only replaced once the whole
+                    // workbook has been read, so a file that fails keeps the old mapping.
+                    System.Collections.Generic.List<ExcelRowCalveVikMapping> neueZeilen = new System.Collections.Generic.List<ExcelRowCalveVikMapping>();
                     // Opens the file read-only without notification. The file is never written.
                     workbook = excel.Workbooks.Open(DateiOeffner.FileName,
                         Type.Missing, true, 5, "",
@@ -147,8 +147,7 @@ namespace MidaFen
                             else myExcelRow.typ = lines.GetValue(1, 9).ToString();
                             // Empty cells become 0 in number fields and "0" in text fields.
                             // Int32.Parse throws on text or on values such as "12.5", which ends
-                            // the import in the catch. Rows inserted before that stay in the
-                            // table.
+                            // the import in the catch before the table is touched.
                             if (lines.GetValue(1, 10) == null) myExcelRow.a = 0;
                             else myExcelRow.a = Int32.Parse(lines.GetValue(1, 10).ToString());
                             if (lines.GetValue(1, 11) == null) myExcelRow.b = 0;
@@ -171,7 +170,7 @@ namespace MidaFen
                             else myExcelRow.l = Int32.Parse(lines.GetValue(1, 19).ToString());
                             if (lines.GetValue(1, 20) == null) myExcelRow.zuschnittnummer = "0";
                             else myExcelRow.zuschnittnummer = lines.GetValue(1, 20).ToString();
-                            Sql.insertIntoCalveVikMapping(myExcelRow);
+                            neueZeilen.Add(myExcelRow);
                             excelRow++;
                             xlrange = (Microsoft.Office.Interop.Excel.Range)worksheet.get_Range("A" + excelRow, "T" + excelRow);
                             lines = (Array)xlrange.Cells.Value2;
@@ -185,6 +184,10 @@ namespace MidaFen
                         xlrange = (Microsoft.Office.Interop.Excel.Range)worksheet.get_Range("A" + excelRow, "T" + excelRow);
                         lines = (Array)xlrange.Cells.Value2;
                     }
+                    // The whole mapping table is replaced, never merged with.
+                    Sql.DeleteCalveVikMapping();
+                    foreach (ExcelRowCalveVikMapping zeile in neueZeilen)
+                        Sql.insertIntoCalveVikMapping(zeile);
                     xlrange = null;
                     worksheet = null;
                     // Closes without saving and quits the Excel instance started by this handler.

@@ -101,7 +101,9 @@ namespace MidaFen
                 {
                     int excelRow = 2;
                     int excelArbeitsblatt = 1;
-                    Sql.DeleteNachkalkMapping();
+                    // The rows are collected first; the catalogue is only replaced once the whole
+                    // workbook has been read, so a file that fails keeps the old catalogue.
+                    System.Collections.Generic.List<ExcelRowNachkalkMapping> neueZeilen = new System.Collections.Generic.List<ExcelRowNachkalkMapping>();
                     // Opens the file read-only without notification. The file is never written.
                     workbook = excel.Workbooks.Open(DateiOeffner.FileName,
                         Type.Missing, true, 5, "",
@@ -124,8 +126,7 @@ namespace MidaFen
                             myExcelRow.mknr = zelleText(lines, 3);
                             myExcelRow.bezeichnung = zelleText(lines, 4);
                             // Int32.Parse and decimal.Parse throw on text that is not a number,
-                            // which ends the import in the catch. Rows inserted before that stay in
-                            // the table.
+                            // which ends the import in the catch before the table is touched.
                             myExcelRow.a = zelleInt(lines, 5);
                             myExcelRow.b = zelleInt(lines, 6);
                             myExcelRow.a1 = zelleInt(lines, 7);
@@ -143,7 +144,7 @@ namespace MidaFen
                             myExcelRow.mandant = zelleText(lines, 19);
                             myExcelRow.dimtext = zelleText(lines, 20);
                             myExcelRow.artikelgruppe = zelleText(lines, 21);
-                            Sql.insertIntoNachkalkMapping(myExcelRow);
+                            neueZeilen.Add(myExcelRow);
                             excelRow++;
                             xlrange = (Microsoft.Office.Interop.Excel.Range)worksheet.get_Range("A" + excelRow, "U" + excelRow);
                             lines = (Array)xlrange.Cells.Value2;
@@ -156,6 +157,9 @@ namespace MidaFen
                         xlrange = (Microsoft.Office.Interop.Excel.Range)worksheet.get_Range("A" + excelRow, "U" + excelRow);
                         lines = (Array)xlrange.Cells.Value2;
                     }
+                    Sql.DeleteNachkalkMapping();
+                    foreach (ExcelRowNachkalkMapping zeile in neueZeilen)
+                        Sql.insertIntoNachkalkMapping(zeile);
                     xlrange = null;
                     worksheet = null;
                     if (workbook != null) workbook.Close(false, null, null);

@@ -195,12 +195,26 @@ namespace MidaFen.Tests
             Zeile(blatt2, 0, "wg");
             Zeile(blatt2, 1, "TW95", "E", "200", "Bogen", 200.0, null, null, null, null, null, null, 90.0, null, null, 30.0, 36.0, "CV-200", "Bogen 90", "WERK-NORD", "DN200", "AG95E");
             using (FileStream s = File.Create(datei)) mappe.Write(s);
+            // ein Blatt, dessen Maß a keine ganze Zahl ist, bricht das Einlesen ab
+            string fehlerhaft = Path.Combine(Arbeitsordner, "katalog-fehler.xls");
+            HSSFWorkbook fehlermappe = new HSSFWorkbook();
+            ISheet fehlerblatt = fehlermappe.CreateSheet("Rohre");
+            Zeile(fehlerblatt, 0, "wg");
+            Zeile(fehlerblatt, 1, "TW96", "R", "100", "Rohr", 200.0);
+            Zeile(fehlerblatt, 2, "TW96", "R", "101", "Rohr", "12,5");
+            using (FileStream s = File.Create(fehlerhaft)) fehlermappe.Write(s);
+            Sql("ZenlaTo", "INSERT INTO Katalog (ID, typ, wg, mknr, mkbezeichnung, kpreis, netto, artikelgruppe, dimtext) VALUES (919009, 'R', 'TW97', '1', 'Rohr', 10, 12, 'TAG97', '')");
             hf = Hauptfenster();
 
             int gezeigt = -1;
+            string nachFehler = null;
             Bediene("Katalog", f =>
             {
                 Feld<TextBox>(f, "txt_warengruppe").Text = "TW95";
+                WaehleDatei(fehlerhaft);
+                BeantworteMeldung(DialogResult.OK);
+                Feld<Button>(f, "button_einlesen").PerformClick();
+                nachFehler = Convert.ToString(Wert("ZenlaTo", "SELECT GROUP_CONCAT(wg) FROM Katalog WHERE wg LIKE 'TW9%'"));
                 WaehleDatei(datei);
                 Feld<Button>(f, "button_einlesen").PerformClick();
                 gezeigt = Feld<DataGridView>(f, "dataGridView_Katalog").Rows.Cast<DataGridViewRow>().Count(r => !r.IsNewRow);
@@ -208,6 +222,8 @@ namespace MidaFen.Tests
             UI(() => Feld<ToolStripMenuItem>(hf, "nachkalkulationToolStripMenuItem").PerformClick());
             PruefeDialog();
 
+            // der alte Katalog bleibt, wenn das Einlesen scheitert
+            Assert.Equal("TW97", nachFehler);
             Assert.Equal(3, gezeigt);
             List<string> zeilen = new List<string>();
             using (var v = Verbindung("ZenlaTo"))

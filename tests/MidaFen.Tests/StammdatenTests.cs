@@ -71,11 +71,24 @@ namespace MidaFen.Tests
             blatt2.CreateRow(0).CreateCell(0).SetCellValue("MK-Nummer");
             Zeile(blatt2, 1, "T25-20", "420020", 500, 500);
             using (FileStream fs = File.Create(datei)) mappe.Write(fs);
+            // ein Blatt, dessen Maß a keine ganze Zahl ist, bricht das Einlesen ab
+            string fehlerhaft = Path.Combine(Arbeitsordner, "mapping-fehler.xls");
+            HSSFWorkbook fehlermappe = new HSSFWorkbook();
+            ISheet fehlerblatt = fehlermappe.CreateSheet("Kanal");
+            fehlerblatt.CreateRow(0).CreateCell(0).SetCellValue("MK-Nummer");
+            Zeile(fehlerblatt, 1, "T25-30", "430030", 300, 200);
+            Zeile(fehlerblatt, 2, "T25-31", "430031", 400, 250);
+            fehlerblatt.GetRow(2).CreateCell(9).SetCellValue("12,5");
+            using (FileStream fs = File.Create(fehlerhaft)) fehlermappe.Write(fs);
 
             hf = Hauptfenster();
             int zeilenImRaster = -1;
+            string nachFehler = null;
             BeantworteDialog("CalveVikEinstellungen", f =>
             {
+                BeantworteDateidialog(fehlerhaft);
+                Feld<Button>(f, "button_einlesen").PerformClick();
+                nachFehler = Convert.ToString(Wert("ZenlaTo", "SELECT GROUP_CONCAT(mknummer) FROM CalveVikMapping"));
                 BeantworteDateidialog(datei);
                 Feld<Button>(f, "button_einlesen").PerformClick();
                 DataGridView raster = Feld<DataGridView>(f, "dataGridView_CalveVikMapping");
@@ -90,6 +103,8 @@ namespace MidaFen.Tests
             });
             UI(() => Feld<ToolStripMenuItem>(hf, "CalveVikToolStripMenuItem").PerformClick());
 
+            // die alte Tabelle bleibt, wenn das Einlesen scheitert
+            Assert.Equal("T25alt", nachFehler);
             Assert.Equal(3, zeilenImRaster);
             Assert.Equal(0L, Wert("ZenlaTo", "SELECT COUNT(*) FROM CalveVikMapping WHERE mknummer = 'T25alt'"));
             Assert.Equal("1 T25-10 410010 300 200 1250 Z T25-10 ÖNORM edelstahl|2 T25-11 410011 400 250 1250 Z T25-11 ÖNORM verzinkt|3 T25-20 420020 500 500 1250 Z T25-20 ÖNORM verzinkt",

@@ -104,6 +104,7 @@ namespace MidaFen
             Rechnung = listView_Rechnungen.SelectedItems[0].Text;
             // Die neuen Positionen beginnen nach der höchsten vorhandenen USERPOS der Rechnung.
             maxpos = Sql.getmaxPositionRechnung(Rechnung, Hf.Mandant);
+            if (maxpos == 0) return;
             this.DialogResult = DialogResult.OK;
         }
 

@@ -92,10 +92,10 @@ namespace MidaFen
 
                 if (mypositionreader.Read())
                 {
-                    // MAX over no rows yields a single NULL row, so Read() still succeeds and
-                    // Int32.Parse of the empty text throws; the message box then shows and 1 is
-                    // returned.
-                    ret = Int32.Parse(mypositionreader["Expr1"].ToString().TrimEnd());
+                    // MAX over no rows yields a single NULL row: an invoice without positions
+                    // starts at 1.
+                    if (mypositionreader["Expr1"] == DBNull.Value) myuserpos = "0";
+                    else ret = Int32.Parse(mypositionreader["Expr1"].ToString().TrimEnd());
                 }
 
                 mypositionreader.Close();
@@ -116,13 +116,15 @@ namespace MidaFen
                 myuserproreader.Close();
 
                 // Only the part before the first dot counts, so USERPOS "3.2" gives 4. An empty
-                // USERPOS, when no row matched, makes Int32.Parse throw and the method return 1.
+                // USERPOS, when no row matched, makes Int32.Parse throw and the method return 0.
                 max = Int32.Parse(myuserpos.Split('.')[0])+1; 
             }
 
             catch (Exception ex)
             {
                 MessageBox.Show("SQL: oleDbCommand_getlastPositionRechnung(Auftrag a): \n\n" + ex.Message + "\n\n" + ex.Source + "\n\n" + ex.StackTrace);
+                // 0: the next position is unknown, so nothing is appended to the invoice
+                max = 0;
             }
 
             oleDbConnection_CalveVikRechnung_CalveVik.Close();

@@ -258,27 +258,27 @@ namespace MidaFen
 
         /// <summary>
         /// Rewrites the value with two decimals when focus leaves, for example 12,5 becomes 12,50
-        /// under a comma-decimal culture. decimal.Parse throws if the box holds no number. The
-        /// three Leave handlers below apply the same rule to their boxes.
+        /// under a comma-decimal culture; text that is no number becomes 0,00. The three Leave
+        /// handlers below apply the same rule to their boxes.
         /// </summary>
         private void txt_lohn1_Leave(object sender, EventArgs e)
         {
-            txt_lohn1.Text = decimal.Parse(txt_lohn1.Text).ToString("0.00");
+            txt_lohn1.Text = (decimal.TryParse(txt_lohn1.Text, out decimal zahl) ? zahl : 0).ToString("0.00");
         }
 
         private void txt_sonstiges1_Leave(object sender, EventArgs e)
         {
-            txt_sonstiges1.Text = decimal.Parse(txt_sonstiges1.Text).ToString("0.00");
+            txt_sonstiges1.Text = (decimal.TryParse(txt_sonstiges1.Text, out decimal zahl) ? zahl : 0).ToString("0.00");
         }
 
         private void txt_lohn2_Leave(object sender, EventArgs e)
         {
-            txt_lohn2.Text = decimal.Parse(txt_lohn2.Text).ToString("0.00");
+            txt_lohn2.Text = (decimal.TryParse(txt_lohn2.Text, out decimal zahl) ? zahl : 0).ToString("0.00");
         }
 
         private void txt_sonstiges2_Leave(object sender, EventArgs e)
         {
-            txt_sonstiges2.Text = decimal.Parse(txt_sonstiges2.Text).ToString("0.00");
+            txt_sonstiges2.Text = (decimal.TryParse(txt_sonstiges2.Text, out decimal zahl) ? zahl : 0).ToString("0.00");
         }
 
         /// <summary>

@@ -17,7 +17,9 @@ namespace MidaFen.Tests
         public void Dispose()
         {
             if (hf != null) UI(() => hf.Close());
-            foreach (int id in new[] { 91931, 91932, 91933, 91934, 91935, 91936, 91937, 91938 })
+            Sql("CalveVikProd6", "DELETE FROM RECHNUNGPOS WHERE RECHNUNG = '91939001'");
+            Sql("CalveVikProd6", "DELETE FROM RECHNUNG WHERE RECHNUNG = '91939001'");
+            foreach (int id in new[] { 91931, 91932, 91933, 91934, 91935, 91936, 91937, 91938, 91939 })
             {
                 Sql("ZenlaTo", "DELETE FROM KonzeptBasis WHERE IDFirma = @p0", id);
                 Sql("ZenlaTo", "DELETE FROM Rechnungskonzept WHERE IDAuftrag = @p0", id);
@@ -243,13 +245,42 @@ namespace MidaFen.Tests
         }
 
         [Fact]
+        public void AnhaengenAnEineOffeneRechnungOhnePositionenBeginntBeiPosition1()
+        {
+            Auftrag(91939);
+            Sql("ZenlaTo", "UPDATE Auftrag SET applusnummer = '', adresse = 'Hauptstraße 1, 4020 Linz | 12345.002' WHERE ID = 91939");
+            Sql("CalveVikProd6", "INSERT INTO RECHNUNG (RECHNUNG, PERSONAL, DATUM, IHRTEXT, MANDANT, FIRMA, STATUS) VALUES ('91939001', 'tester', NOW(), 'offen', @p0, 'T91939', 1)", Testdaten.Mandant);
+            hf = Hauptfenster();
+            List<string> meldungen = new List<string>();
+            Bediene("Rechnungskonzept", f =>
+            {
+                Feld<Button>(f, "button_berechnen").PerformClick();
+                RechnungsKonzeptRow blech = Zeilen(f)[0];
+                blech.txt_lohn1.Text = "12,5";
+                Aufruf(blech, "txt_lohn1_Leave", blech.txt_lohn1, EventArgs.Empty);
+                BeantworteDialog("CalveVikRechnung", d =>
+                {
+                    Feld<ListView>(d, "listView_Rechnungen").Items[0].Selected = true;
+                    Feld<Button>(d, "button_anhaengen").PerformClick();
+                });
+                FangeMeldungen(meldungen);
+                Feld<Button>(f, "button_CalveVikRechnung").PerformClick();
+            });
+            OeffneRechnungskonzept("F-91939", "A-91939");
+
+            // keine Fehlermeldung, die Positionen der leeren Rechnung beginnen bei 1
+            Assert.DoesNotContain(meldungen, m => m.StartsWith("SQL"));
+            Assert.Equal("1.1", Wert("CalveVikProd6", "SELECT GROUP_CONCAT(USERPOS ORDER BY POSITION) FROM RECHNUNGPOS WHERE RECHNUNG = '91939001'"));
+        }
+
+        [Fact]
         public void ZweiPositionenWerdenZusammengefasst()
         {
             Auftrag(91934);
             Sql("ZenlaTo", "UPDATE Auftrag SET applusnummer = '', adresse = 'Hauptstraße 1, 4020 Linz | 12345.002' WHERE ID = 91934");
             hf = Hauptfenster();
 
-            string mengeImDialog = null, summe = null;
+            string mengeImDialog = null, summe = null, lohnGeleert = null;
             string[] nachher = null, aufgehoben = null;
             List<string> gespeichert = new List<string>();
             Bediene("Rechnungskonzept", f =>
@@ -268,6 +299,10 @@ namespace MidaFen.Tests
                     Feld<TextBox>(d, "txt_nummer").Text = "M1";
                     Feld<TextBox>(d, "txt_text").Text = "Kanäle zusammen";
                     Feld<TextBox>(d, "txt_lohn1").Text = "12";
+                    // ein geleertes Summenfeld wird beim Verlassen 0,00
+                    Feld<TextBox>(d, "txt_lohn2").Text = "";
+                    try { Aufruf(d, "txt_lohn2_Leave", null, EventArgs.Empty); lohnGeleert = Feld<TextBox>(d, "txt_lohn2").Text; }
+                    catch (Exception fehler) { lohnGeleert = fehler.GetBaseException().Message; }
                     Feld<Button>(d, "button_OK").PerformClick();
                 });
                 Feld<Button>(f, "button_aggregieren").PerformClick();
@@ -293,6 +328,7 @@ namespace MidaFen.Tests
             OeffneRechnungskonzept("F-91934", "A-91934");
 
             Assert.Equal("3,00", mengeImDialog);
+            Assert.Equal("0,00", lohnGeleert);
             // die Zusammenfassung mit der Summe der Mengen, beide Positionen zeigen auf sie
             Assert.Equal(new[] { "1||1.00|Stk|M1", "1||2.00|Stk|M1", "M1|Kanäle zusammen|3.00|Stk|" }, gespeichert);
             // nach dem Neuberechnen steht sie gelb unter den Zeilen, die beiden Positionen sind gesperrt

@@ -232,9 +232,9 @@ namespace MidaFen
                         Plan.Sql.oleDbConnection_Plantafel_CalveVik.Close();
                     }
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
-
+                    System.Windows.Forms.MessageBox.Show("SQL: macheKWobenUebersicht(): \n\n" + ex.Message + "\n\n" + ex.Source + "\n\n" + ex.StackTrace);
                 }
                 finally
                 {

@@ -194,12 +194,13 @@ namespace MidaFen
                     if (Hf.Mandant == "SLA-MAUTERN")
                     {
                         Logo = Image.FromFile(Hf.WorkingDir + "/Logo_SLA_120x120.JPG");
+                        Logo_MonVers = Image.FromFile(Hf.WorkingDir + "/Logo_SLA_120x120.JPG");
                     }
                     else
                     {
                         Logo = Image.FromFile(Hf.WorkingDir + "/Logo_LA_2006_120x120.JPG");
-                        // Logo_MonVers is only assigned in this branch. The assembly list draws it
-                        // when the logo box is checked.
+                        // Logo_MonVers is the logo that the assembly list draws when the logo box
+                        // is checked.
                         Logo_MonVers = Image.FromFile(Hf.WorkingDir + "/Logo_LA_2006_120x120.JPG");
                     }
                 }
@@ -308,9 +309,13 @@ namespace MidaFen
                     if (Hf.Mandant == "SLA-MAUTERN")
                     {
                         Logo = Image.FromFile(Hf.WorkingDir + "/Logo_SLA_120x120.JPG");
+                        Logo_MonVers = Image.FromFile(Hf.WorkingDir + "/Logo_SLA_120x120.JPG");
                     }
                     else
+                    {
                         Logo = Image.FromFile(Hf.WorkingDir + "/Logo_LA_2006_120x120.JPG");
+                        Logo_MonVers = Image.FromFile(Hf.WorkingDir + "/Logo_LA_2006_120x120.JPG");
+                    }
                 }
             }
         }

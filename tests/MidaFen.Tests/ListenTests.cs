@@ -244,6 +244,23 @@ namespace MidaFen.Tests
         }
 
         [Fact]
+        public void StuecklisteDrucktDieMontageansichtMitLogoAufEnglisch()
+        {
+            Artikel("10", 1, 500, 300, 1595);
+            Artikel("97", 2, 400, 200, 0);
+            hf = Hauptfenster();
+            UI(() => Feld<ToolStripMenuItem>(hf, "englishToolStripMenuItem").PerformClick());
+            Oeffne("stücklisteToolStripMenuItem", "DruckStueckliste", f =>
+            {
+                Feld<CheckBox>(f, "check_MonVers").Checked = true;
+                Feld<CheckBox>(f, "check_logo").Checked = true;
+                Aufruf(f, "button_berechnen_Click", null, EventArgs.Empty);
+                Aufruf(f, "button_drucken_Click", null, EventArgs.Empty);
+            });
+            Assert.Empty(meldungen);
+        }
+
+        [Fact]
         public void StuecklisteFasstZweiAuftraegeZusammenUndExportiertNachExcel()
         {
             Testdaten.Auftrag(Id + 1, Id, Id, "7301", "Zweiter Auftrag");

@@ -194,7 +194,7 @@ namespace MidaFen
                     if (Hf.Mandant == "SLA-MAUTERN")
                     {
                         Logo = Image.FromFile(Hf.WorkingDir + "/Logo_SLA_120x120.JPG");
-                        Logo_MonVers = Image.FromFile(Hf.WorkingDir + "/Logo_SLA_120x120.JPG");
+                        Logo_MonVers = Logo;
                     }
                     else
                     {
@@ -309,12 +309,12 @@ namespace MidaFen
                     if (Hf.Mandant == "SLA-MAUTERN")
                     {
                         Logo = Image.FromFile(Hf.WorkingDir + "/Logo_SLA_120x120.JPG");
-                        Logo_MonVers = Image.FromFile(Hf.WorkingDir + "/Logo_SLA_120x120.JPG");
+                        Logo_MonVers = Logo;
                     }
                     else
                     {
                         Logo = Image.FromFile(Hf.WorkingDir + "/Logo_LA_2006_120x120.JPG");
-                        Logo_MonVers = Image.FromFile(Hf.WorkingDir + "/Logo_LA_2006_120x120.JPG");
+                        Logo_MonVers = Logo;
                     }
                 }
             }

@@ -1092,7 +1092,7 @@ namespace MidaFen
 			{
                 e.Graphics.MeasureString("\n\n" + TmpString, new Font(Hf.ff_mkv2, 8),
 					layPrintArea.Size, drawFormat, out charFit, out linesFitted);
-				TmpString = TmpString.Substring(charFit);
+				TmpString = ("\n\n" + TmpString).Substring(charFit);
 				Seitennummer = Seitennummer+1;
 			}
 

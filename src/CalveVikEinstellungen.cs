@@ -201,10 +201,10 @@ namespace MidaFen
                     Hf.CalveVikMappingDS = Hf.Sql.SelectCalveVikMapping();
                     macheDataGrid();
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
-                    // Same cleanup as on success. The error is not reported and the grid is not
-                    // reloaded.
+                    // Same cleanup as on success. The error is shown and the grid is reloaded, so
+                    // it shows what the table now holds.
                     xlrange = null;
                     worksheet = null;
                     if (workbook != null) workbook.Close(false, null, null);
@@ -212,6 +212,9 @@ namespace MidaFen
                     if (excel != null)
                         excel.Quit();
                     excel = null;
+                    MessageBox.Show("CalveVik Einstellungen: XLS-Einlesen: \n\n" + ex.Message);
+                    Hf.CalveVikMappingDS = Hf.Sql.SelectCalveVikMapping();
+                    macheDataGrid();
                 }
             }
         }

@@ -403,7 +403,7 @@ namespace MidaFen
                 {
                     e.Graphics.MeasureString(tmpLeer + tmpString, new Font(Hf.ff_mkv2, 8), rf.Size, sf, out charactersOnPage,
                                              out linesPerPage);
-                    tmpString = tmpString.Substring(charactersOnPage);
+                    tmpString = (tmpLeer + tmpString).Substring(charactersOnPage);
                     Seitennummer++;
                 }
                 // Nothing left means no page is produced.
@@ -501,9 +501,9 @@ namespace MidaFen
 
                 while (Seitennummer < Startseite && (tmpString_MonVers.Length + tmpLeer_MonVers.Length > 0))
                 {
-                    e.Graphics.MeasureString(tmpLeer_MonVers + tmpString_MonVers, new Font(Hf.ff_mkv2, 8), rf.Size, sf, out charactersOnPage,
+                    e.Graphics.MeasureString(tmpLeer_MonVers + tmpString_MonVers, new Font(Hf.ff_mkv2, 11, FontStyle.Regular), rf.Size, sf, out charactersOnPage,
                                              out linesPerPage);
-                    tmpString_MonVers = tmpString_MonVers.Substring(charactersOnPage);
+                    tmpString_MonVers = (tmpLeer_MonVers + tmpString_MonVers).Substring(charactersOnPage);
                     Seitennummer++;
                 }
                 // Text of 119 characters or fewer counts as empty here: at most one separator row

@@ -698,7 +698,7 @@ namespace MidaFen
                 // correct when printing starts later in the list.
                 e.Graphics.MeasureString((TmpLeerKopf + TmpString), new Font(Hf.ff_mkv2, 8.0f), remainingBounds.Size, format, out textCharsPerPage, out hiddenChars);
 
-                TmpString = TmpString.Substring(textCharsPerPage);
+                TmpString = (TmpLeerKopf + TmpString).Substring(textCharsPerPage);
                 Seitennummer++;
             }
 

@@ -490,6 +490,8 @@ namespace MidaFen
                             // Nothing in this form enables the box again, so it stays off for any
                             // file chosen later in the same window.
                             groupBox_Norm.Enabled = false; //die Norm-Box muss leider deaktiviert werden (und die FContainer-Box deswegen auch - unten)
+                            // Plants of a file chosen earlier in the same window are dropped first.
+                            SLAnlagen.Clear();
                             tmpLine = fileReader.ReadLine();
                             while (tmpLine != null)
                             {

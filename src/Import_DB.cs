@@ -13,8 +13,8 @@ namespace MidaFen
         //SQL Connection für ZenlaTo Datenbankverbindung (SQL Server)
         public int getNextAuftragID()
         {
-            // The fallback of 0 is what callers get when the query fails, because the error is
-            // only shown in a message box and never rethrown.
+            // A failed query is shown and then passed on, so the import stops instead of writing
+            // an order under ID 0.
             int nextid = 0;
             try
             {
@@ -27,11 +27,15 @@ namespace MidaFen
             catch (Exception e)
             {
                 MessageBox.Show("SQL: getNextAuftragID() \n\n" + e.Message + "\n\n" + e.Source + "\n\n" + e.StackTrace);
+                throw;
             }
-            // Every method shares this one connection, opening it and closing it again here
-            // whether or not the command failed. Calls must not overlap, because Open on a
-            // connection that is already open throws.
-            oleDbConnection_Import_MK.Close();
+            finally
+            {
+                // Every method shares this one connection, opening it and closing it again here
+                // whether or not the command failed. Calls must not overlap, because Open on a
+                // connection that is already open throws.
+                oleDbConnection_Import_MK.Close();
+            }
             return nextid;
         }
 

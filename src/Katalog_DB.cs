@@ -99,11 +99,13 @@ namespace MidaFen
 			try
 			{
 				oleDbConnection_Katalog_MK.Open();
-				// This deletes every row in Katalog. Errors here are caught and not reported.
+				// This deletes every row in Katalog. An error is passed on, so the caller's import
+				// stops and reports it instead of adding rows on top of the old ones.
 				this.oleDbCommand_DeleteKatalogMapping.ExecuteNonQuery();
 			}
 			catch(Exception)
 			{
+				throw;
 			}
 			finally
 			{

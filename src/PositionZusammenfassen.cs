@@ -284,8 +284,7 @@ namespace MidaFen
         /// <summary>
         /// Text that does not parse is replaced by "0,00". The labour total is then recomputed as
         /// quantity times unit price, for example 3,50 × 12,00 gives 42,00. Whatever txt_lohn2 held
-        /// before is overwritten. decimal.Parse of txt_menge still throws if the quantity box holds
-        /// no number.
+        /// before is overwritten. A quantity box that holds no number counts as 0.
         /// </summary>
         private void txt_lohn1_TextChanged(object sender, EventArgs e)
         {
@@ -294,7 +293,7 @@ namespace MidaFen
             if (!Decimal.TryParse(txt_lohn1.Text, out zahl) || (txt_lohn1.Text == ""))
                 txt_lohn1.Text = "0,00";
 
-            txt_lohn2.Text= (decimal.Parse(txt_menge.Text) * decimal.Parse(txt_lohn1.Text)).ToString("0.00");
+            txt_lohn2.Text= ((decimal.TryParse(txt_menge.Text, out zahl) ? zahl : 0) * decimal.Parse(txt_lohn1.Text)).ToString("0.00");
         }
 
         /// <summary>
@@ -309,7 +308,7 @@ namespace MidaFen
                 txt_sonstiges1.Text = "0,00";
 
 
-            txt_sonstiges2.Text=(decimal.Parse(txt_menge.Text) * decimal.Parse(txt_sonstiges1.Text)).ToString("0.00");
+            txt_sonstiges2.Text=((decimal.TryParse(txt_menge.Text, out zahl) ? zahl : 0) * decimal.Parse(txt_sonstiges1.Text)).ToString("0.00");
 
 
         }

@@ -47,11 +47,12 @@ namespace MidaFen
             dataGridView_Preis.DataSource = ds.Tables["Preisvereinbarung"];
             dataGridView_Preis.Columns[6].Visible = false;
             // The grid's blank new-entry row counts, so more than one row means saved rows exist,
-            // and the address is then locked.
+            // and the address and the create button are then locked.
             if (dataGridView_Preis.RowCount > 1)
                 txt_adresse.Enabled = false;
             else
                 txt_adresse.Enabled = true;
+            button_Anlegen.Enabled = txt_adresse.Enabled && txt_adresse.Text.Length == 11;
         }
 
         private void button_Anlegen_Click(object sender, EventArgs e)
@@ -89,6 +90,11 @@ namespace MidaFen
 
         private void check_globalNachkalk_CheckedChanged(object sender, EventArgs e)
         {
+            // Leaving the current cell saves an edit still open in it before the other set is
+            // loaded. Create and delete act on the company or project set, so they are off while
+            // the global set is shown.
+            dataGridView_Preis.CurrentCell = null;
+            button_Anlegen.Enabled = button_Delete.Enabled = !check_globalNachkalk.Checked;
             if (check_globalNachkalk.Checked == true)
             {
                 txt_adresse.Enabled = false;

@@ -692,7 +692,7 @@ namespace MidaFen
             {
                 e.Graphics.MeasureString(TmpLeerKopf + TmpString, /*nur Kopf zum Zählen wegen Erhöhung rinflated.height*/new Font(Hf.ff_mkv2, 8, FontStyle.Regular),
                     rInflated.Size, format, out charFitted, out lines);
-                TmpString = TmpString.Substring(charFitted);
+                TmpString = (TmpLeerKopf + TmpString).Substring(charFitted);
                 ++Seitennummer;
             }
 

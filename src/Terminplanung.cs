@@ -1574,21 +1574,23 @@ namespace MidaFen
 
 		/// <summary>
 		/// Any mouse button press in the pieces box starts the drag once all four fields are
-		/// filled, so clicking into the box to edit it also starts a drag.
+		/// filled and pieces and area are numbers, so clicking into the box to edit it also
+		/// starts a drag.
 		/// </summary>
 		private void txt_stueckzahl_MouseDown(object sender, MouseEventArgs e)
 		{
-			if (txt_bezeichnung.Text != "" && txt_dateiname.Text != "" && txt_gesamtm2.Text != "" && txt_stueckzahl.Text != "")
+			int stueck;
+			decimal m2;
+			if (txt_bezeichnung.Text != "" && txt_dateiname.Text != "" && int.TryParse(txt_stueckzahl.Text, out stueck) && decimal.TryParse(txt_gesamtm2.Text, out m2))
 			{
 				Planungseintrag pe = new Planungseintrag();
 				pe.Mandant = Hf.Mandant;
 				pe.Uebertragdatum = DateTime.Now.ToShortDateString();
 				pe.Auftragsbezeichnung = txt_bezeichnung.Text;
 				pe.Dateiname = txt_dateiname.Text;
-				// int.Parse and decimal.Parse use the current culture and throw FormatException on
-				// non-numeric input before any drag starts.
-				pe.Anzstueck = int.Parse(txt_stueckzahl.Text);
-				pe.Anzm2 = decimal.Parse(txt_gesamtm2.Text);
+				// Pieces and area were read with the current culture above.
+				pe.Anzstueck = stueck;
+				pe.Anzm2 = m2;
 				pe.Typ = Typ;
 				pe.Status = "offen";
 				// DoDragDrop blocks until the drop or cancel. Prodtermin is left for the target

@@ -282,6 +282,37 @@ namespace MidaFen.Tests
             ImBaum(91504, neu);
         }
 
+        // ---- J22 Material-Datei: Anlagen aus Spalte 23
+
+        [Fact]
+        public void ZweiteMaterialdateiZeigtNurIhreAnlagen()
+        {
+            Testdaten.Firma(91503, "Testfirma Material");
+            Testdaten.Auftrag(91503, 91503, 0, "8504", "vorhandener Auftrag");
+            string erste = Path.Combine(ordner, "material1.txt"), zweite = Path.Combine(ordner, "material2.txt");
+            File.WriteAllLines(erste, new[] { "Kopf", new string(';', 22) + "A1", new string(';', 22) + "A2" });
+            File.WriteAllLines(zweite, new[] { "Kopf", new string(';', 22) + "B1" });
+            hf = Hauptfenster();
+            string anlagen = null, bezeichnung = null;
+            UI(() =>
+            {
+                WaehleAuftragsordner(hf, 91503);
+                BeantworteDialog("Import", f =>
+                {
+                    WaehleDatei(erste);
+                    Klick(f, "button_Importfile");
+                    WaehleDatei(zweite);
+                    Klick(f, "button_Importfile");
+                    anlagen = Feld<Label>(f, "lbl_AnlageVonBis").Text;
+                    bezeichnung = Feld<TextBox>(f, "txt_Anlagenbezeichnung1").Text;
+                    Klick(f, "button_Beenden");
+                });
+                Feld<ToolStripMenuItem>(hf, "auftragImportierenToolStripMenuItem1").PerformClick();
+            });
+            Assert.Equal("Anlage 1 von 1", anlagen);
+            Assert.Equal("B1", bezeichnung);
+        }
+
         // ---- J22 Bacon-Liste (Excel, geprüft gegen bacon.txt), Fehlerliste
 
         [Fact]

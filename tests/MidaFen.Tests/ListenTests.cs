@@ -226,6 +226,15 @@ namespace MidaFen.Tests
                 Feld<CheckBox>(f, "check_standardduct").Checked = false;
                 Aufruf(f, "button_berechnen_Click", null, EventArgs.Empty);
                 ohne = Feld<RichTextBox>(f, "txt_Ausgabe").Text;
+                // die einseitige Liste ab Seite 2: nichts bleibt zu drucken, in beiden Ansichten
+                foreach (bool monVers in new[] { false, true })
+                {
+                    Feld<CheckBox>(f, "check_MonVers").Checked = monVers;
+                    Aufruf(f, "button_berechnen_Click", null, EventArgs.Empty);
+                    ((DruckStueckliste)f).Seitennummer = 1;
+                    ((DruckStueckliste)f).Startseite = 2;
+                    Aufruf(f, "button_drucken_Click", null, EventArgs.Empty);
+                }
             });
             Assert.Empty(meldungen);
             // Position 1 (1595 + 105 = 1700 bei 0,70 mm) ist Standardluftleitung

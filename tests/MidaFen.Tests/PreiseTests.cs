@@ -27,6 +27,7 @@ namespace MidaFen.Tests
                 Testdaten.Loesche(id);
             }
             Sql("ZenlaTo", "DELETE FROM Katalog WHERE ID BETWEEN 919001 AND 919009 OR wg LIKE 'TW9%'");
+            Sql("ZenlaTo", "DELETE FROM Preisvereinbarung WHERE IDFirma = 0 AND IDProjekt = 0");
         }
 
         /// <summary>Bedient den nächsten modalen Dialog dieses Typs wie ein Benutzer und schließt ihn.</summary>
@@ -77,13 +78,17 @@ namespace MidaFen.Tests
             string titel = null;
             bool gelistet = false;
             object faktorNachAenderung = null;
-            long basisNachLoeschen = -1, vereinbarungenNachLoeschen = -1;
+            long basisNachLoeschen = -1, vereinbarungenNachLoeschen = -1, angelegt = -1, nachZweitemAnlegen = -1, nachLoeschenImGlobal = -1;
+            object faktorVorGlobal = null;
             Bediene("Preisvereinbarung", f =>
             {
                 titel = f.Text;
                 DataGridView grid = Feld<DataGridView>(f, "dataGridView_Preis");
                 Feld<TextBox>(f, "txt_adresse").Text = "Linz, 4020 ";
                 Feld<Button>(f, "button_Anlegen").PerformClick();
+                angelegt = Convert.ToInt64(Wert("ZenlaTo", "SELECT COUNT(*) FROM Preisvereinbarung WHERE IDFirma = 91901"));
+                Feld<Button>(f, "button_Anlegen").PerformClick();
+                nachZweitemAnlegen = Convert.ToInt64(Wert("ZenlaTo", "SELECT COUNT(*) FROM Preisvereinbarung WHERE IDFirma = 91901"));
                 DataGridViewRow rohr = Zeile(grid, "TAG91");
                 gelistet = rohr != null && Zeile(grid, "TAG92") != null && rohr.Cells["warengruppe"].Value.ToString() == "TW91";
 
@@ -93,6 +98,14 @@ namespace MidaFen.Tests
                 grid.EditingControl.Text = "0,85";
                 grid.CurrentCell = Zeile(grid, "TAG92").Cells["faktor1"];
                 faktorNachAenderung = Wert("ZenlaTo", "SELECT faktor1 FROM Preisvereinbarung WHERE IDFirma = 91901 AND IDProjekt = 91901 AND artikelgruppe = 'TAG91'");
+                // noch in der Zelle die globalen Werte zeigen: die Eingabe bleibt, Löschen trifft die Projektwerte nicht
+                grid.BeginEdit(true);
+                grid.EditingControl.Text = "0,9";
+                Feld<CheckBox>(f, "check_globalNachkalk").Checked = true;
+                faktorVorGlobal = Wert("ZenlaTo", "SELECT faktor1 FROM Preisvereinbarung WHERE IDFirma = 91901 AND IDProjekt = 91901 AND artikelgruppe = 'TAG92'");
+                Feld<Button>(f, "button_Delete").PerformClick();
+                nachLoeschenImGlobal = Convert.ToInt64(Wert("ZenlaTo", "SELECT COUNT(*) FROM Preisvereinbarung WHERE IDFirma = 91901"));
+                Feld<CheckBox>(f, "check_globalNachkalk").Checked = false;
 
                 Feld<Button>(f, "button_PreiseLoeschen").PerformClick();
                 basisNachLoeschen = Convert.ToInt64(Wert("ZenlaTo", "SELECT COUNT(*) FROM KonzeptBasis WHERE IDFirma = 91901"));
@@ -108,7 +121,10 @@ namespace MidaFen.Tests
 
             Assert.Equal("Projektvereinbarungen [Projekt]", titel);
             Assert.True(gelistet);
+            Assert.Equal(angelegt, nachZweitemAnlegen);
             Assert.Equal(0.85m, Convert.ToDecimal(faktorNachAenderung));
+            Assert.Equal(0.9m, Convert.ToDecimal(faktorVorGlobal));
+            Assert.Equal(angelegt, nachLoeschenImGlobal);
             Assert.Equal(0, basisNachLoeschen);
             Assert.Equal(0, vereinbarungenNachLoeschen);
         }

@@ -83,11 +83,13 @@ namespace MidaFen.Tests
 
             hf = Hauptfenster();
             int zeilenImRaster = -1;
-            string nachFehler = null;
+            string nachFehler = null, meldung = null;
             BeantworteDialog("CalveVikEinstellungen", f =>
             {
                 BeantworteDateidialog(fehlerhaft);
+                Func<string> fehler = MerkeMeldung(DialogResult.OK);
                 Feld<Button>(f, "button_einlesen").PerformClick();
+                meldung = fehler();
                 nachFehler = Convert.ToString(Wert("ZenlaTo", "SELECT GROUP_CONCAT(mknummer) FROM CalveVikMapping"));
                 BeantworteDateidialog(datei);
                 Feld<Button>(f, "button_einlesen").PerformClick();
@@ -103,7 +105,8 @@ namespace MidaFen.Tests
             });
             UI(() => Feld<ToolStripMenuItem>(hf, "CalveVikToolStripMenuItem").PerformClick());
 
-            // die alte Tabelle bleibt, wenn das Einlesen scheitert
+            // die alte Tabelle bleibt, wenn das Einlesen scheitert, und der Fehler wird gemeldet
+            Assert.StartsWith("CalveVik Einstellungen: XLS-Einlesen", meldung);
             Assert.Equal("T25alt", nachFehler);
             Assert.Equal(3, zeilenImRaster);
             Assert.Equal(0L, Wert("ZenlaTo", "SELECT COUNT(*) FROM CalveVikMapping WHERE mknummer = 'T25alt'"));

@@ -105,6 +105,9 @@ namespace MidaFen.Tests
                 Feld<TextBox>(tp, "txt_bezeichnung").Text = "TP-Test Halle";
                 Feld<TextBox>(tp, "txt_dateiname").Text = "halle.fmc";
                 Feld<TextBox>(tp, "txt_gesamtm2").Text = "35,5";
+                // ein Klick in eine Stückzahl, die keine Zahl ist, beginnt kein Ziehen
+                Feld<TextBox>(tp, "txt_stueckzahl").Text = "4a";
+                Aufruf(tp, "txt_stueckzahl_MouseDown", Feld<TextBox>(tp, "txt_stueckzahl"), new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0));
                 Feld<TextBox>(tp, "txt_stueckzahl").Text = "42";
                 // was txt_stueckzahl_MouseDown in die Ziehdaten legt
                 Planungseintrag pe = new Planungseintrag

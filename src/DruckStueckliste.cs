@@ -302,6 +302,8 @@ namespace MidaFen
 
                 tmpLeer = "";
                 tmpLeer += "\n\n\n\n\n\n\n\n\n\n\n\n\n\n";
+                // The assembly view has no English header, so its body starts without a lead-in.
+                tmpLeer_MonVers = "";
 
                 // Alle Infos bereitstellen, die das MonVers braucht
                 if (Hf.DatenbankTyp != "Access")

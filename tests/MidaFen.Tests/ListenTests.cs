@@ -257,6 +257,9 @@ namespace MidaFen.Tests
         {
             Artikel("10", 1, 500, 300, 1595);
             Artikel("97", 2, 400, 200, 0);
+            // mehr als eine Seite, und eine Bemerkung verschiebt den Seitenwechsel vor eine Trennzeile
+            for (int i = 3; i <= 20; i++) Artikel("10", i, 500, 300, 1000);
+            Testumgebung.Sql("ZenlaTo", "UPDATE Artikel SET bemerkung = 'Hinweis' WHERE IDAuftrag = @p0 AND zaehler = 5", Id);
             hf = Hauptfenster();
             UI(() => Feld<ToolStripMenuItem>(hf, "englishToolStripMenuItem").PerformClick());
             Oeffne("stücklisteToolStripMenuItem", "DruckStueckliste", f =>

@@ -80,15 +80,16 @@ namespace MidaFen.Tests
             object faktorNachAenderung = null;
             long basisNachLoeschen = -1, vereinbarungenNachLoeschen = -1, angelegt = -1, nachZweitemAnlegen = -1, nachLoeschenImGlobal = -1;
             object faktorVorGlobal = null;
+            Func<long> vereinbarungen = () => Convert.ToInt64(Wert("ZenlaTo", "SELECT COUNT(*) FROM Preisvereinbarung WHERE IDFirma = 91901"));
             Bediene("Preisvereinbarung", f =>
             {
                 titel = f.Text;
                 DataGridView grid = Feld<DataGridView>(f, "dataGridView_Preis");
                 Feld<TextBox>(f, "txt_adresse").Text = "Linz, 4020 ";
                 Feld<Button>(f, "button_Anlegen").PerformClick();
-                angelegt = Convert.ToInt64(Wert("ZenlaTo", "SELECT COUNT(*) FROM Preisvereinbarung WHERE IDFirma = 91901"));
+                angelegt = vereinbarungen();
                 Feld<Button>(f, "button_Anlegen").PerformClick();
-                nachZweitemAnlegen = Convert.ToInt64(Wert("ZenlaTo", "SELECT COUNT(*) FROM Preisvereinbarung WHERE IDFirma = 91901"));
+                nachZweitemAnlegen = vereinbarungen();
                 DataGridViewRow rohr = Zeile(grid, "TAG91");
                 gelistet = rohr != null && Zeile(grid, "TAG92") != null && rohr.Cells["warengruppe"].Value.ToString() == "TW91";
 
@@ -104,13 +105,13 @@ namespace MidaFen.Tests
                 Feld<CheckBox>(f, "check_globalNachkalk").Checked = true;
                 faktorVorGlobal = Wert("ZenlaTo", "SELECT faktor1 FROM Preisvereinbarung WHERE IDFirma = 91901 AND IDProjekt = 91901 AND artikelgruppe = 'TAG92'");
                 Feld<Button>(f, "button_Delete").PerformClick();
-                nachLoeschenImGlobal = Convert.ToInt64(Wert("ZenlaTo", "SELECT COUNT(*) FROM Preisvereinbarung WHERE IDFirma = 91901"));
+                nachLoeschenImGlobal = vereinbarungen();
                 Feld<CheckBox>(f, "check_globalNachkalk").Checked = false;
 
                 Feld<Button>(f, "button_PreiseLoeschen").PerformClick();
                 basisNachLoeschen = Convert.ToInt64(Wert("ZenlaTo", "SELECT COUNT(*) FROM KonzeptBasis WHERE IDFirma = 91901"));
                 Feld<Button>(f, "button_Delete").PerformClick();
-                vereinbarungenNachLoeschen = Convert.ToInt64(Wert("ZenlaTo", "SELECT COUNT(*) FROM Preisvereinbarung WHERE IDFirma = 91901"));
+                vereinbarungenNachLoeschen = vereinbarungen();
             });
             UI(() =>
             {
